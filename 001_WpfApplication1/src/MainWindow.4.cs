@@ -1,0 +1,413 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media.Animation;
+namespace WpfApplication1 {
+    public sealed partial class MainWindow : System.Windows.Window, System.Windows.Markup.IComponentConnector {
+        /// <summary>
+        /// Fades out the group kb, kc, kd, ke to 0.2. Unlike the fade-in handlers, this one does
+        /// not check az, so fading out happens whether or not dimmed mode is on.
+        /// </summary>
+        private void pe(object sender, System.Windows.Input.MouseEventArgs e) {
+            	// A new storyboard is built on every event. Starting it with the same targets
+            	// takes over from the previous storyboard's animations on those properties,
+            	// because Begin uses the default SnapshotAndReplace handoff.
+            	var sb = new Storyboard();
+	var da1 = new DoubleAnimation();
+	// From is read from the live opacity, so a fade that starts mid-way through an earlier one
+	// continues from the current value instead of jumping. For example, an element at 0.6 goes 0.6
+	// to 0.2 over the full 0.5 s.
+	da1.From = kc.Opacity;
+	// 0.2 is the dimmed level for every fade-out in this file. Because opacity does not affect hit
+	// testing, a group faded to 0.2 still receives the mouse events that fade it back in.
+	da1.To = 0.2;
+	da1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da1);
+	// Targeting is by name, so kc must have a Name registered in this window's name scope.
+	// Begin(this) resolves the names in that scope, and an unnamed or unregistered element makes
+	// Begin throw.
+	Storyboard.SetTargetName(da1, kc.Name);
+	// Control.OpacityProperty is UIElement.OpacityProperty, so this path also works for the
+	// picture and label in the group, not only for controls.
+	Storyboard.SetTargetProperty(da1, new PropertyPath(Control.OpacityProperty));
+	var da2 = new DoubleAnimation();
+	da2.From = kd.Opacity;
+	da2.To = 0.2;
+	da2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da2);
+	Storyboard.SetTargetName(da2, kd.Name);
+	Storyboard.SetTargetProperty(da2, new PropertyPath(Control.OpacityProperty));
+	var da3 = new DoubleAnimation();
+	da3.From = ke.Opacity;
+	da3.To = 0.2;
+	da3.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da3);
+	Storyboard.SetTargetName(da3, ke.Name);
+	Storyboard.SetTargetProperty(da3, new PropertyPath(Control.OpacityProperty));
+	var da = new DoubleAnimation();
+	da.From = kb.Opacity;
+	da.To = 0.2;
+	da.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da);
+	Storyboard.SetTargetName(da, kb.Name);
+	Storyboard.SetTargetProperty(da, new PropertyPath(Control.OpacityProperty));
+	// mp gets the same end value as the opacity animations, so the shared effect and the group
+	// move towards the same level. It runs before Begin, so any exception from mp stops the fade
+	// from starting.
+	mp(0.2);
+        // All four animations sit in one storyboard and run in parallel over the same 0.5 s. The
+        // order they were added in does not matter.
+        sb.Begin(this);
+}
+
+        /// <summary>
+        /// Fades in the group kf, kg, kh, ki to full opacity. pg fades the same four elements back
+        /// out.
+        /// </summary>
+        private void pf(object sender, System.Windows.Input.MouseEventArgs e) {
+		// Fading in is allowed only while az is true. When az is false the handler does nothing at
+		// all, so neither the opacities nor mp change.
+		if (az) {
+			var sb = new Storyboard();
+	var da1 = new DoubleAnimation();
+	da1.From = kf.Opacity;
+	// 1 is full opacity, the upper limit for Opacity.
+	da1.To = 1;
+	da1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da1);
+	Storyboard.SetTargetName(da1, kf.Name);
+	Storyboard.SetTargetProperty(da1, new PropertyPath(Control.OpacityProperty));
+	var da2 = new DoubleAnimation();
+	da2.From = kg.Opacity;
+	da2.To = 1;
+	da2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da2);
+	Storyboard.SetTargetName(da2, kg.Name);
+	Storyboard.SetTargetProperty(da2, new PropertyPath(Control.OpacityProperty));
+	var da3 = new DoubleAnimation();
+	da3.From = kh.Opacity;
+	da3.To = 1;
+	da3.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da3);
+	Storyboard.SetTargetName(da3, kh.Name);
+	Storyboard.SetTargetProperty(da3, new PropertyPath(Control.OpacityProperty));
+	var da = new DoubleAnimation();
+	da.From = ki.Opacity;
+	da.To = 1;
+	da.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da);
+	Storyboard.SetTargetName(da, ki.Name);
+	Storyboard.SetTargetProperty(da, new PropertyPath(Control.OpacityProperty));
+	// mp(1) is called only inside the az check, so the shared effect is only raised when the group
+	// actually fades in.
+	mp(1);
+            sb.Begin(this);
+		}
+}
+
+        /// <summary>
+        /// Fades out kf, kg, kh, ki, the group that pf fades in. It runs even when az is false.
+        /// </summary>
+        private void pg(object sender, System.Windows.Input.MouseEventArgs e) {
+            	var sb = new Storyboard();
+	var da1 = new DoubleAnimation();
+	da1.From = kg.Opacity;
+	da1.To = 0.2;
+	da1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da1);
+	Storyboard.SetTargetName(da1, kg.Name);
+	Storyboard.SetTargetProperty(da1, new PropertyPath(Control.OpacityProperty));
+	var da2 = new DoubleAnimation();
+	da2.From = kh.Opacity;
+	da2.To = 0.2;
+	da2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da2);
+	Storyboard.SetTargetName(da2, kh.Name);
+	Storyboard.SetTargetProperty(da2, new PropertyPath(Control.OpacityProperty));
+	var da3 = new DoubleAnimation();
+	da3.From = ki.Opacity;
+	da3.To = 0.2;
+	da3.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da3);
+	Storyboard.SetTargetName(da3, ki.Name);
+	Storyboard.SetTargetProperty(da3, new PropertyPath(Control.OpacityProperty));
+	var da = new DoubleAnimation();
+	da.From = kf.Opacity;
+	da.To = 0.2;
+	da.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da);
+	Storyboard.SetTargetName(da, kf.Name);
+	Storyboard.SetTargetProperty(da, new PropertyPath(Control.OpacityProperty));
+	mp(0.2);
+        sb.Begin(this);
+}
+
+        /// <summary>
+        /// Fades in kj, kk, kl, km when az is true. pi fades the same group out.
+        /// </summary>
+        private void ph(object sender, System.Windows.Input.MouseEventArgs e) {
+		if (az) {
+			var sb = new Storyboard();
+	var da1 = new DoubleAnimation();
+	da1.From = kj.Opacity;
+	da1.To = 1;
+	da1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da1);
+	Storyboard.SetTargetName(da1, kj.Name);
+	Storyboard.SetTargetProperty(da1, new PropertyPath(Control.OpacityProperty));
+	var da2 = new DoubleAnimation();
+	da2.From = kk.Opacity;
+	da2.To = 1;
+	da2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da2);
+	Storyboard.SetTargetName(da2, kk.Name);
+	Storyboard.SetTargetProperty(da2, new PropertyPath(Control.OpacityProperty));
+	var da3 = new DoubleAnimation();
+	da3.From = kl.Opacity;
+	da3.To = 1;
+	da3.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da3);
+	Storyboard.SetTargetName(da3, kl.Name);
+	Storyboard.SetTargetProperty(da3, new PropertyPath(Control.OpacityProperty));
+	var da = new DoubleAnimation();
+	da.From = km.Opacity;
+	da.To = 1;
+	da.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da);
+	Storyboard.SetTargetName(da, km.Name);
+	Storyboard.SetTargetProperty(da, new PropertyPath(Control.OpacityProperty));
+	mp(1);
+            sb.Begin(this);
+		}
+}
+
+        /// <summary>
+        /// Fades out kj, kk, kl, km, matching ph. There is no az check here.
+        /// </summary>
+        private void pi(object sender, System.Windows.Input.MouseEventArgs e) {
+            	var sb = new Storyboard();
+	var da1 = new DoubleAnimation();
+	da1.From = kk.Opacity;
+	da1.To = 0.2;
+	da1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da1);
+	Storyboard.SetTargetName(da1, kk.Name);
+	Storyboard.SetTargetProperty(da1, new PropertyPath(Control.OpacityProperty));
+	var da2 = new DoubleAnimation();
+	da2.From = kl.Opacity;
+	da2.To = 0.2;
+	da2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da2);
+	Storyboard.SetTargetName(da2, kl.Name);
+	Storyboard.SetTargetProperty(da2, new PropertyPath(Control.OpacityProperty));
+	var da3 = new DoubleAnimation();
+	da3.From = km.Opacity;
+	da3.To = 0.2;
+	da3.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da3);
+	Storyboard.SetTargetName(da3, km.Name);
+	Storyboard.SetTargetProperty(da3, new PropertyPath(Control.OpacityProperty));
+	var da = new DoubleAnimation();
+	da.From = kj.Opacity;
+	da.To = 0.2;
+	da.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da);
+	Storyboard.SetTargetName(da, kj.Name);
+	Storyboard.SetTargetProperty(da, new PropertyPath(Control.OpacityProperty));
+	mp(0.2);
+        sb.Begin(this);
+}
+
+        /// <summary>
+        /// Fades in kn, ko, kp, kq when az is true. pk fades the same group out.
+        /// </summary>
+        private void pj(object sender, System.Windows.Input.MouseEventArgs e) {
+		if (az) {
+			var sb = new Storyboard();
+	var da1 = new DoubleAnimation();
+	da1.From = kn.Opacity;
+	da1.To = 1;
+	da1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da1);
+	Storyboard.SetTargetName(da1, kn.Name);
+	Storyboard.SetTargetProperty(da1, new PropertyPath(Control.OpacityProperty));
+	var da2 = new DoubleAnimation();
+	da2.From = ko.Opacity;
+	da2.To = 1;
+	da2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da2);
+	Storyboard.SetTargetName(da2, ko.Name);
+	Storyboard.SetTargetProperty(da2, new PropertyPath(Control.OpacityProperty));
+	var da3 = new DoubleAnimation();
+	da3.From = kp.Opacity;
+	da3.To = 1;
+	da3.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da3);
+	Storyboard.SetTargetName(da3, kp.Name);
+	Storyboard.SetTargetProperty(da3, new PropertyPath(Control.OpacityProperty));
+	var da = new DoubleAnimation();
+	da.From = kq.Opacity;
+	da.To = 1;
+	da.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da);
+	Storyboard.SetTargetName(da, kq.Name);
+	Storyboard.SetTargetProperty(da, new PropertyPath(Control.OpacityProperty));
+	mp(1);
+            sb.Begin(this);
+		}
+}
+
+        /// <summary>
+        /// Fades out kn, ko, kp, kq, matching pj. There is no az check here.
+        /// </summary>
+        private void pk(object sender, System.Windows.Input.MouseEventArgs e) {
+            	var sb = new Storyboard();
+	var da1 = new DoubleAnimation();
+	da1.From = ko.Opacity;
+	da1.To = 0.2;
+	da1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da1);
+	Storyboard.SetTargetName(da1, ko.Name);
+	Storyboard.SetTargetProperty(da1, new PropertyPath(Control.OpacityProperty));
+	var da2 = new DoubleAnimation();
+	da2.From = kp.Opacity;
+	da2.To = 0.2;
+	da2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da2);
+	Storyboard.SetTargetName(da2, kp.Name);
+	Storyboard.SetTargetProperty(da2, new PropertyPath(Control.OpacityProperty));
+	var da3 = new DoubleAnimation();
+	da3.From = kq.Opacity;
+	da3.To = 0.2;
+	da3.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da3);
+	Storyboard.SetTargetName(da3, kq.Name);
+	Storyboard.SetTargetProperty(da3, new PropertyPath(Control.OpacityProperty));
+	var da = new DoubleAnimation();
+	da.From = kn.Opacity;
+	da.To = 0.2;
+	da.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da);
+	Storyboard.SetTargetName(da, kn.Name);
+	Storyboard.SetTargetProperty(da, new PropertyPath(Control.OpacityProperty));
+	mp(0.2);
+        sb.Begin(this);
+}
+
+        /// <summary>
+        /// Fades in kr, ks, kt, ku when az is true. pm fades the same group out.
+        /// </summary>
+        private void pl(object sender, System.Windows.Input.MouseEventArgs e) {
+		if (az) {
+			var sb = new Storyboard();
+	var da1 = new DoubleAnimation();
+	da1.From = kr.Opacity;
+	da1.To = 1;
+	da1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da1);
+	Storyboard.SetTargetName(da1, kr.Name);
+	Storyboard.SetTargetProperty(da1, new PropertyPath(Control.OpacityProperty));
+	var da2 = new DoubleAnimation();
+	da2.From = ks.Opacity;
+	da2.To = 1;
+	da2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da2);
+	Storyboard.SetTargetName(da2, ks.Name);
+	Storyboard.SetTargetProperty(da2, new PropertyPath(Control.OpacityProperty));
+	var da3 = new DoubleAnimation();
+	da3.From = kt.Opacity;
+	da3.To = 1;
+	da3.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da3);
+	Storyboard.SetTargetName(da3, kt.Name);
+	Storyboard.SetTargetProperty(da3, new PropertyPath(Control.OpacityProperty));
+	var da = new DoubleAnimation();
+	da.From = ku.Opacity;
+	da.To = 1;
+	da.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da);
+	Storyboard.SetTargetName(da, ku.Name);
+	Storyboard.SetTargetProperty(da, new PropertyPath(Control.OpacityProperty));
+	mp(1);
+            sb.Begin(this);
+		}
+}
+
+        /// <summary>
+        /// Fades out kr, ks, kt, ku, matching pl. There is no az check here.
+        /// </summary>
+        private void pm(object sender, System.Windows.Input.MouseEventArgs e) {
+            	var sb = new Storyboard();
+	var da1 = new DoubleAnimation();
+	da1.From = ks.Opacity;
+	da1.To = 0.2;
+	da1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da1);
+	Storyboard.SetTargetName(da1, ks.Name);
+	Storyboard.SetTargetProperty(da1, new PropertyPath(Control.OpacityProperty));
+	var da2 = new DoubleAnimation();
+	da2.From = kt.Opacity;
+	da2.To = 0.2;
+	da2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da2);
+	Storyboard.SetTargetName(da2, kt.Name);
+	Storyboard.SetTargetProperty(da2, new PropertyPath(Control.OpacityProperty));
+	var da3 = new DoubleAnimation();
+	da3.From = ku.Opacity;
+	da3.To = 0.2;
+	da3.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da3);
+	Storyboard.SetTargetName(da3, ku.Name);
+	Storyboard.SetTargetProperty(da3, new PropertyPath(Control.OpacityProperty));
+	var da = new DoubleAnimation();
+	da.From = kr.Opacity;
+	da.To = 0.2;
+	da.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da);
+	Storyboard.SetTargetName(da, kr.Name);
+	Storyboard.SetTargetProperty(da, new PropertyPath(Control.OpacityProperty));
+	mp(0.2);
+        sb.Begin(this);
+}
+
+        /// <summary>
+        /// Fades in kv, kw, kx, ky when az is true, following the same pattern as the other fade-in
+        /// handlers.
+        /// </summary>
+        private void pn(object sender, System.Windows.Input.MouseEventArgs e) {
+		if (az) {
+			var sb = new Storyboard();
+	var da1 = new DoubleAnimation();
+	da1.From = kv.Opacity;
+	da1.To = 1;
+	da1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da1);
+	Storyboard.SetTargetName(da1, kv.Name);
+	Storyboard.SetTargetProperty(da1, new PropertyPath(Control.OpacityProperty));
+	var da2 = new DoubleAnimation();
+	da2.From = kw.Opacity;
+	da2.To = 1;
+	da2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da2);
+	Storyboard.SetTargetName(da2, kw.Name);
+	Storyboard.SetTargetProperty(da2, new PropertyPath(Control.OpacityProperty));
+	var da3 = new DoubleAnimation();
+	da3.From = kx.Opacity;
+	da3.To = 1;
+	da3.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da3);
+	Storyboard.SetTargetName(da3, kx.Name);
+	Storyboard.SetTargetProperty(da3, new PropertyPath(Control.OpacityProperty));
+	var da = new DoubleAnimation();
+	da.From = ky.Opacity;
+	da.To = 1;
+	da.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da);
+	Storyboard.SetTargetName(da, ky.Name);
+	Storyboard.SetTargetProperty(da, new PropertyPath(Control.OpacityProperty));
+	mp(1);
+            sb.Begin(this);
+		}
+}
+    }
+}

@@ -1,0 +1,668 @@
+using iTunesLib;
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+using System.Windows.Media;
+using System.Windows.Media.Imaging;
+using System.Windows.Threading;
+using Microsoft.Win32;
+using System.Windows.Media.Animation;
+
+namespace WpfApplication1 {
+    public sealed partial class MainWindow : Window { //iTunes應用程式
+
+        void FadeOutButton1Image() {
+            // This only runs after a track has been clicked (an is true) and cb does not match the
+            // compared value. The fade takes 0.5 s and is followed by the mk call.
+            if (an && cb != c.t(1084681027)) {
+                DoubleAnimation t = new DoubleAnimation(); //設定DoubleAnimation: 從不透明度1到0 → 從ew消失 → 時間0.5秒
+                t.From = 1.0;
+                t.To = 0.0;
+                t.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+                Storyboard u = new Storyboard();
+                u.Children.Add(t);
+                Storyboard.SetTargetName(t, ew.Name);
+                Storyboard.SetTargetProperty(t, new PropertyPath(Canvas.OpacityProperty));
+                // Begin(this) looks up the target by name in the window's scope, so ew must be a
+                // named element of this window.
+                u.Begin(this);
+                mk(c.t(1084678144));
+            }
+        }
+
+        void Button_3_MouseEnter(object s, MouseEventArgs e) { //MouseEnter事件
+            if (an && cc != c.t(1084681027)) {
+                Storyboard i = new Storyboard();
+                DoubleAnimation t = new DoubleAnimation(); //設定DoubleAnimation: 從fc高度72 → 時間0.1秒
+                // Each animation starts from the current size, so a hover interrupted
+                // mid-animation continues smoothly instead of jumping. Entering grows fc from its
+                // resting 103 x 64 to 115 x 72.
+                t.From = fc.Height;
+                t.To = 72.0;
+                t.Duration = new Duration(TimeSpan.FromSeconds(0.1));
+                i.Children.Add(t);
+                Storyboard.SetTargetName(t, fc.Name);
+                Storyboard.SetTargetProperty(t, new PropertyPath(Canvas.HeightProperty));
+
+                DoubleAnimation u = new DoubleAnimation();
+                u.From = fc.Width;
+                u.To = 115.0;
+                u.Duration = new Duration(TimeSpan.FromSeconds(0.1));
+                i.Children.Add(u);
+                Storyboard.SetTargetName(u, fc.Name);
+                Storyboard.SetTargetProperty(u, new PropertyPath(Canvas.WidthProperty));
+                i.Begin(this);
+            }
+
+        }
+
+        void Button_3_MouseLeave(object s, MouseEventArgs e) {
+            if (an && cc != c.t(1084681027)) {
+                Storyboard i = new Storyboard();
+                DoubleAnimation t = new DoubleAnimation(); //設定DoubleAnimation: 從fc高度64 → 時間0.1秒
+                // Leaving returns fc to the 103 x 64 resting size.
+                t.From = fc.Height;
+                t.To = 64.0;
+                t.Duration = new Duration(TimeSpan.FromSeconds(0.1));
+                i.Children.Add(t);
+                Storyboard.SetTargetName(t, fc.Name);
+                Storyboard.SetTargetProperty(t, new PropertyPath(Canvas.HeightProperty));
+
+                DoubleAnimation u = new DoubleAnimation();
+                u.From = fc.Width;
+                u.To = 103.0;
+                u.Duration = new Duration(TimeSpan.FromSeconds(0.1));
+                i.Children.Add(u);
+                Storyboard.SetTargetName(u, fc.Name);
+                Storyboard.SetTargetProperty(u, new PropertyPath(Canvas.WidthProperty));
+                i.Begin(this);
+            }
+
+        }
+
+        void Button_3_MouseUp(object s, MouseButtonEventArgs e) {
+            FadeOutButton3Image();
+        }
+
+        void FadeOutButton3Image() {
+            // This applies the same rule as FadeOutButton1Image, but checks cc and targets fa.
+            if (an && cc != c.t(1084681027)) {
+                DoubleAnimation t = new DoubleAnimation(); //設定DoubleAnimation: 從不透明度1到0 → 從fa消失 → 時間0.5秒
+                t.From = 1.0;
+                t.To = 0.0;
+                t.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+                Storyboard u = new Storyboard();
+                u.Children.Add(t);
+                Storyboard.SetTargetName(t, fa.Name);
+                Storyboard.SetTargetProperty(t, new PropertyPath(Canvas.OpacityProperty));
+                u.Begin(this);
+                mk(c.t(1084678184));
+            }
+        }
+
+        void Back_MouseEnter(object s, MouseEventArgs e) {
+            // Each position shows the label for the page Back would lead to. At bh 1 there is no
+            // branch, so hovering does nothing.
+            if (bh == -2) { //如果Button_2_Back_Button的頁面是-2
+                ShowBackLabel(c.t(1084680694));
+            } else if (bh == -1) { //如果Button_2_Back_Button的頁面是-1
+                ShowBackLabel(c.t(1084678209));
+            } else if (bh == 0) { //如果Button_2_Back_Button的頁面是0
+                ShowBackLabel(c.t(1084678230));
+            }
+        }
+
+        private void ShowBackLabel(string j) {
+            md.Content = j;
+            // Reassigning cl on every call means md always shares the one transform whose X the
+            // timing calculations read.
+            md.RenderTransform = cl;
+
+            // The duration shrinks with the distance left to travel. X runs from 0 to -10, so the
+            // time runs from 0.5 s down to 0. For example, at X = -4 the label takes 0.3 s, and a
+            // second hover mid-slide keeps the same speed.
+            double a = 0.5 - cl.X * -0.05;
+
+            //動畫: 移動文字
+            DoubleAnimation b = new DoubleAnimation();
+            b.From = cl.X;
+            b.To = -10.0;
+            b.Duration = new Duration(TimeSpan.FromSeconds(a));
+
+            //動畫: 文字出現
+            Storyboard c = new Storyboard(); //DoubleAnimation: 不透明度到1 → a秒
+            DoubleAnimation d = new DoubleAnimation();
+            d.From = md.Opacity;
+            d.To = 1.0;
+            d.Duration = new Duration(TimeSpan.FromSeconds(a));
+            c.Children.Add(d);
+            Storyboard.SetTargetName(d, md.Name);
+            Storyboard.SetTargetProperty(d, new PropertyPath(Canvas.OpacityProperty));
+
+            DoubleAnimation e = new DoubleAnimation();
+            e.From = mc.Opacity;
+            e.To = 1.0;
+            e.Duration = new Duration(TimeSpan.FromSeconds(a));
+            c.Children.Add(e);
+            Storyboard.SetTargetName(e, mc.Name);
+            Storyboard.SetTargetProperty(e, new PropertyPath(Canvas.OpacityProperty));
+
+            c.Begin(this);
+            // The label's translate is animated on cl directly, not through the storyboard.
+            // Starting it after c.Begin keeps the slide and the fade running together.
+            cl.BeginAnimation(TranslateTransform.XProperty, b);
+        }
+
+        void Back_MouseLeave(object s, MouseEventArgs e) {
+            // All three branches do the same thing. At bh 1 nothing happens, which keeps Back's
+            // image at the 0 set when that end was reached.
+            if (bh == -2) {
+                HideBackLabel();
+                SetBackImageOpacity(0.2);
+            } else if (bh == -1) {
+                HideBackLabel();
+                SetBackImageOpacity(0.2);
+            } else if (bh == 0) {
+                HideBackLabel();
+                SetBackImageOpacity(0.2);
+            }
+        }
+
+        private void HideBackLabel() {
+            md.RenderTransform = cl;
+            // The duration grows with the distance back to 0. At X = -10 it is 0.5 s. At X = 0 it
+            // is 0 s, so a label that never moved disappears instantly.
+            double r = cl.X * -0.05;
+
+            //動畫: 移動文字
+            DoubleAnimation y = new DoubleAnimation();
+            y.From = cl.X;
+            y.To = 0.0;
+            y.Duration = new Duration(TimeSpan.FromSeconds(r));
+
+            //動畫: 文字消失
+            Storyboard x = new Storyboard(); //DoubleAnimation: 不透明度到0 → r秒
+            DoubleAnimation t = new DoubleAnimation();
+            t.From = md.Opacity;
+            t.To = 0.0;
+            t.Duration = new Duration(TimeSpan.FromSeconds(r));
+            x.Children.Add(t);
+            Storyboard.SetTargetName(t, md.Name);
+            Storyboard.SetTargetProperty(t, new PropertyPath(Canvas.OpacityProperty));
+
+            x.Begin(this);
+            cl.BeginAnimation(TranslateTransform.XProperty, y);
+        }
+
+        private void SetBackImageOpacity(double d) {
+            // The opacity change uses the same distance-based timing as the sliding label, so both
+            // finish together.
+            double a = cl.X * -0.05;
+
+            Storyboard i = new Storyboard();
+            DoubleAnimation t = new DoubleAnimation();
+            t.From = mc.Opacity;
+            t.To = d;
+            t.Duration = new Duration(TimeSpan.FromSeconds(a));
+            i.Children.Add(t);
+            Storyboard.SetTargetName(t, mc.Name);
+            Storyboard.SetTargetProperty(t, new PropertyPath(Canvas.OpacityProperty));
+            i.Begin(this);
+        }
+
+        /// <summary>
+        /// Unlike SetBackImageOpacity, this always takes 0.5 s, whatever the label's position.
+        /// </summary>
+        private void FadeBackImage(double d) {
+            Storyboard i = new Storyboard();
+            DoubleAnimation t = new DoubleAnimation();
+            t.From = mc.Opacity;
+            t.To = d;
+            t.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+            i.Children.Add(t);
+            Storyboard.SetTargetName(t, mc.Name);
+            Storyboard.SetTargetProperty(t, new PropertyPath(Canvas.OpacityProperty));
+            i.Begin(this);
+        }
+
+        /// <summary>
+        /// bh is the page position, from -2 to 1. Back moves it up by one and Forward moves it down
+        /// by one. Each of mm, mn, mk and ml gets a pair of values that shift by 2000 per step, and
+        /// the pairs here are the reverse of the matching Forward step.
+        /// </summary>
+        private void Back_MouseUp(object s, MouseButtonEventArgs e) {
+            if (bh == -2) {
+                FadeForwardImage(0.2);
+                ShowBackLabel(c.t(1084678209));
+                mm(0, -2000);
+                mn(2000, 0);
+                mk(4000, 2000);
+                ml(6000, 4000);
+                bh = -1;
+                UpdateNavigationCursors();
+            } else if (bh == -1) {
+                FadeForwardImage(0.2);
+                ShowBackLabel(c.t(1084678230));
+                mm(-2000, -4000);
+                mn(0, -2000);
+                mk(2000, 0);
+                ml(4000, 2000);
+                bh = 0;
+                UpdateNavigationCursors();
+            } else if (bh == 0) {
+                HideBackLabel();
+                SetBackImageOpacity(0);
+                mm(-4000, -6000);
+                mn(-2000, -4000);
+                mk(0, -2000);
+                ml(2000, 0);
+                // 1 is the last position reachable with Back. The back label is hidden and its
+                // image goes fully transparent, marking the end of the range.
+                bh = 1;
+                UpdateNavigationCursors();
+            }
+        }
+
+        void Forward_MouseEnter(object s, MouseEventArgs e) {
+            if (bh == -1) { //如果Button_2_Forward_Button的頁面是-1
+                ShowForwardLabel(c.t(1084678249));
+            } else if (bh == 0) { //如果Button_2_Forward_Button的頁面是0
+                ShowForwardLabel(c.t(1084680694));
+            } else if (bh == 1) { //如果Button_2_Forward_Button的頁面是1
+                ShowForwardLabel(c.t(1084678209));
+            }
+        }
+
+        private void ShowForwardLabel(string j) {
+            mf.Content = j;
+            mf.RenderTransform = cm;
+            // This mirrors ShowBackLabel with a positive X running from 0 to 10. For example, at X
+            // = 4 the duration is 0.5 - 0.2 = 0.3 s.
+            double a = 0.5 - cm.X * 0.05;
+
+            //動畫: 移動文字
+            DoubleAnimation b = new DoubleAnimation();
+            b.From = cm.X;
+            b.To = 10.0;
+            b.Duration = new Duration(TimeSpan.FromSeconds(a));
+
+            //動畫: 文字出現
+            Storyboard c = new Storyboard();
+            DoubleAnimation d = new DoubleAnimation();
+            d.From = mf.Opacity;
+            d.To = 1.0;
+            d.Duration = new Duration(TimeSpan.FromSeconds(a));
+            c.Children.Add(d);
+            Storyboard.SetTargetName(d, mf.Name);
+            Storyboard.SetTargetProperty(d, new PropertyPath(Canvas.OpacityProperty));
+
+            DoubleAnimation e = new DoubleAnimation();
+            e.From = me.Opacity;
+            e.To = 1.0;
+            e.Duration = new Duration(TimeSpan.FromSeconds(a));
+            c.Children.Add(e);
+            Storyboard.SetTargetName(e, me.Name);
+            Storyboard.SetTargetProperty(e, new PropertyPath(Canvas.OpacityProperty));
+
+            c.Begin(this);
+            cm.BeginAnimation(TranslateTransform.XProperty, b);
+        }
+
+        private void Forward_MouseLeave(object s, MouseEventArgs e) {
+            // At bh -2 nothing happens, so Forward's image stays at the 0 set when that end was
+            // reached.
+            if (bh == -1) {
+                HideForwardLabel();
+                SetForwardImageOpacity(0.2);
+            } else if (bh == 0) {
+                HideForwardLabel();
+                SetForwardImageOpacity(0.2);
+            } else if (bh == 1) {
+                HideForwardLabel();
+                SetForwardImageOpacity(0.2);
+            }
+        }
+
+        private void HideForwardLabel() {
+            mf.RenderTransform = cm;
+            // The duration is proportional to the remaining distance. At X = 10 it is 0.5 s, and
+            // at X = 0 it is instant.
+            double a = cm.X * 0.05;
+
+            //動畫: 移動文字
+            DoubleAnimation b = new DoubleAnimation();
+            b.From = cm.X;
+            b.To = 0.0;
+            b.Duration = new Duration(TimeSpan.FromSeconds(a));
+
+            //動畫: 文字消失
+            Storyboard c = new Storyboard();
+            DoubleAnimation d = new DoubleAnimation();
+            d.From = mf.Opacity;
+            d.To = 0.0;
+            d.Duration = new Duration(TimeSpan.FromSeconds(a));
+            c.Children.Add(d);
+            Storyboard.SetTargetName(d, mf.Name);
+            Storyboard.SetTargetProperty(d, new PropertyPath(Canvas.OpacityProperty));
+
+            c.Begin(this);
+            cm.BeginAnimation(TranslateTransform.XProperty, b);
+        }
+
+        private void SetForwardImageOpacity(double d) { //不透明度變指定數
+            double a = cm.X * 0.05;
+
+            Storyboard i = new Storyboard();
+            DoubleAnimation t = new DoubleAnimation();
+            t.From = me.Opacity;
+            t.To = d;
+            t.Duration = new Duration(TimeSpan.FromSeconds(a));
+            i.Children.Add(t);
+            Storyboard.SetTargetName(t, me.Name);
+            Storyboard.SetTargetProperty(t, new PropertyPath(Canvas.OpacityProperty));
+            i.Begin(this);
+        }
+
+        private void FadeForwardImage(double d) { //不透明度變指定數
+            Storyboard i = new Storyboard();
+            DoubleAnimation t = new DoubleAnimation();
+            t.From = me.Opacity;
+            t.To = d;
+            t.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+            i.Children.Add(t);
+            Storyboard.SetTargetName(t, me.Name);
+            Storyboard.SetTargetProperty(t, new PropertyPath(Canvas.OpacityProperty));
+            i.Begin(this);
+        }
+
+        private void Forward_MouseUp(object s, MouseButtonEventArgs e) {
+            if (bh == -1) {
+
+                SetForwardImageOpacity(0);
+                HideForwardLabel();
+                mm(-2000, 0);
+                mn(0, 2000);
+                mk(2000, 4000);
+                ml(4000, 6000);
+
+                // -2 is the last position reachable with Forward. The forward image is faded to 0,
+                // as Back does at 1.
+                bh = -2;
+                UpdateNavigationCursors();
+            } else if (bh == 0) {
+                HideForwardLabel();
+                // The forward label is hidden and shown again, so its text changes to the one for
+                // the new position.
+                ShowForwardLabel(c.t(1084678249));
+
+                mm(-4000, -2000);
+                mn(-2000, 0);
+                mk(0, 2000);
+                ml(2000, 4000);
+
+                bh = -1;
+                UpdateNavigationCursors();
+            } else if (bh == 1) { //如果Button_2_Forward_Button的頁面是1
+                FadeBackImage(0.2);
+                ShowForwardLabel(c.t(1084680694));
+
+                mm(-6000, -4000);
+                mn(-4000, -2000);
+                mk(-2000, 0);
+                ml(0, 2000);
+
+                bh = 0;
+                UpdateNavigationCursors();
+                mo(0.5);
+
+            }
+        }
+
+        /// <summary>
+        /// At each end, the button that cannot move further shows an arrow cursor instead of a
+        /// hand. This must be called after every change to bh.
+        /// </summary>
+        private void UpdateNavigationCursors() {
+            if (bh == -2) {
+                me.Cursor = Cursors.Arrow;
+                mc.Cursor = Cursors.Hand;
+            } else if (bh == -1) {
+                me.Cursor = Cursors.Hand;
+                mc.Cursor = Cursors.Hand;
+            } else if (bh == 0) {
+                me.Cursor = Cursors.Hand;
+                mc.Cursor = Cursors.Hand;
+            } else if (bh == 1) {
+                me.Cursor = Cursors.Hand;
+                mc.Cursor = Cursors.Arrow;
+            }
+        }
+
+        /// <summary>
+        /// Rebuilds one page of bf track rows starting at library index bk. The bx, bz and bw
+        /// arrays are indexed relative to the page (k - bk), so each must hold at least bf entries.
+        /// When the method finishes, bk has moved forward by bf, so the next call continues with
+        /// the following page.
+        /// </summary>
+        private void LoadTrackList() {
+            gd.Children.Clear();
+            gg.Children.Clear();
+
+            int k = bk;
+            for (; k < bf + bk; k++) {
+                // av selects the style of the rows. When it is false, rows use white text and go
+                // into gd. When it is true, rows use black text and a different highlight image,
+                // and go into gg.
+                if (!av) {
+                    BitmapImage l2 = new BitmapImage(); //(AlbumCover_Box)
+                    l2.BeginInit();
+                    // bx must match one of these three values. Otherwise UriSource is never set,
+                    // and EndInit throws because a BitmapImage needs a source.
+                    if (bx[k - bk] == c.t(1084680608)) {
+                        l2.UriSource = new Uri(c.t(1084678266), UriKind.Relative);
+                    } else if (bx[k - bk] == c.t(1084680632)) {
+                        l2.UriSource = new Uri(c.t(1084678302), UriKind.Relative);
+                    } else if (bx[k - bk] == c.t(1084680624)) {
+                        l2.UriSource = new Uri(c.t(1084678334), UriKind.Relative);
+                    }
+                    l2.EndInit();
+                    Image l1 = new Image();
+                    l1.Name = c.t(1084678338) + k;
+                    l1.Width = 128;
+                    l1.Height = 128;
+                    l1.Source = l2;
+                    l1.Margin = new Thickness(70, 30, 0, 0);
+                    l1.HorizontalAlignment = HorizontalAlignment.Left;
+                    l1.VerticalAlignment = VerticalAlignment.Top;
+
+                    Label l3 = new Label(); //Label[](歌名)
+                    l3.Name = c.t(1084678354) + k;
+                    l3.Width = 400;
+                    l3.Height = 80;
+                    l3.Content = bz[k - bk];
+                    // The negative top margins pull the title, album and highlight back up over
+                    // the 128-pixel cover, so the four elements stack as one row.
+                    l3.Margin = new Thickness(208, -115, 0, 0);
+                    l3.Foreground = new SolidColorBrush(Colors.White);
+                    l3.FontSize = 56;
+                    l3.FontFamily = new FontFamily(c.t(1084678398));
+                    l3.HorizontalAlignment = HorizontalAlignment.Left;
+                    l3.VerticalAlignment = VerticalAlignment.Top;
+
+                    Label l4 = new Label(); //Label[](專輯)
+                    l4.Name = c.t(1084678386) + k;
+                    l4.Width = 200;
+                    l4.Height = 40;
+                    l4.Content = bw[k - bk];
+                    l4.Margin = new Thickness(208, -50, 0, 0);
+                    SolidColorBrush solidColorBrush = new SolidColorBrush();
+                    solidColorBrush.Color = Color.FromArgb((byte)0x33, (byte)0xFF, (byte)0xFF, (byte)0xFF);
+                    l4.Foreground = solidColorBrush;
+                    l4.FontSize = 20;
+                    l4.FontFamily = new FontFamily(c.t(1084678398));
+                    l4.HorizontalAlignment = HorizontalAlignment.Left;
+                    l4.VerticalAlignment = VerticalAlignment.Top;
+
+                    BitmapImage l5 = new BitmapImage();
+                    l5.BeginInit();
+                    l5.UriSource = new Uri(c.t(1084678896), UriKind.Relative);
+                    l5.EndInit();
+                    Image l6 = new Image();
+                    l6.Name = c.t(1084679965) + k;
+                    // RegisterName makes the highlight image reachable by Storyboard.SetTargetName
+                    // in Track_MouseEnter and Track_MouseLeave. Clearing gd or gg does not
+                    // unregister it, and WPF throws if the same name is registered twice. Each k
+                    // must therefore be built only once for the life of the window.
+                    RegisterName(l6.Name, l6);
+                    l6.Width = 600;
+                    l6.Height = 140;
+                    l6.Source = l5;
+                    l6.Margin = new Thickness(40, -135, 0, 0);
+                    l6.MouseDown += Track_MouseDown;
+                    l6.MouseEnter += Track_MouseEnter;
+                    l6.MouseLeave += Track_MouseLeave;
+                    l6.HorizontalAlignment = HorizontalAlignment.Left;
+                    l6.VerticalAlignment = VerticalAlignment.Top;
+                    l6.Cursor = Cursors.Hand;
+                    // The highlight starts fully transparent. Only hovering fades it in, and
+                    // leaving fades it out.
+                    l6.Opacity = 0.0;
+
+                    gd.Children.Add(l1);
+                    gd.Children.Add(l3);
+                    gd.Children.Add(l4);
+                    gd.Children.Add(l6);
+                } else {
+                    BitmapImage n = new BitmapImage(); //(AlbumCover_Box)
+                    n.BeginInit();
+                    if (bx[k - bk] == c.t(1084680608)) {
+                        n.UriSource = new Uri(c.t(1084678266), UriKind.Relative);
+                    } else if (bx[k - bk] == c.t(1084680632)) {
+                        n.UriSource = new Uri(c.t(1084678302), UriKind.Relative);
+                    } else if (bx[k - bk] == c.t(1084680624)) {
+                        n.UriSource = new Uri(c.t(1084678334), UriKind.Relative);
+                    }
+                    n.EndInit();
+                    Image m = new Image();
+                    m.Name = c.t(1084678338) + k;
+                    m.Width = 128;
+                    m.Height = 128;
+                    m.Source = n;
+                    m.Margin = new Thickness(70, 30, 0, 0);
+                    m.HorizontalAlignment = HorizontalAlignment.Left;
+                    m.VerticalAlignment = VerticalAlignment.Top;
+
+                    Label o = new Label(); //Label[](歌名)
+                    o.Name = c.t(1084678354) + k;
+                    o.Width = 400;
+                    o.Height = 80;
+                    o.Content = bz[k - bk];
+                    o.Margin = new Thickness(208, -115, 0, 0);
+                    o.Foreground = new SolidColorBrush(Colors.Black);
+                    o.FontSize = 56;
+                    o.FontFamily = new FontFamily(c.t(1084678398));
+                    o.HorizontalAlignment = HorizontalAlignment.Left;
+                    o.VerticalAlignment = VerticalAlignment.Top;
+
+                    Label p = new Label(); //Label[](專輯)
+                    p.Name = c.t(1084678386) + k;
+                    p.Width = 200;
+                    p.Height = 40;
+                    p.Content = bw[k - bk];
+                    p.Margin = new Thickness(208, -50, 0, 0);
+
+                    SolidColorBrush solidColorBrush = new SolidColorBrush();
+                    solidColorBrush.Color = Color.FromArgb((byte)0x33, (byte)0x00, (byte)0x00, (byte)0x00);
+                    p.Foreground = solidColorBrush;
+                    p.FontSize = 20;
+                    p.FontFamily = new FontFamily(c.t(1084678398));
+                    p.HorizontalAlignment = HorizontalAlignment.Left;
+                    p.VerticalAlignment = VerticalAlignment.Top;
+
+                    BitmapImage q2 = new BitmapImage();
+                    q2.BeginInit();
+                    q2.UriSource = new Uri(c.t(1084678968), UriKind.Relative);
+                    q2.EndInit();
+                    Image q1 = new Image();
+                    q1.Name = c.t(1084679965) + k;
+                    RegisterName(q1.Name, q1);
+                    q1.Width = 600;
+                    q1.Height = 140;
+                    q1.Source = q2;
+                    q1.Margin = new Thickness(40, -135, 0, 0);
+                    q1.MouseDown += Track_MouseDown;
+                    q1.MouseEnter += Track_MouseEnter;
+                    q1.MouseLeave += Track_MouseLeave;
+                    q1.HorizontalAlignment = HorizontalAlignment.Left;
+                    q1.VerticalAlignment = VerticalAlignment.Top;
+                    q1.Cursor = Cursors.Hand;
+                    q1.Opacity = 0.0;
+
+                    gg.Children.Add(m);
+                    gg.Children.Add(o);
+                    gg.Children.Add(p);
+                    gg.Children.Add(q1);
+                }
+            }
+
+            // k now equals the old bk + bf. Track_MouseDown relies on this advanced value to turn
+            // a row's name back into a page-relative index.
+            bk = k;
+
+        }
+
+        private void Track_MouseDown(object s, EventArgs e) {
+            // The first click on a track starts timer z and the playback handling, then sets an.
+            // Every later click goes to oe instead. While an is false, the button fade handlers
+            // further up do nothing.
+            if (!an) {
+                string j = ((Image)s).Name;
+                // TrimStart strips any leading run of these characters, not a fixed prefix. The
+                // parse only succeeds if everything before the digits in the name is made of them.
+                string k = j.TrimStart(new char[] { 'h', 'o', 'l' });
+                // This maps the number in the image name to a page-relative index: bf - 1 - (bk -
+                // 1 - k) = k - (bk - bf). For example, with bf 5, a page built from bk 10 (bk now
+                // 15) and a name ending in 12, l = 4 - (14 - 12) = 2.
+                int l = bf - 1 - (bk - 1 - int.Parse(k));
+                bs = bw[l];
+                z.Start();
+
+                mn(l);
+                an = true;
+            } else {
+                oe();
+            }
+
+        }
+
+        private void Track_MouseLeave(object s, EventArgs e) {
+            Image u = s as Image;
+
+            Storyboard t = new Storyboard();
+            DoubleAnimation a = new DoubleAnimation();
+            // Starting from the current opacity lets a quick leave during the fade-in reverse
+            // smoothly. The target is resolved through the name registered in LoadTrackList.
+            a.From = u.Opacity;
+            a.To = 0.0;
+            a.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+            t.Children.Add(a);
+            Storyboard.SetTargetName(a, u.Name);
+            Storyboard.SetTargetProperty(a, new PropertyPath(Canvas.OpacityProperty));
+            t.Begin(this);
+        }
+
+        private void Track_MouseEnter(object s, EventArgs e) {
+            Image u = s as Image;
+            Storyboard t = new Storyboard();
+            DoubleAnimation a = new DoubleAnimation();
+            a.From = u.Opacity;
+            a.To = 1.0;
+            a.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+            t.Children.Add(a);
+            Storyboard.SetTargetName(a, u.Name);
+            Storyboard.SetTargetProperty(a, new PropertyPath(Canvas.OpacityProperty));
+            t.Begin(this);
+        }
+    }
+}

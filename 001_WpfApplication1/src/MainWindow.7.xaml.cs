@@ -1,0 +1,628 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media.Animation;
+using System.Windows.Threading;
+using System.Windows.Input;
+
+namespace WpfApplication1
+{
+	public sealed partial class MainWindow : Window
+	{
+		/// <summary>
+		/// While aq is true, any pointer movement over the window fades hc and hd toward 0.2. Each
+		/// move starts a new storyboard from the current opacity, so repeated events do not make
+		/// the fade jump.
+		/// </summary>
+		private void Window_MouseMove_1(object sender, MouseEventArgs e)
+		{
+			if (aq == true)
+			{
+				Storyboard storyboard = new Storyboard();
+
+				DoubleAnimation animations1 = new DoubleAnimation();
+				// Every animation in this file starts From the element's current Opacity. A
+				// storyboard that begins mid-fade therefore continues from where the last one
+				// stopped instead of snapping.
+				animations1.From = hc.Opacity;
+				animations1.To = 0.2;
+
+				animations1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+				storyboard.Children.Add(animations1);
+				// SetTargetName resolves the name against the scope passed to Begin(this). The
+				// element's Name must stay registered in the window, or Begin throws.
+				Storyboard.SetTargetName(animations1, hc.Name);
+				Storyboard.SetTargetProperty(animations1, new PropertyPath(OpacityProperty));
+
+				DoubleAnimation animations2 = new DoubleAnimation();
+				animations2.From = hd.Opacity;
+				animations2.To = 0.2;
+
+				animations2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+				storyboard.Children.Add(animations2);
+				Storyboard.SetTargetName(animations2, hd.Name);
+				Storyboard.SetTargetProperty(animations2, new PropertyPath(OpacityProperty));
+
+				// Begin with the window as containing object lets the target names set above be
+				// looked up in the window's name scope.
+				storyboard.Begin(this);
+			}
+		}
+
+		private void cursordisappearingCounter_MouseMove(object sender, MouseEventArgs e)
+		{
+			if (ar == false)
+			{
+				Storyboard storyboard = new Storyboard();
+
+				DoubleAnimation animations1 = new DoubleAnimation();
+				animations1.From = le.Opacity;
+				animations1.To = 1;
+
+				animations1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+				storyboard.Children.Add(animations1);
+				Storyboard.SetTargetName(animations1, le.Name);
+				Storyboard.SetTargetProperty(animations1, new PropertyPath(OpacityProperty));
+
+				DoubleAnimation animations2 = new DoubleAnimation();
+				animations2.From = ld.Opacity;
+				animations2.To = 1;
+
+				animations2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+				storyboard.Children.Add(animations2);
+				Storyboard.SetTargetName(animations2, ld.Name);
+				Storyboard.SetTargetProperty(animations2, new PropertyPath(OpacityProperty));
+
+				storyboard.Begin(this);
+			}
+		}
+
+		/// <summary>
+		/// Leaving this label only calls timer1. No fade is started here.
+		/// </summary>
+		private void cursordisappearingCounter_MouseLeave(object sender, MouseEventArgs e)
+		{
+			timer1();
+		}
+
+		/// <summary>
+		/// When ar is false, pressing the menu image fades le and ld out over 2 seconds. That is
+		/// slower than the 0.5-second fades used elsewhere.
+		/// </summary>
+		private void ixmenuclosed_MouseDown(object sender, MouseButtonEventArgs e)
+		{
+			if (ar == false)
+			{
+				Storyboard storyboard = new Storyboard();
+
+				DoubleAnimation animations1 = new DoubleAnimation();
+				animations1.From = le.Opacity;
+				animations1.To = 0;
+
+				animations1.Duration = new Duration(TimeSpan.FromSeconds(2));
+				storyboard.Children.Add(animations1);
+				Storyboard.SetTargetName(animations1, le.Name);
+				Storyboard.SetTargetProperty(animations1, new PropertyPath(OpacityProperty));
+
+				DoubleAnimation animations2 = new DoubleAnimation();
+				animations2.From = ld.Opacity;
+				animations2.To = 0;
+
+				animations2.Duration = new Duration(TimeSpan.FromSeconds(2));
+				storyboard.Children.Add(animations2);
+				Storyboard.SetTargetName(animations2, ld.Name);
+				Storyboard.SetTargetProperty(animations2, new PropertyPath(OpacityProperty));
+
+				// The label text is replaced before the fade starts, so the new text is what fades
+				// out.
+				ld.Content = "拡大/縮小の切り替え";
+
+				storyboard.Begin(this);
+
+				songinfocursorShow();
+
+				le.Cursor = Cursors.Arrow;
+			}
+		}
+
+		/// <summary>
+		/// Hovering the song-info cursor brings lg and lf to full opacity. Leaving returns them to
+		/// 0.5, which matches their starting opacity in the markup.
+		/// </summary>
+		private void songinfocursor_MouseEnter(object sender, MouseEventArgs e)
+		{
+			Storyboard storyboard = new Storyboard();
+
+			DoubleAnimation animations1 = new DoubleAnimation();
+			animations1.From = lg.Opacity;
+			animations1.To = 1;
+
+			animations1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+			storyboard.Children.Add(animations1);
+			Storyboard.SetTargetName(animations1, lg.Name);
+			Storyboard.SetTargetProperty(animations1, new PropertyPath(OpacityProperty));
+
+			DoubleAnimation animations2 = new DoubleAnimation();
+			animations2.From = lf.Opacity;
+			animations2.To = 1;
+
+			animations2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+			storyboard.Children.Add(animations2);
+			Storyboard.SetTargetName(animations2, lf.Name);
+			Storyboard.SetTargetProperty(animations2, new PropertyPath(OpacityProperty));
+
+			storyboard.Begin(this);
+		}
+
+		private void songinfocursor_MouseLeave(object sender, MouseEventArgs e)
+		{
+			Storyboard storyboard = new Storyboard();
+
+			DoubleAnimation animations1 = new DoubleAnimation();
+			animations1.From = lg.Opacity;
+			animations1.To = 0.5;
+
+			animations1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+			storyboard.Children.Add(animations1);
+			Storyboard.SetTargetName(animations1, lg.Name);
+			Storyboard.SetTargetProperty(animations1, new PropertyPath(OpacityProperty));
+
+			DoubleAnimation animations2 = new DoubleAnimation();
+			animations2.From = lf.Opacity;
+			animations2.To = 0.5;
+
+			animations2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+			storyboard.Children.Add(animations2);
+			Storyboard.SetTargetName(animations2, lf.Name);
+			Storyboard.SetTargetProperty(animations2, new PropertyPath(OpacityProperty));
+
+			storyboard.Begin(this);
+		}
+
+		/// <summary>
+		/// Releasing the menu image resets the display to view 1 with the info panel shown. aq is
+		/// cleared before setting() runs, so pointer moves no longer dim hc and hd.
+		/// </summary>
+		private void ixmenuclosed_MouseUp(object sender, MouseButtonEventArgs e)
+		{
+			if (av == true)
+			{
+				// MenuCount runs only when av is true. All the other steps run every time.
+				MenuCount();
+			}
+			aq = false;
+			setting();
+			songinfocursorHide();
+			stagecmdHide();
+			// be is set before mapmenu_ChosenCircle(1). This matches the view-1 handler, which
+			// leaves both calls in step with each other.
+			be = 1;
+			mapmenu_ChosenCircle(1);
+			// ax and cy.Opacity are set together here, as in songinfocursor_MouseUp, and then
+			// Clockwindow runs after both are set.
+			ax = true;
+			cy.Opacity = 1;
+			Clockwindow();
+			hideTimer();
+		}
+
+		private void mapmenu1cursor_MouseEnter(object sender, MouseEventArgs e)
+		{
+			// No hover fade happens for the view that is already chosen (be == 1), so its
+			// highlight is not dimmed.
+			if (be != 1)
+			{
+				Storyboard storyboard = new Storyboard();
+
+				DoubleAnimation animations1 = new DoubleAnimation();
+				animations1.From = ii.Opacity;
+				animations1.To = 0.5;
+
+				animations1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+				storyboard.Children.Add(animations1);
+				Storyboard.SetTargetName(animations1, ii.Name);
+				Storyboard.SetTargetProperty(animations1, new PropertyPath(OpacityProperty));
+
+				DoubleAnimation animations2 = new DoubleAnimation();
+				animations2.From = ij.Opacity;
+				animations2.To = 0.5;
+
+				animations2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+				storyboard.Children.Add(animations2);
+				Storyboard.SetTargetName(animations2, ij.Name);
+				Storyboard.SetTargetProperty(animations2, new PropertyPath(OpacityProperty));
+				storyboard.Begin(this);
+			}
+		}
+
+		private void mapmenu1cursor_MouseLeave(object sender, MouseEventArgs e)
+		{
+			if (be != 1)
+			{
+				Storyboard storyboard = new Storyboard();
+
+				DoubleAnimation animations1 = new DoubleAnimation();
+				animations1.From = ii.Opacity;
+				animations1.To = 0.2;
+
+				animations1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+				storyboard.Children.Add(animations1);
+				Storyboard.SetTargetName(animations1, ii.Name);
+				Storyboard.SetTargetProperty(animations1, new PropertyPath(OpacityProperty));
+
+				DoubleAnimation animations2 = new DoubleAnimation();
+				animations2.From = ij.Opacity;
+				animations2.To = 0.2;
+
+				animations2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+				storyboard.Children.Add(animations2);
+				Storyboard.SetTargetName(animations2, ij.Name);
+				Storyboard.SetTargetProperty(animations2, new PropertyPath(OpacityProperty));
+				storyboard.Begin(this);
+			}
+		}
+
+		private void mapmenu1cursor_MouseUp(object sender, MouseButtonEventArgs e)
+		{
+			// Choosing the view that is already active does nothing, not even restarting the hide
+			// timer.
+			if (be != 1)
+			{
+				// mapmenu_ChosenCircle is called before be is updated, so during that call be
+				// still holds the previous choice.
+				mapmenu_ChosenCircle(1);
+				be = 1;
+				hideTimer();
+			}
+		}
+
+		private void mapmenu2cursor_MouseEnter(object sender, MouseEventArgs e)
+		{
+			if (be != 2)
+			{
+				Storyboard storyboard = new Storyboard();
+
+				DoubleAnimation animations1 = new DoubleAnimation();
+				animations1.From = im.Opacity;
+				animations1.To = 0.5;
+
+				animations1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+				storyboard.Children.Add(animations1);
+				Storyboard.SetTargetName(animations1, im.Name);
+				Storyboard.SetTargetProperty(animations1, new PropertyPath(OpacityProperty));
+
+				DoubleAnimation animations2 = new DoubleAnimation();
+				animations2.From = io.Opacity;
+				animations2.To = 0.5;
+
+				animations2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+				storyboard.Children.Add(animations2);
+				Storyboard.SetTargetName(animations2, io.Name);
+				Storyboard.SetTargetProperty(animations2, new PropertyPath(OpacityProperty));
+				storyboard.Begin(this);
+			}
+		}
+
+		private void mapmenu2cursor_MouseLeave(object sender, MouseEventArgs e)
+		{
+			if (be != 2)
+			{
+				Storyboard storyboard = new Storyboard();
+
+				DoubleAnimation animations1 = new DoubleAnimation();
+				animations1.From = im.Opacity;
+				animations1.To = 0.2;
+
+				animations1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+				storyboard.Children.Add(animations1);
+				Storyboard.SetTargetName(animations1, im.Name);
+				Storyboard.SetTargetProperty(animations1, new PropertyPath(OpacityProperty));
+
+				DoubleAnimation animations2 = new DoubleAnimation();
+				animations2.From = io.Opacity;
+				animations2.To = 0.2;
+
+				animations2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+				storyboard.Children.Add(animations2);
+				Storyboard.SetTargetName(animations2, io.Name);
+				Storyboard.SetTargetProperty(animations2, new PropertyPath(OpacityProperty));
+				storyboard.Begin(this);
+			}
+		}
+
+		private void mapmenu2cursor_MouseUp(object sender, MouseButtonEventArgs e)
+		{
+			// Same rule as view 1: re-selecting view 2 is ignored.
+			if (be != 2)
+			{
+				mapmenu_ChosenCircle(2);
+				be = 2;
+				hideTimer();
+			}
+		}
+
+		private void stagecmd2cursor_MouseEnter(object sender, MouseEventArgs e)
+		{
+			if (be != 3)
+			{
+				Storyboard storyboard = new Storyboard();
+
+				DoubleAnimation animations1 = new DoubleAnimation();
+				animations1.From = ir.Opacity;
+				animations1.To = 0.5;
+
+				animations1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+				storyboard.Children.Add(animations1);
+				Storyboard.SetTargetName(animations1, ir.Name);
+				Storyboard.SetTargetProperty(animations1, new PropertyPath(OpacityProperty));
+
+				DoubleAnimation animations2 = new DoubleAnimation();
+				animations2.From = it.Opacity;
+				animations2.To = 0.5;
+
+				animations2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+				storyboard.Children.Add(animations2);
+				Storyboard.SetTargetName(animations2, it.Name);
+				Storyboard.SetTargetProperty(animations2, new PropertyPath(OpacityProperty));
+				storyboard.Begin(this);
+			}
+		}
+
+		private void stagecmd2cursor_MouseLeave(object sender, MouseEventArgs e)
+		{
+			if (be != 3)
+			{
+				Storyboard storyboard = new Storyboard();
+
+				DoubleAnimation animations1 = new DoubleAnimation();
+				animations1.From = ir.Opacity;
+				animations1.To = 0.2;
+
+				animations1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+				storyboard.Children.Add(animations1);
+				Storyboard.SetTargetName(animations1, ir.Name);
+				Storyboard.SetTargetProperty(animations1, new PropertyPath(OpacityProperty));
+
+				DoubleAnimation animations2 = new DoubleAnimation();
+				animations2.From = it.Opacity;
+				animations2.To = 0.2;
+
+				animations2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+				storyboard.Children.Add(animations2);
+				Storyboard.SetTargetName(animations2, it.Name);
+				Storyboard.SetTargetProperty(animations2, new PropertyPath(OpacityProperty));
+				storyboard.Begin(this);
+			}
+		}
+
+		private void stagecmd2cursor_MouseUp(object sender, MouseButtonEventArgs e)
+		{
+			// Same rule as view 1: re-selecting view 3 is ignored. This handler drives be value 3
+			// even though its name says stagecmd2.
+			if (be != 3)
+			{
+				mapmenu_ChosenCircle(3);
+				be = 3;
+				hideTimer();
+			}
+		}
+
+		private void WindowSizeChange()
+		{
+			if (au == true)
+			{
+				au = false;
+				// Height is derived from width at a 16:10 ratio. On a 1920-pixel-wide primary
+				// screen this gives 1536 x 960 for the content area.
+				double width = SystemParameters.PrimaryScreenWidth * 0.8;
+				double height = width / 1.6;
+				cr.Width = width;
+				cr.Height = height;
+				// The window gets 10 extra width and 30 extra height beyond the content area,
+				// presumably for the border and title bar of SingleBorderWindow. Setting MaxWidth
+				// and MaxHeight to the same values stops the grip from resizing the window past
+				// this size.
+				this.MaxWidth = width + 10;
+				this.Width = width + 10;
+				this.MaxHeight = height + 30;
+				this.Height = height + 30;
+
+				// The state and style are set after the size values. Clearing Maximized then lets
+				// the Width and Height set above take effect.
+				WindowState = WindowState.Normal;
+				WindowStyle = WindowStyle.SingleBorderWindow;
+				this.UpdateLayout();
+
+				// This shows the new content size, e.g. "1536x960". The storyboard below then
+				// fades it out over 5 seconds.
+				lx.Content = string.Concat(width, "x", height);
+
+				DoubleAnimation animations = new DoubleAnimation();
+				animations.From = 1;
+				animations.To = 0;
+				animations.Duration = new Duration(TimeSpan.FromSeconds(5));
+
+				Storyboard storyboard = new Storyboard();
+				storyboard.Children.Add(animations);
+				Storyboard.SetTargetName(animations, lx.Name);
+				Storyboard.SetTargetProperty(animations, new PropertyPath(OpacityProperty));
+
+				storyboard.Begin(this);
+				// This return is required. au was just set to false, so falling through would hit
+				// the next check and switch straight back to full screen.
+				return;
+			}
+			// au only ever holds true or false here, so each call flips between the sized window
+			// and full screen.
+			if (au == false)
+			{
+				au = true;
+				WindowMaxSize();
+				WindowState = WindowState.Maximized;
+				WindowStyle = WindowStyle.None;
+			}
+		}
+
+		private void stagecmd3cursor_MouseEnter(object sender, MouseEventArgs e)
+		{
+			Storyboard storyboard = new Storyboard();
+
+			DoubleAnimation animations1 = new DoubleAnimation();
+			animations1.From = iy.Opacity;
+			animations1.To = 1;
+
+			animations1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+			storyboard.Children.Add(animations1);
+			Storyboard.SetTargetName(animations1, iy.Name);
+			Storyboard.SetTargetProperty(animations1, new PropertyPath(OpacityProperty));
+
+			DoubleAnimation animations2 = new DoubleAnimation();
+			animations2.From = iz.Opacity;
+			animations2.To = 1;
+
+			animations2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+			storyboard.Children.Add(animations2);
+			Storyboard.SetTargetName(animations2, iz.Name);
+			Storyboard.SetTargetProperty(animations2, new PropertyPath(OpacityProperty));
+			storyboard.Begin(this);
+		}
+
+		private void stagecmd3cursor_MouseLeave(object sender, MouseEventArgs e)
+		{
+			Storyboard storyboard = new Storyboard();
+
+			DoubleAnimation animations1 = new DoubleAnimation();
+			animations1.From = iy.Opacity;
+			animations1.To = 0.2;
+
+			animations1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+			storyboard.Children.Add(animations1);
+			Storyboard.SetTargetName(animations1, iy.Name);
+			Storyboard.SetTargetProperty(animations1, new PropertyPath(OpacityProperty));
+
+			DoubleAnimation animations2 = new DoubleAnimation();
+			animations2.From = iz.Opacity;
+			animations2.To = 0.2;
+
+			animations2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+			storyboard.Children.Add(animations2);
+			Storyboard.SetTargetName(animations2, iz.Name);
+			Storyboard.SetTargetProperty(animations2, new PropertyPath(OpacityProperty));
+			storyboard.Begin(this);
+		}
+
+		/// <summary>
+		/// This handler is not guarded by be, so every click runs MenuCount and restarts the hide
+		/// timer.
+		/// </summary>
+		private void stagecmd3cursor_MouseUp(object sender, MouseButtonEventArgs e)
+		{
+			MenuCount();
+			hideTimer();
+
+			DoubleAnimation animations = new DoubleAnimation();
+			// The fade always starts from 1 rather than ix's current opacity, so ix jumps to full
+			// before fading out.
+			animations.From = 1;
+			animations.To = 0;
+			animations.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+
+			Storyboard storyboard = new Storyboard();
+			storyboard.Children.Add(animations);
+			Storyboard.SetTargetName(animations, ix.Name);
+			Storyboard.SetTargetProperty(animations, new PropertyPath(OpacityProperty));
+
+			storyboard.Begin(this);
+		}
+
+		private void songinfo_MouseEnter(object sender, MouseEventArgs e)
+		{
+			Storyboard storyboard = new Storyboard();
+
+			DoubleAnimation animations1 = new DoubleAnimation();
+			animations1.From = jb.Opacity;
+			animations1.To = 0.2;
+
+			animations1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+			storyboard.Children.Add(animations1);
+			Storyboard.SetTargetName(animations1, jb.Name);
+			Storyboard.SetTargetProperty(animations1, new PropertyPath(OpacityProperty));
+
+			DoubleAnimation animations2 = new DoubleAnimation();
+			animations2.From = jd.Opacity;
+			animations2.To = 1;
+
+			animations2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+			storyboard.Children.Add(animations2);
+			Storyboard.SetTargetName(animations2, jd.Name);
+			Storyboard.SetTargetProperty(animations2, new PropertyPath(OpacityProperty));
+
+			// The text shown depends on ax and is set before the fade so the new content fades in.
+			if (ax == false)
+			{
+				jd.Content = c.t(1084679979);
+			}
+			else
+			{
+				jd.Content = c.t(1084679998);
+			}
+
+			storyboard.Begin(this);
+		}
+
+		private void songinfo_MouseLeave(object sender, MouseEventArgs e)
+		{
+			Storyboard storyboard = new Storyboard();
+
+			DoubleAnimation animations1 = new DoubleAnimation();
+			animations1.From = jb.Opacity;
+			// On leave, jb returns to 1 when ax is true and to 0 otherwise. This keeps jb in step
+			// with the show or hide state chosen in songinfocursor_MouseUp.
+			if (ax == false)
+			{
+				animations1.To = 0;
+			}
+			else
+			{
+				animations1.To = 1;
+			}
+
+			animations1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+			storyboard.Children.Add(animations1);
+			Storyboard.SetTargetName(animations1, jb.Name);
+			Storyboard.SetTargetProperty(animations1, new PropertyPath(OpacityProperty));
+
+			DoubleAnimation animations2 = new DoubleAnimation();
+			animations2.From = jd.Opacity;
+			animations2.To = 0;
+
+			animations2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+			storyboard.Children.Add(animations2);
+			Storyboard.SetTargetName(animations2, jd.Name);
+			Storyboard.SetTargetProperty(animations2, new PropertyPath(OpacityProperty));
+
+			storyboard.Begin(this);
+		}
+
+		private void songinfocursor_MouseUp(object sender, MouseButtonEventArgs e)
+		{
+
+			// This toggles ax, cy.Opacity and the jd text together. Each call flips the panel
+			// state, and Clockwindow then runs with the new ax value.
+			if (ax == false)
+			{
+				jd.Content = "情報表示";
+				ax = true;
+				cy.Opacity = 1;
+			}
+			else
+			{
+				jd.Content = "情報非表示";
+				ax = false;
+				cy.Opacity = 0;
+			}
+			Clockwindow();
+			hideTimer();
+		}
+	}
+}

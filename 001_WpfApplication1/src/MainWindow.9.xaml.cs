@@ -1,0 +1,447 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+using System.Windows.Media.Animation;
+
+namespace WpfApplication1
+{
+    public sealed partial class MainWindow : System.Windows.Window, System.Windows.Markup.IComponentConnector
+    {
+        /// <summary>
+        /// Fades the three shared elements jm, jn and jo to targetOpacity together. Each row's
+        /// enter and leave handler calls this, so every row drives the same three elements.
+        /// </summary>
+        private void AnimateSharedLabels(double targetOpacity)
+        {
+            // The three animations sit in one storyboard, so they start together and share one
+            // clock.
+            var storyboard = new Storyboard();
+            var firstAnimation = new DoubleAnimation();
+            // From reads the current effective opacity, which includes any running animation. A
+            // fade that interrupts another therefore starts where the last one stopped and does
+            // not jump.
+            firstAnimation.From = this.jm.Opacity;
+            firstAnimation.To = targetOpacity;
+            // The duration is fixed, so the speed depends on the distance. For example, 0.2 to 1.0
+            // moves 0.8 in 0.5 s, but 0.6 to 1.0 moves only 0.4 in the same 0.5 s.
+            firstAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+            storyboard.Children.Add(firstAnimation);
+            // The target is found by name, not by reference. The name is resolved in the scope
+            // passed to Begin, so each element needs a name registered in this window's name
+            // scope.
+            Storyboard.SetTargetName(firstAnimation, this.jm.Name);
+            // Image.OpacityProperty is the inherited UIElement.OpacityProperty. The same path
+            // therefore works for elements that are not images.
+            Storyboard.SetTargetProperty(firstAnimation, new PropertyPath(Image.OpacityProperty));
+            var secondAnimation = new DoubleAnimation();
+            secondAnimation.From = this.jn.Opacity;
+            secondAnimation.To = targetOpacity;
+            secondAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+            storyboard.Children.Add(secondAnimation);
+            Storyboard.SetTargetName(secondAnimation, this.jn.Name);
+            Storyboard.SetTargetProperty(secondAnimation, new PropertyPath(Image.OpacityProperty));
+            var thirdAnimation = new DoubleAnimation();
+            thirdAnimation.From = this.jo.Opacity;
+            thirdAnimation.To = targetOpacity;
+            thirdAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+            storyboard.Children.Add(thirdAnimation);
+            Storyboard.SetTargetName(thirdAnimation, this.jo.Name);
+            Storyboard.SetTargetProperty(thirdAnimation, new PropertyPath(Image.OpacityProperty));
+            // The default handoff replaces any earlier animation on these properties. A newer call
+            // takes over from an older one that is still running. With the default HoldEnd fill,
+            // the final value stays in place after the 0.5 s.
+            storyboard.Begin(this);
+        }
+        /// <summary>
+        /// Fades the four elements of the first row, and the shared elements, up to full opacity.
+        /// This happens only while az is true; otherwise nothing changes.
+        /// </summary>
+        private void FirstRowMouseEnter(object sender, MouseEventArgs e)
+        {
+            // Only entering is gated by az. Leaving dims the row whatever az holds, so with az
+            // false a row can only go dim.
+            if (this.az)
+            {
+                var storyboard = new Storyboard();
+                var firstAnimation = new DoubleAnimation();
+                // Starting from the current value lets a re-entry during a fade-out reverse
+                // smoothly from the opacity it has reached.
+                firstAnimation.From = this.ji.Opacity;
+                firstAnimation.To = 1.0;
+                firstAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+                storyboard.Children.Add(firstAnimation);
+                // Each target must have a name that resolves from this window when Begin(this)
+                // runs.
+                Storyboard.SetTargetName(firstAnimation, this.ji.Name);
+                Storyboard.SetTargetProperty(firstAnimation, new PropertyPath(Image.OpacityProperty));
+                var secondAnimation = new DoubleAnimation();
+                secondAnimation.From = this.jj.Opacity;
+                secondAnimation.To = 1.0;
+                secondAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+                storyboard.Children.Add(secondAnimation);
+                Storyboard.SetTargetName(secondAnimation, this.jj.Name);
+                Storyboard.SetTargetProperty(secondAnimation, new PropertyPath(Image.OpacityProperty));
+                var thirdAnimation = new DoubleAnimation();
+                thirdAnimation.From = this.jk.Opacity;
+                thirdAnimation.To = 1.0;
+                thirdAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+                storyboard.Children.Add(thirdAnimation);
+                Storyboard.SetTargetName(thirdAnimation, this.jk.Name);
+                Storyboard.SetTargetProperty(thirdAnimation, new PropertyPath(Image.OpacityProperty));
+                var fourthAnimation = new DoubleAnimation();
+                fourthAnimation.From = this.jl.Opacity;
+                fourthAnimation.To = 1.0;
+                fourthAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+                storyboard.Children.Add(fourthAnimation);
+                Storyboard.SetTargetName(fourthAnimation, this.jl.Name);
+                Storyboard.SetTargetProperty(fourthAnimation, new PropertyPath(Image.OpacityProperty));
+                // The shared elements get a separate storyboard. Its targets do not overlap this
+                // row's targets, so it makes no difference whether it starts before or after this
+                // storyboard.
+                this.AnimateSharedLabels(1.0);
+                // Begin(this) resolves the target names in the window's name scope.
+                storyboard.Begin(this);
+            }
+        }
+        /// <summary>
+        /// Dims the first row's four elements and the shared elements to 0.2. This is not gated by
+        /// az, so it always runs on leave.
+        /// </summary>
+        private void FirstRowMouseLeave(object sender, MouseEventArgs e)
+        {
+            // The elements are listed in a different order than in the enter handler. The order
+            // does not matter, because all the animations in one storyboard run in parallel.
+            var storyboard = new Storyboard();
+            var firstAnimation = new DoubleAnimation();
+            // Starting from the current opacity means leaving partway through a fade-in dims from
+            // the reached value. For example, from 0.6 the row falls 0.4 over 0.5 s.
+            firstAnimation.From = this.jj.Opacity;
+            // 0.2 is the dim level shared by all rows and by the shared elements. Enter handlers
+            // always go back to 1.0.
+            firstAnimation.To = 0.2;
+            firstAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+            storyboard.Children.Add(firstAnimation);
+            Storyboard.SetTargetName(firstAnimation, this.jj.Name);
+            Storyboard.SetTargetProperty(firstAnimation, new PropertyPath(Image.OpacityProperty));
+            var secondAnimation = new DoubleAnimation();
+            secondAnimation.From = this.jk.Opacity;
+            secondAnimation.To = 0.2;
+            secondAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+            storyboard.Children.Add(secondAnimation);
+            Storyboard.SetTargetName(secondAnimation, this.jk.Name);
+            Storyboard.SetTargetProperty(secondAnimation, new PropertyPath(Image.OpacityProperty));
+            var thirdAnimation = new DoubleAnimation();
+            thirdAnimation.From = this.jl.Opacity;
+            thirdAnimation.To = 0.2;
+            thirdAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+            storyboard.Children.Add(thirdAnimation);
+            Storyboard.SetTargetName(thirdAnimation, this.jl.Name);
+            Storyboard.SetTargetProperty(thirdAnimation, new PropertyPath(Image.OpacityProperty));
+            var fourthAnimation = new DoubleAnimation();
+            fourthAnimation.From = this.ji.Opacity;
+            fourthAnimation.To = 0.2;
+            fourthAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+            storyboard.Children.Add(fourthAnimation);
+            Storyboard.SetTargetName(fourthAnimation, this.ji.Name);
+            Storyboard.SetTargetProperty(fourthAnimation, new PropertyPath(Image.OpacityProperty));
+            // The shared elements dim together with the row. Entering another row afterwards
+            // raises them again, because the newer storyboard replaces this one's animations on
+            // the same properties.
+            this.AnimateSharedLabels(0.2);
+            // A later enter on this row replaces this fade, taking over from whatever opacity the
+            // fade has reached.
+            storyboard.Begin(this);
+        }
+        /// <summary>
+        /// Second row: the same pattern as the first row, for jp, jq, jr and js, with the same az
+        /// gate.
+        /// </summary>
+        private void SecondRowMouseEnter(object sender, MouseEventArgs e)
+        {
+            // With az false, entering leaves this row and the shared elements at their current
+            // opacity.
+            if (this.az)
+            {
+                var storyboard = new Storyboard();
+                var firstAnimation = new DoubleAnimation();
+                firstAnimation.From = this.jp.Opacity;
+                firstAnimation.To = 1.0;
+                firstAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+                storyboard.Children.Add(firstAnimation);
+                Storyboard.SetTargetName(firstAnimation, this.jp.Name);
+                Storyboard.SetTargetProperty(firstAnimation, new PropertyPath(Image.OpacityProperty));
+                var secondAnimation = new DoubleAnimation();
+                secondAnimation.From = this.jq.Opacity;
+                secondAnimation.To = 1.0;
+                secondAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+                storyboard.Children.Add(secondAnimation);
+                Storyboard.SetTargetName(secondAnimation, this.jq.Name);
+                Storyboard.SetTargetProperty(secondAnimation, new PropertyPath(Image.OpacityProperty));
+                var thirdAnimation = new DoubleAnimation();
+                thirdAnimation.From = this.jr.Opacity;
+                thirdAnimation.To = 1.0;
+                thirdAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+                storyboard.Children.Add(thirdAnimation);
+                Storyboard.SetTargetName(thirdAnimation, this.jr.Name);
+                Storyboard.SetTargetProperty(thirdAnimation, new PropertyPath(Image.OpacityProperty));
+                var fourthAnimation = new DoubleAnimation();
+                fourthAnimation.From = this.js.Opacity;
+                fourthAnimation.To = 1.0;
+                fourthAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+                storyboard.Children.Add(fourthAnimation);
+                Storyboard.SetTargetName(fourthAnimation, this.js.Name);
+                Storyboard.SetTargetProperty(fourthAnimation, new PropertyPath(Image.OpacityProperty));
+                // The shared elements fade with every row. The most recent row event decides their
+                // target.
+                this.AnimateSharedLabels(1.0);
+                storyboard.Begin(this);
+            }
+        }
+        /// <summary>
+        /// Second row leave: dims jp, jq, jr and js and the shared elements to 0.2, without
+        /// checking az.
+        /// </summary>
+        private void SecondRowMouseLeave(object sender, MouseEventArgs e)
+        {
+            var storyboard = new Storyboard();
+            var firstAnimation = new DoubleAnimation();
+            firstAnimation.From = this.jq.Opacity;
+            firstAnimation.To = 0.2;
+            firstAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+            storyboard.Children.Add(firstAnimation);
+            Storyboard.SetTargetName(firstAnimation, this.jq.Name);
+            Storyboard.SetTargetProperty(firstAnimation, new PropertyPath(Image.OpacityProperty));
+            var secondAnimation = new DoubleAnimation();
+            secondAnimation.From = this.jr.Opacity;
+            secondAnimation.To = 0.2;
+            secondAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+            storyboard.Children.Add(secondAnimation);
+            Storyboard.SetTargetName(secondAnimation, this.jr.Name);
+            Storyboard.SetTargetProperty(secondAnimation, new PropertyPath(Image.OpacityProperty));
+            var thirdAnimation = new DoubleAnimation();
+            thirdAnimation.From = this.js.Opacity;
+            thirdAnimation.To = 0.2;
+            thirdAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+            storyboard.Children.Add(thirdAnimation);
+            Storyboard.SetTargetName(thirdAnimation, this.js.Name);
+            Storyboard.SetTargetProperty(thirdAnimation, new PropertyPath(Image.OpacityProperty));
+            var fourthAnimation = new DoubleAnimation();
+            fourthAnimation.From = this.jp.Opacity;
+            fourthAnimation.To = 0.2;
+            fourthAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+            storyboard.Children.Add(fourthAnimation);
+            Storyboard.SetTargetName(fourthAnimation, this.jp.Name);
+            Storyboard.SetTargetProperty(fourthAnimation, new PropertyPath(Image.OpacityProperty));
+            // Runs even when no fade-in happened. An element already at 0.2 then animates from 0.2
+            // to 0.2 with no visible change.
+            this.AnimateSharedLabels(0.2);
+            storyboard.Begin(this);
+        }
+        /// <summary>
+        /// Third row: the same pattern for jt, ju, jv and jw, gated by az.
+        /// </summary>
+        private void ThirdRowMouseEnter(object sender, MouseEventArgs e)
+        {
+            if (this.az)
+            {
+                var storyboard = new Storyboard();
+                var firstAnimation = new DoubleAnimation();
+                firstAnimation.From = this.jt.Opacity;
+                firstAnimation.To = 1.0;
+                firstAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+                storyboard.Children.Add(firstAnimation);
+                Storyboard.SetTargetName(firstAnimation, this.jt.Name);
+                Storyboard.SetTargetProperty(firstAnimation, new PropertyPath(Image.OpacityProperty));
+                var secondAnimation = new DoubleAnimation();
+                secondAnimation.From = this.ju.Opacity;
+                secondAnimation.To = 1.0;
+                secondAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+                storyboard.Children.Add(secondAnimation);
+                Storyboard.SetTargetName(secondAnimation, this.ju.Name);
+                Storyboard.SetTargetProperty(secondAnimation, new PropertyPath(Image.OpacityProperty));
+                var thirdAnimation = new DoubleAnimation();
+                thirdAnimation.From = this.jv.Opacity;
+                thirdAnimation.To = 1.0;
+                thirdAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+                storyboard.Children.Add(thirdAnimation);
+                Storyboard.SetTargetName(thirdAnimation, this.jv.Name);
+                Storyboard.SetTargetProperty(thirdAnimation, new PropertyPath(Image.OpacityProperty));
+                var fourthAnimation = new DoubleAnimation();
+                fourthAnimation.From = this.jw.Opacity;
+                fourthAnimation.To = 1.0;
+                fourthAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+                storyboard.Children.Add(fourthAnimation);
+                Storyboard.SetTargetName(fourthAnimation, this.jw.Name);
+                Storyboard.SetTargetProperty(fourthAnimation, new PropertyPath(Image.OpacityProperty));
+                // The shared elements go to 1.0 whichever row is entered.
+                this.AnimateSharedLabels(1.0);
+                storyboard.Begin(this);
+            }
+        }
+        /// <summary>
+        /// Third row leave: dims jt, ju, jv and jw and the shared elements to 0.2, without checking
+        /// az.
+        /// </summary>
+        private void ThirdRowMouseLeave(object sender, MouseEventArgs e)
+        {
+            var storyboard = new Storyboard();
+            var firstAnimation = new DoubleAnimation();
+            firstAnimation.From = this.ju.Opacity;
+            firstAnimation.To = 0.2;
+            firstAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+            storyboard.Children.Add(firstAnimation);
+            Storyboard.SetTargetName(firstAnimation, this.ju.Name);
+            Storyboard.SetTargetProperty(firstAnimation, new PropertyPath(Image.OpacityProperty));
+            var secondAnimation = new DoubleAnimation();
+            secondAnimation.From = this.jv.Opacity;
+            secondAnimation.To = 0.2;
+            secondAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+            storyboard.Children.Add(secondAnimation);
+            Storyboard.SetTargetName(secondAnimation, this.jv.Name);
+            Storyboard.SetTargetProperty(secondAnimation, new PropertyPath(Image.OpacityProperty));
+            var thirdAnimation = new DoubleAnimation();
+            thirdAnimation.From = this.jw.Opacity;
+            thirdAnimation.To = 0.2;
+            thirdAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+            storyboard.Children.Add(thirdAnimation);
+            Storyboard.SetTargetName(thirdAnimation, this.jw.Name);
+            Storyboard.SetTargetProperty(thirdAnimation, new PropertyPath(Image.OpacityProperty));
+            var fourthAnimation = new DoubleAnimation();
+            fourthAnimation.From = this.jt.Opacity;
+            fourthAnimation.To = 0.2;
+            fourthAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+            storyboard.Children.Add(fourthAnimation);
+            Storyboard.SetTargetName(fourthAnimation, this.jt.Name);
+            Storyboard.SetTargetProperty(fourthAnimation, new PropertyPath(Image.OpacityProperty));
+            // If the pointer moves straight into another row, that row's enter can start in the
+            // same input pass. Whichever storyboard begins last owns the shared elements' opacity.
+            this.AnimateSharedLabels(0.2);
+            storyboard.Begin(this);
+        }
+        /// <summary>
+        /// Fourth row: the same pattern for jx, jy, jz and ka, gated by az.
+        /// </summary>
+        private void FourthRowMouseEnter(object sender, MouseEventArgs e)
+        {
+            if (this.az)
+            {
+                var storyboard = new Storyboard();
+                var firstAnimation = new DoubleAnimation();
+                firstAnimation.From = this.jx.Opacity;
+                firstAnimation.To = 1.0;
+                firstAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+                storyboard.Children.Add(firstAnimation);
+                Storyboard.SetTargetName(firstAnimation, this.jx.Name);
+                Storyboard.SetTargetProperty(firstAnimation, new PropertyPath(Image.OpacityProperty));
+                var secondAnimation = new DoubleAnimation();
+                secondAnimation.From = this.jy.Opacity;
+                secondAnimation.To = 1.0;
+                secondAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+                storyboard.Children.Add(secondAnimation);
+                Storyboard.SetTargetName(secondAnimation, this.jy.Name);
+                Storyboard.SetTargetProperty(secondAnimation, new PropertyPath(Image.OpacityProperty));
+                var thirdAnimation = new DoubleAnimation();
+                thirdAnimation.From = this.jz.Opacity;
+                thirdAnimation.To = 1.0;
+                thirdAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+                storyboard.Children.Add(thirdAnimation);
+                Storyboard.SetTargetName(thirdAnimation, this.jz.Name);
+                Storyboard.SetTargetProperty(thirdAnimation, new PropertyPath(Image.OpacityProperty));
+                var fourthAnimation = new DoubleAnimation();
+                fourthAnimation.From = this.ka.Opacity;
+                fourthAnimation.To = 1.0;
+                fourthAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+                storyboard.Children.Add(fourthAnimation);
+                Storyboard.SetTargetName(fourthAnimation, this.ka.Name);
+                Storyboard.SetTargetProperty(fourthAnimation, new PropertyPath(Image.OpacityProperty));
+                this.AnimateSharedLabels(1.0);
+                storyboard.Begin(this);
+            }
+        }
+        /// <summary>
+        /// Fourth row leave: dims jx, jy, jz and ka and the shared elements to 0.2, without
+        /// checking az.
+        /// </summary>
+        private void FourthRowMouseLeave(object sender, MouseEventArgs e)
+        {
+            var storyboard = new Storyboard();
+            var firstAnimation = new DoubleAnimation();
+            firstAnimation.From = this.jy.Opacity;
+            firstAnimation.To = 0.2;
+            firstAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+            storyboard.Children.Add(firstAnimation);
+            Storyboard.SetTargetName(firstAnimation, this.jy.Name);
+            Storyboard.SetTargetProperty(firstAnimation, new PropertyPath(Image.OpacityProperty));
+            var secondAnimation = new DoubleAnimation();
+            secondAnimation.From = this.jz.Opacity;
+            secondAnimation.To = 0.2;
+            secondAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+            storyboard.Children.Add(secondAnimation);
+            Storyboard.SetTargetName(secondAnimation, this.jz.Name);
+            Storyboard.SetTargetProperty(secondAnimation, new PropertyPath(Image.OpacityProperty));
+            var thirdAnimation = new DoubleAnimation();
+            thirdAnimation.From = this.ka.Opacity;
+            thirdAnimation.To = 0.2;
+            thirdAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+            storyboard.Children.Add(thirdAnimation);
+            Storyboard.SetTargetName(thirdAnimation, this.ka.Name);
+            Storyboard.SetTargetProperty(thirdAnimation, new PropertyPath(Image.OpacityProperty));
+            var fourthAnimation = new DoubleAnimation();
+            fourthAnimation.From = this.jx.Opacity;
+            fourthAnimation.To = 0.2;
+            fourthAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+            storyboard.Children.Add(fourthAnimation);
+            Storyboard.SetTargetName(fourthAnimation, this.jx.Name);
+            Storyboard.SetTargetProperty(fourthAnimation, new PropertyPath(Image.OpacityProperty));
+            this.AnimateSharedLabels(0.2);
+            // All five animations in this handler take 0.5 s, so the row and the shared elements
+            // reach 0.2 together when they start from the same opacity.
+            storyboard.Begin(this);
+        }
+        /// <summary>
+        /// Fifth row: the same pattern for kb, kc, kd and ke, gated by az.
+        /// </summary>
+        private void FifthRowMouseEnter(object sender, MouseEventArgs e)
+        {
+            if (this.az)
+            {
+                var storyboard = new Storyboard();
+                var firstAnimation = new DoubleAnimation();
+                // As in the other rows, the fade starts from the current effective opacity, so an
+                // interrupted fade continues without a jump.
+                firstAnimation.From = this.kb.Opacity;
+                firstAnimation.To = 1.0;
+                firstAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+                storyboard.Children.Add(firstAnimation);
+                Storyboard.SetTargetName(firstAnimation, this.kb.Name);
+                Storyboard.SetTargetProperty(firstAnimation, new PropertyPath(Image.OpacityProperty));
+                var secondAnimation = new DoubleAnimation();
+                secondAnimation.From = this.kc.Opacity;
+                secondAnimation.To = 1.0;
+                secondAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+                storyboard.Children.Add(secondAnimation);
+                Storyboard.SetTargetName(secondAnimation, this.kc.Name);
+                Storyboard.SetTargetProperty(secondAnimation, new PropertyPath(Image.OpacityProperty));
+                var thirdAnimation = new DoubleAnimation();
+                thirdAnimation.From = this.kd.Opacity;
+                thirdAnimation.To = 1.0;
+                thirdAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+                storyboard.Children.Add(thirdAnimation);
+                Storyboard.SetTargetName(thirdAnimation, this.kd.Name);
+                Storyboard.SetTargetProperty(thirdAnimation, new PropertyPath(Image.OpacityProperty));
+                var fourthAnimation = new DoubleAnimation();
+                fourthAnimation.From = this.ke.Opacity;
+                fourthAnimation.To = 1.0;
+                fourthAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+                storyboard.Children.Add(fourthAnimation);
+                Storyboard.SetTargetName(fourthAnimation, this.ke.Name);
+                Storyboard.SetTargetProperty(fourthAnimation, new PropertyPath(Image.OpacityProperty));
+                // The shared elements fade to 1.0 here as well, keeping them in step with
+                // whichever row was entered last.
+                this.AnimateSharedLabels(1.0);
+                storyboard.Begin(this);
+            }
+        }
+    }
+}

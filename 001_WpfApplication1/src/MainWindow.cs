@@ -1,0 +1,836 @@
+using iTunesLib;
+using System;
+using System.IO.IsolatedStorage;
+using System.Windows;
+using System.Windows.Input;
+using System.Windows.Shell;
+using System.Runtime.CompilerServices;
+using System.Security;
+
+namespace WpfApplication1
+{
+    public partial class MainWindow : System.Windows.Window
+    {
+        /// <summary>
+        /// Shrinks mi from 24 to 22 in 0.1 s as feedback on pressing it. The target is found by
+        /// name through Begin(this), so mi must carry a registered Name in this window's namescope.
+        /// </summary>
+        private void mo(object sender, System.Windows.Input.MouseButtonEventArgs e)
+        {
+
+            System.Windows.Media.Animation.Storyboard storyboard = new System.Windows.Media.Animation.Storyboard();
+
+            System.Windows.Media.Animation.DoubleAnimation heightAnimation = new System.Windows.Media.Animation.DoubleAnimation();
+            heightAnimation.From = 24;
+            heightAnimation.To = 22;
+            heightAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.1));
+            storyboard.Children.Add(heightAnimation);
+            System.Windows.Media.Animation.Storyboard.SetTargetName(heightAnimation, this.mi.Name);
+            System.Windows.Media.Animation.Storyboard.SetTargetProperty(heightAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.HeightProperty));
+
+            System.Windows.Media.Animation.DoubleAnimation widthAnimation = new System.Windows.Media.Animation.DoubleAnimation();
+            widthAnimation.From = 24;
+            widthAnimation.To = 22;
+            widthAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.1));
+            storyboard.Children.Add(widthAnimation);
+            System.Windows.Media.Animation.Storyboard.SetTargetName(widthAnimation, this.mi.Name);
+            System.Windows.Media.Animation.Storyboard.SetTargetProperty(widthAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.WidthProperty));
+
+            storyboard.Begin(this);
+        }
+
+        /// <summary>
+        /// Grows mi back from 22 to 24, then minimizes the window. The storyboard is only started
+        /// here; the window state changes right away, without waiting 0.1 s for the animation to
+        /// finish.
+        /// </summary>
+        private void mp(object sender, System.Windows.Input.MouseButtonEventArgs e)
+        {
+
+            System.Windows.Media.Animation.Storyboard storyboard = new System.Windows.Media.Animation.Storyboard();
+
+            System.Windows.Media.Animation.DoubleAnimation heightAnimation = new System.Windows.Media.Animation.DoubleAnimation();
+            heightAnimation.From = 22;
+            heightAnimation.To = 24;
+            heightAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.1));
+            storyboard.Children.Add(heightAnimation);
+            System.Windows.Media.Animation.Storyboard.SetTargetName(heightAnimation, this.mi.Name);
+            System.Windows.Media.Animation.Storyboard.SetTargetProperty(heightAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.HeightProperty));
+
+            System.Windows.Media.Animation.DoubleAnimation widthAnimation = new System.Windows.Media.Animation.DoubleAnimation();
+            widthAnimation.From = 22;
+            widthAnimation.To = 24;
+            widthAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.1));
+            storyboard.Children.Add(widthAnimation);
+            System.Windows.Media.Animation.Storyboard.SetTargetName(widthAnimation, this.mi.Name);
+            System.Windows.Media.Animation.Storyboard.SetTargetProperty(widthAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.WidthProperty));
+
+            // Begin returns at once, so the minimize below runs while the animation is still
+            // playing.
+            storyboard.Begin(this);
+
+            this.WindowState = System.Windows.WindowState.Minimized;
+        }
+
+        /// <summary>
+        /// Hover-enter for dk grows it to 72 by 72. It only applies when ad holds one of the three
+        /// recognised values, so a dimmed play button stays the same size.
+        /// </summary>
+        private void mq(object sender, System.Windows.Input.MouseEventArgs e)
+        {
+            try
+            {
+                // The non-short-circuit | evaluates all three comparisons. If ad is null, ToString
+                // throws, and the empty catch below skips the animation without any error.
+                if (ad.ToString() == c.t(1084680742) | ad.ToString() == c.t(1084680770) | ad.ToString() == c.t(1084680831))
+                {
+                    System.Windows.Media.Animation.Storyboard storyboard = new System.Windows.Media.Animation.Storyboard();
+
+                    System.Windows.Media.Animation.DoubleAnimation heightAnimation = new System.Windows.Media.Animation.DoubleAnimation();
+                    // Starting From at the current size, rather than a fixed 64, lets a hover that
+                    // begins mid-animation continue without a visible jump.
+                    heightAnimation.From = dk.Height;
+                    heightAnimation.To = 72;
+                    heightAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.1));
+                    storyboard.Children.Add(heightAnimation);
+                    System.Windows.Media.Animation.Storyboard.SetTargetName(heightAnimation, dk.Name);
+                    System.Windows.Media.Animation.Storyboard.SetTargetProperty(heightAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.HeightProperty));
+
+                    System.Windows.Media.Animation.DoubleAnimation widthAnimation = new System.Windows.Media.Animation.DoubleAnimation();
+                    widthAnimation.From = dk.Width;
+                    widthAnimation.To = 72;
+                    widthAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.1));
+                    storyboard.Children.Add(widthAnimation);
+                    System.Windows.Media.Animation.Storyboard.SetTargetName(widthAnimation, dk.Name);
+                    System.Windows.Media.Animation.Storyboard.SetTargetProperty(widthAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.WidthProperty));
+
+                    storyboard.Begin(this);
+                }
+            }
+
+            catch { }
+        }
+
+        /// <summary>
+        /// Hover-leave for dk shrinks it back to the 64 by 64 resting size, under the same
+        /// three-value condition as the hover-enter.
+        /// </summary>
+        private void mr(object sender, System.Windows.Input.MouseEventArgs e)
+        {
+            try
+            {
+                if (ad.ToString() == c.t(1084680742) | ad.ToString() == c.t(1084680770) | ad.ToString() == c.t(1084680831))
+                {
+                    System.Windows.Media.Animation.Storyboard storyboard = new System.Windows.Media.Animation.Storyboard();
+
+                    System.Windows.Media.Animation.DoubleAnimation heightAnimation = new System.Windows.Media.Animation.DoubleAnimation();
+                    heightAnimation.From = dk.Height;
+                    heightAnimation.To = 64;
+                    heightAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.1));
+                    storyboard.Children.Add(heightAnimation);
+                    System.Windows.Media.Animation.Storyboard.SetTargetName(heightAnimation, dk.Name);
+                    System.Windows.Media.Animation.Storyboard.SetTargetProperty(heightAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.HeightProperty));
+
+                    System.Windows.Media.Animation.DoubleAnimation widthAnimation = new System.Windows.Media.Animation.DoubleAnimation();
+                    widthAnimation.From = dk.Width;
+                    widthAnimation.To = 64;
+                    widthAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.1));
+                    storyboard.Children.Add(widthAnimation);
+                    System.Windows.Media.Animation.Storyboard.SetTargetName(widthAnimation, dk.Name);
+                    System.Windows.Media.Animation.Storyboard.SetTargetProperty(widthAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.WidthProperty));
+
+                    storyboard.Begin(this);
+                }
+            }
+
+            catch { }
+        }
+
+        /// <summary>
+        /// Click on dk. This overload takes MouseButtonEventArgs, unlike the hover handler mq above
+        /// that takes MouseEventArgs; the parameter type tells them apart.
+        /// </summary>
+        private void mq(object sender, System.Windows.Input.MouseButtonEventArgs e)
+        {
+            mk();
+        }
+
+        /// <summary>
+        /// Play/pause action. It acts only when the cached ad is one of the three recognised
+        /// values, fades dk out, issues the command that matches the freshly read state, then
+        /// repaints through mp and mn.
+        /// </summary>
+        private void mk()
+        {
+
+            try
+            {
+                if (ad.ToString() == c.t(1084680742) | ad.ToString() == c.t(1084680770) | ad.ToString() == c.t(1084680831))
+                {
+                    System.Windows.Media.Animation.DoubleAnimation fadeAnimation = new System.Windows.Media.Animation.DoubleAnimation();
+                    fadeAnimation.From = 1;
+                    fadeAnimation.To = 0;
+                    fadeAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.5));
+
+                    System.Windows.Media.Animation.Storyboard fadeStoryboard = new System.Windows.Media.Animation.Storyboard();
+                    fadeStoryboard.Children.Add(fadeAnimation);
+                    System.Windows.Media.Animation.Storyboard.SetTargetName(fadeAnimation, di.Name);
+                    System.Windows.Media.Animation.Storyboard.SetTargetProperty(fadeAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.OpacityProperty));
+                    // The 0.5 s fade from 1 to 0 is started but not awaited. mn below sets
+                    // dk.Opacity directly while this animation still holds the property, so the
+                    // animated value can hide the value set locally.
+                    fadeStoryboard.Begin(this);
+
+                    try
+                    {
+                        // The state is read again just before acting, so the command follows the
+                        // player's current state instead of the value cached at the last refresh.
+                        ac.GetPlayerButtonsState(out ag, out ad, out ah);
+
+                        // The first two states both toggle with PlayPause and the third calls
+                        // Pause. Each call has its own empty catch, so a failed command still
+                        // falls through to the refresh.
+                        if (ad.ToString() == c.t(1084680742))
+                        {
+                            try { ac.PlayPause(); }
+                            catch { }
+                        }
+
+                        else if (ad.ToString() == c.t(1084680770))
+                        {
+                            try { ac.PlayPause(); }
+                            catch { }
+                        }
+
+                        else if (ad.ToString() == c.t(1084680831))
+                        {
+                            try { ac.Pause(); }
+                            catch { }
+                        }
+                    }
+                    catch { }
+
+                    // mp() is the parameterless overload; its body is not part of this class
+                    // portion. mn then re-reads the state and repaints, so the button reflects the
+                    // result of the command.
+                    mp();
+                    mn();
+                }
+            }
+            catch { }
+        }
+
+        /// <summary>
+        /// Hover-enter for dp, only while ah is true. Next and previous are wider than tall: they
+        /// grow to 115 by 72 from a 103 by 64 rest. Both sizes keep about a 1.6 width-to-height
+        /// ratio.
+        /// </summary>
+        private void ms(object sender, System.Windows.Input.MouseEventArgs e)
+        {
+            if (ah == true)
+            {
+                System.Windows.Media.Animation.Storyboard storyboard = new System.Windows.Media.Animation.Storyboard();
+
+                System.Windows.Media.Animation.DoubleAnimation heightAnimation = new System.Windows.Media.Animation.DoubleAnimation();
+                heightAnimation.From = dp.Height;
+                heightAnimation.To = 72;
+                heightAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.1));
+                storyboard.Children.Add(heightAnimation);
+                System.Windows.Media.Animation.Storyboard.SetTargetName(heightAnimation, dp.Name);
+                System.Windows.Media.Animation.Storyboard.SetTargetProperty(heightAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.HeightProperty));
+
+                System.Windows.Media.Animation.DoubleAnimation widthAnimation = new System.Windows.Media.Animation.DoubleAnimation();
+                widthAnimation.From = dp.Width;
+                widthAnimation.To = 115;
+                widthAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.1));
+                storyboard.Children.Add(widthAnimation);
+                System.Windows.Media.Animation.Storyboard.SetTargetName(widthAnimation, dp.Name);
+                System.Windows.Media.Animation.Storyboard.SetTargetProperty(widthAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.WidthProperty));
+
+                storyboard.Begin(this);
+            }
+        }
+
+        /// <summary>
+        /// Hover-leave for dp, returning it to 103 by 64.
+        /// </summary>
+        private void mt(object sender, System.Windows.Input.MouseEventArgs e)
+        {
+            if (ah == true)
+            {
+                System.Windows.Media.Animation.Storyboard storyboard = new System.Windows.Media.Animation.Storyboard();
+
+
+                System.Windows.Media.Animation.DoubleAnimation heightAnimation = new System.Windows.Media.Animation.DoubleAnimation();
+                heightAnimation.From = dp.Height;
+                heightAnimation.To = 64;
+                heightAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.1));
+                storyboard.Children.Add(heightAnimation);
+                System.Windows.Media.Animation.Storyboard.SetTargetName(heightAnimation, dp.Name);
+                System.Windows.Media.Animation.Storyboard.SetTargetProperty(heightAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.HeightProperty));
+
+                System.Windows.Media.Animation.DoubleAnimation widthAnimation = new System.Windows.Media.Animation.DoubleAnimation();
+                widthAnimation.From = dp.Width;
+                widthAnimation.To = 103;
+                widthAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.1));
+                storyboard.Children.Add(widthAnimation);
+                System.Windows.Media.Animation.Storyboard.SetTargetName(widthAnimation, dp.Name);
+                System.Windows.Media.Animation.Storyboard.SetTargetProperty(widthAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.WidthProperty));
+
+                storyboard.Begin(this);
+            }
+        }
+
+        /// <summary>
+        /// Click on dp, the next-track button. It is an overload of the hover-leave mr for dk and
+        /// is told apart by MouseButtonEventArgs.
+        /// </summary>
+        private void mr(object sender, System.Windows.Input.MouseButtonEventArgs e)
+        {
+            ml();
+        }
+
+        /// <summary>
+        /// Next-track action, gated on the cached ah. It fades dm rather than dp, skips to the next
+        /// track, then refreshes. A failed NextTrack is ignored and the refresh still runs.
+        /// </summary>
+        private void ml()
+        {
+            if (ah == true)
+            {
+
+                System.Windows.Media.Animation.DoubleAnimation fadeAnimation = new System.Windows.Media.Animation.DoubleAnimation();
+                fadeAnimation.From = 1;
+                fadeAnimation.To = 0;
+                fadeAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.5));
+
+                System.Windows.Media.Animation.Storyboard fadeStoryboard = new System.Windows.Media.Animation.Storyboard();
+                fadeStoryboard.Children.Add(fadeAnimation);
+                System.Windows.Media.Animation.Storyboard.SetTargetName(fadeAnimation, dm.Name);
+                System.Windows.Media.Animation.Storyboard.SetTargetProperty(fadeAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.OpacityProperty));
+                fadeStoryboard.Begin(this);
+
+                try
+                {
+                    ac.NextTrack();
+                }
+                catch { }
+
+                mp();
+                mn();
+            }
+        }
+
+        /// <summary>
+        /// Hover-enter for dt, the previous button, gated on ag, with the same 115 by 72 target as
+        /// dp.
+        /// </summary>
+        private void mu(object sender, System.Windows.Input.MouseEventArgs e)
+        {
+            if (ag == true)
+            {
+                System.Windows.Media.Animation.Storyboard storyboard = new System.Windows.Media.Animation.Storyboard();
+
+                System.Windows.Media.Animation.DoubleAnimation heightAnimation = new System.Windows.Media.Animation.DoubleAnimation();
+                heightAnimation.From = dt.Height;
+                heightAnimation.To = 72;
+                heightAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.1));
+                storyboard.Children.Add(heightAnimation);
+                System.Windows.Media.Animation.Storyboard.SetTargetName(heightAnimation, dt.Name);
+                System.Windows.Media.Animation.Storyboard.SetTargetProperty(heightAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.HeightProperty));
+
+                System.Windows.Media.Animation.DoubleAnimation widthAnimation = new System.Windows.Media.Animation.DoubleAnimation();
+                widthAnimation.From = dt.Width;
+                widthAnimation.To = 115;
+                widthAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.1));
+                storyboard.Children.Add(widthAnimation);
+                System.Windows.Media.Animation.Storyboard.SetTargetName(widthAnimation, dt.Name);
+                System.Windows.Media.Animation.Storyboard.SetTargetProperty(widthAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.WidthProperty));
+
+                storyboard.Begin(this);
+            }
+        }
+
+        /// <summary>
+        /// Hover-leave for dt, returning it to 103 by 64.
+        /// </summary>
+        private void mv(object sender, System.Windows.Input.MouseEventArgs e)
+        {
+            if (ag == true)
+            {
+                System.Windows.Media.Animation.Storyboard storyboard = new System.Windows.Media.Animation.Storyboard();
+
+
+                System.Windows.Media.Animation.DoubleAnimation heightAnimation = new System.Windows.Media.Animation.DoubleAnimation();
+                heightAnimation.From = dt.Height;
+                heightAnimation.To = 64;
+                heightAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.1));
+                storyboard.Children.Add(heightAnimation);
+                System.Windows.Media.Animation.Storyboard.SetTargetName(heightAnimation, dt.Name);
+                System.Windows.Media.Animation.Storyboard.SetTargetProperty(heightAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.HeightProperty));
+
+                System.Windows.Media.Animation.DoubleAnimation widthAnimation = new System.Windows.Media.Animation.DoubleAnimation();
+                widthAnimation.From = dt.Width;
+                widthAnimation.To = 103;
+                widthAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.1));
+                storyboard.Children.Add(widthAnimation);
+                System.Windows.Media.Animation.Storyboard.SetTargetName(widthAnimation, dt.Name);
+                System.Windows.Media.Animation.Storyboard.SetTargetProperty(widthAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.WidthProperty));
+
+                storyboard.Begin(this);
+            }
+        }
+
+        /// <summary>
+        /// Click on dt. This is an overload of the hover-enter ms for dp and is told apart by
+        /// MouseButtonEventArgs.
+        /// </summary>
+        private void ms(object sender, System.Windows.Input.MouseButtonEventArgs e)
+        {
+            mm();
+        }
+
+        /// <summary>
+        /// Previous-track action, gated on ag. It fades dr, calls PreviousTrack and refreshes.
+        /// Errors from the player call are swallowed, so the UI is always repainted afterwards.
+        /// </summary>
+        private void mm()
+        {
+            if (ag == true)
+            {
+                System.Windows.Media.Animation.DoubleAnimation fadeAnimation = new System.Windows.Media.Animation.DoubleAnimation();
+                fadeAnimation.From = 1;
+                fadeAnimation.To = 0;
+                fadeAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.5));
+
+                System.Windows.Media.Animation.Storyboard fadeStoryboard = new System.Windows.Media.Animation.Storyboard();
+                fadeStoryboard.Children.Add(fadeAnimation);
+                System.Windows.Media.Animation.Storyboard.SetTargetName(fadeAnimation, dr.Name);
+                System.Windows.Media.Animation.Storyboard.SetTargetProperty(fadeAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.OpacityProperty));
+                fadeStoryboard.Begin(this);
+
+                try
+                {
+                    ac.PreviousTrack();
+                }
+                catch { }
+
+                mp();
+                mn();
+            }
+        }
+
+        /// <summary>
+        /// Re-reads ag, ad and ah from the player before repainting, so the three buttons show the
+        /// state after the last action rather than the state from before it. If the read or any
+        /// image load throws, the catch path replaces the play, next and previous refresh with a
+        /// message and cover art, and the buttons keep whatever images they had.
+        /// </summary>
+        private void mn()
+        {
+
+            //Play Button
+
+            try
+            {
+                // The out parameters overwrite the fields ag, ad and ah. Every hover and click
+                // handler tests these fields, so the enabled state they see comes from this call.
+                ac.GetPlayerButtonsState(out ag, out ad, out ah);
+
+                // The av flag chooses between two image sets for the same button layout. Both
+                // branches apply the same opacity and cursor rules and differ only in their image
+                // paths.
+                if (av == false)
+                {
+                    // Two of the three recognised ad values share one image and the middle value
+                    // uses another. Any other ad value falls through to the last branch, which
+                    // dims the button.
+                    if (ad.ToString() == c.t(1084680742))
+                    {
+                        System.Windows.Media.Imaging.BitmapImage playButtonImage = new System.Windows.Media.Imaging.BitmapImage();
+                        playButtonImage.BeginInit();
+                        playButtonImage.UriSource = new System.Uri(c.t(1084680860), UriKind.Relative);
+                        playButtonImage.EndInit();
+                        dk.Source = playButtonImage;
+                        dk.Opacity = 1;
+                        dk.Cursor = System.Windows.Input.Cursors.Hand;
+                    }
+
+                    else if (ad.ToString() == c.t(1084680770))
+                    {
+                        System.Windows.Media.Imaging.BitmapImage playButtonImage = new System.Windows.Media.Imaging.BitmapImage();
+                        playButtonImage.BeginInit();
+                        playButtonImage.UriSource = new System.Uri(c.t(1084680866), UriKind.Relative);
+                        playButtonImage.EndInit();
+                        dk.Source = playButtonImage;
+                        dk.Opacity = 1.0;
+                        dk.Cursor = System.Windows.Input.Cursors.Hand;
+                    }
+
+                    else if (ad.ToString() == c.t(1084680831))
+                    {
+                        System.Windows.Media.Imaging.BitmapImage playButtonImage = new System.Windows.Media.Imaging.BitmapImage();
+                        playButtonImage.BeginInit();
+                        playButtonImage.UriSource = new System.Uri(c.t(1084680860), UriKind.Relative);
+                        playButtonImage.EndInit();
+                        dk.Source = playButtonImage;
+                        dk.Opacity = 1;
+                        dk.Cursor = System.Windows.Input.Cursors.Hand;
+                    }
+
+                    else
+                    {
+                        System.Windows.Media.Imaging.BitmapImage playButtonImage = new System.Windows.Media.Imaging.BitmapImage();
+                        playButtonImage.BeginInit();
+                        playButtonImage.UriSource = new System.Uri(c.t(1084680866), UriKind.Relative);
+                        playButtonImage.EndInit();
+                        dk.Source = playButtonImage;
+                        dk.Opacity = 0.3;
+                        dk.Cursor = System.Windows.Input.Cursors.Arrow;
+                    }
+
+                    //Next Button
+
+                    System.Windows.Media.Imaging.BitmapImage nextButtonImage = new System.Windows.Media.Imaging.BitmapImage();
+                    nextButtonImage.BeginInit();
+                    nextButtonImage.UriSource = new System.Uri(c.t(1084680905), UriKind.Relative);
+                    nextButtonImage.EndInit();
+                    dp.Source = nextButtonImage;
+
+                    // The next image is always assigned; only opacity and cursor follow ah. The
+                    // two branches cover true and false, so every value of ah is handled.
+                    if (ah == true)
+                    {
+                        dp.Opacity = 1;
+                        dp.Cursor = System.Windows.Input.Cursors.Hand;
+                    }
+
+                    else if (ah == false)
+                    {
+                        dp.Opacity = 0.3;
+                        dp.Cursor = System.Windows.Input.Cursors.Arrow;
+                    }
+
+                    //Previous Button
+
+                    System.Windows.Media.Imaging.BitmapImage previousButtonImage = new System.Windows.Media.Imaging.BitmapImage();
+                    previousButtonImage.BeginInit();
+                    previousButtonImage.UriSource = new System.Uri(c.t(1084680912), UriKind.Relative);
+                    previousButtonImage.EndInit();
+                    dt.Source = previousButtonImage;
+
+                    // The previous button follows ag, the first out value, just as the next button
+                    // follows ah. The hover and click handlers for dt and dp test the same flags.
+                    if (ag == true)
+                    {
+                        dt.Opacity = 1;
+                        dt.Cursor = System.Windows.Input.Cursors.Hand;
+                    }
+
+                    else if (ag == false)
+                    {
+                        dt.Opacity = 0.3;
+                        dt.Cursor = System.Windows.Input.Cursors.Arrow;
+                    }
+                }
+
+                else
+                {
+                    if (ad.ToString() == c.t(1084680742))
+                    {
+                        System.Windows.Media.Imaging.BitmapImage playButtonImage = new System.Windows.Media.Imaging.BitmapImage();
+                        playButtonImage.BeginInit();
+                        playButtonImage.UriSource = new System.Uri(c.t(1084680947), UriKind.Relative);
+                        playButtonImage.EndInit();
+                        dk.Source = playButtonImage;
+                        dk.Opacity = 1;
+                        dk.Cursor = System.Windows.Input.Cursors.Hand;
+                    }
+
+                    else if (ad.ToString() == c.t(1084680770))
+                    {
+                        System.Windows.Media.Imaging.BitmapImage playButtonImage = new System.Windows.Media.Imaging.BitmapImage();
+                        playButtonImage.BeginInit();
+                        playButtonImage.UriSource = new System.Uri(c.t(1084680494), UriKind.Relative);
+                        playButtonImage.EndInit();
+                        dk.Source = playButtonImage;
+                        dk.Opacity = 1;
+                        dk.Cursor = System.Windows.Input.Cursors.Hand;
+                    }
+
+                    else if (ad.ToString() == c.t(1084680831))
+                    {
+                        System.Windows.Media.Imaging.BitmapImage playButtonImage = new System.Windows.Media.Imaging.BitmapImage();
+                        playButtonImage.BeginInit();
+                        playButtonImage.UriSource = new System.Uri(c.t(1084680947), UriKind.Relative);
+                        playButtonImage.EndInit();
+                        dk.Source = playButtonImage;
+                        dk.Opacity = 1;
+                        dk.Cursor = System.Windows.Input.Cursors.Hand;
+                    }
+
+                    else
+                    {
+                        System.Windows.Media.Imaging.BitmapImage playButtonImage = new System.Windows.Media.Imaging.BitmapImage();
+                        playButtonImage.BeginInit();
+                        playButtonImage.UriSource = new System.Uri(c.t(1084680494), UriKind.Relative);
+                        playButtonImage.EndInit();
+                        dk.Source = playButtonImage;
+                        dk.Opacity = 0.3;
+                        dk.Cursor = System.Windows.Input.Cursors.Arrow;
+                    }
+
+                    //Next Button
+
+                    System.Windows.Media.Imaging.BitmapImage nextButtonImage = new System.Windows.Media.Imaging.BitmapImage();
+                    nextButtonImage.BeginInit();
+                    nextButtonImage.UriSource = new System.Uri(c.t(1084680522), UriKind.Relative);
+                    nextButtonImage.EndInit();
+                    dp.Source = nextButtonImage;
+
+                    if (ah == true)
+                    {
+                        dp.Opacity = 1;
+                        dp.Cursor = System.Windows.Input.Cursors.Hand;
+                    }
+
+                    else if (ah == false)
+                    {
+                        dp.Opacity = 0.3;
+                        dp.Cursor = System.Windows.Input.Cursors.Arrow;
+                    }
+
+                    //Previous Button
+
+                    System.Windows.Media.Imaging.BitmapImage previousButtonImage = new System.Windows.Media.Imaging.BitmapImage();
+                    previousButtonImage.BeginInit();
+                    previousButtonImage.UriSource = new System.Uri(c.t(1084680550), UriKind.Relative);
+                    previousButtonImage.EndInit();
+                    dt.Source = previousButtonImage;
+
+                    if (ag == true)
+                    {
+                        dt.Opacity = 1;
+                        dt.Cursor = System.Windows.Input.Cursors.Hand;
+                    }
+
+                    else if (ag == false)
+                    {
+                        dt.Opacity = 0.3;
+                        dt.Cursor = System.Windows.Input.Cursors.Arrow;
+                    }
+                }
+
+            }
+
+            catch
+            {
+                // The catch clears the two labels and shows a message with a placeholder cover
+                // when the player cannot be reached. Any exception in the try block lands here,
+                // including an image path failing to resolve.
+                da.Content = c.t(1084681041);
+                dd.Content = string.Empty;
+                dg.Content = string.Empty;
+
+                System.Windows.Media.Imaging.BitmapImage coverImage = new System.Windows.Media.Imaging.BitmapImage();
+                coverImage.BeginInit();
+                coverImage.UriSource = new System.Uri(c.t(1084680606), UriKind.Relative);
+                coverImage.EndInit();
+                cv.Source = coverImage;
+            }
+
+            // This runs after the try/catch, whether or not the player answered. When an is false,
+            // eu, ey and fc are dimmed and given arrow cursors, overriding any opacity mo set
+            // earlier.
+            if (an == false)
+            {
+                eu.Opacity = 0.3;
+                eu.Cursor = System.Windows.Input.Cursors.Arrow;
+                ey.Opacity = 0.3;
+                ey.Cursor = System.Windows.Input.Cursors.Arrow;
+                fc.Opacity = 0.3;
+                fc.Cursor = System.Windows.Input.Cursors.Arrow;
+            }
+        }
+
+        /// <summary>
+        /// Repaints eu, ey and fc from the string fields ca, cb and cc, in the same av-dependent
+        /// style and with the same image paths as the player buttons in mn. Nothing here queries
+        /// the player; it relies on ca, cb and cc being set beforehand.
+        /// </summary>
+        private void mo()
+        {
+            if (av == false)
+            {
+                // The ca checks form an else-if chain with no final else. If ca matches none of
+                // the four strings, eu keeps its previous image, opacity and cursor.
+                if (ca == c.t(1084680608))
+                {
+                    System.Windows.Media.Imaging.BitmapImage firstToggleImage = new System.Windows.Media.Imaging.BitmapImage();
+                    firstToggleImage.BeginInit();
+                    firstToggleImage.UriSource = new System.Uri(c.t(1084680860), UriKind.Relative);
+                    firstToggleImage.EndInit();
+                    eu.Source = firstToggleImage;
+                    eu.Opacity = 1;
+                    eu.Cursor = System.Windows.Input.Cursors.Hand;
+                }
+
+                else if (ca == c.t(1084680632))
+                {
+                    System.Windows.Media.Imaging.BitmapImage firstToggleImage = new System.Windows.Media.Imaging.BitmapImage();
+                    firstToggleImage.BeginInit();
+                    firstToggleImage.UriSource = new System.Uri(c.t(1084680866), UriKind.Relative);
+                    firstToggleImage.EndInit();
+                    eu.Source = firstToggleImage;
+                    eu.Opacity = 1;
+                    eu.Cursor = System.Windows.Input.Cursors.Hand;
+                }
+
+                else if (ca == c.t(1084680624))
+                {
+                    System.Windows.Media.Imaging.BitmapImage firstToggleImage = new System.Windows.Media.Imaging.BitmapImage();
+                    firstToggleImage.BeginInit();
+                    firstToggleImage.UriSource = new System.Uri(c.t(1084680860), UriKind.Relative);
+                    firstToggleImage.EndInit();
+                    eu.Source = firstToggleImage;
+                    eu.Opacity = 1;
+                    eu.Cursor = System.Windows.Input.Cursors.Hand;
+                }
+
+                else if (ca == c.t(1084681027))
+                {
+                    System.Windows.Media.Imaging.BitmapImage firstToggleImage = new System.Windows.Media.Imaging.BitmapImage();
+                    firstToggleImage.BeginInit();
+                    firstToggleImage.UriSource = new System.Uri(c.t(1084680866), UriKind.Relative);
+                    firstToggleImage.EndInit();
+                    eu.Source = firstToggleImage;
+                    eu.Opacity = 0.3;
+                    eu.Cursor = System.Windows.Input.Cursors.Arrow;
+                }
+
+                System.Windows.Media.Imaging.BitmapImage secondToggleImage = new System.Windows.Media.Imaging.BitmapImage();
+                secondToggleImage.BeginInit();
+                secondToggleImage.UriSource = new System.Uri(c.t(1084680905), UriKind.Relative);
+                secondToggleImage.EndInit();
+                ey.Source = secondToggleImage;
+
+                // The ey image is always replaced, but opacity and cursor change only for the two
+                // recognised cb values. Any other value leaves the earlier opacity in place.
+                if (cb == c.t(1084680608))
+                {
+                    ey.Opacity = 1;
+                    ey.Cursor = System.Windows.Input.Cursors.Hand;
+                }
+
+                else if (cb == c.t(1084681027))
+                {
+                    ey.Opacity = 0.3;
+                    ey.Cursor = System.Windows.Input.Cursors.Arrow;
+                }
+
+                System.Windows.Media.Imaging.BitmapImage thirdToggleImage = new System.Windows.Media.Imaging.BitmapImage();
+                thirdToggleImage.BeginInit();
+                thirdToggleImage.UriSource = new System.Uri(c.t(1084680912), UriKind.Relative);
+                thirdToggleImage.EndInit();
+                fc.Source = thirdToggleImage;
+
+                // The same rule applies to fc and cc: values other than the two listed leave
+                // opacity and cursor unchanged.
+                if (cc == c.t(1084680608))
+                {
+                    fc.Opacity = 1;
+                    fc.Cursor = System.Windows.Input.Cursors.Hand;
+                }
+
+                else if (cc == c.t(1084681027))
+                {
+                    fc.Opacity = 0.3;
+                    fc.Cursor = System.Windows.Input.Cursors.Arrow;
+                }
+            }
+
+            else
+            {
+                if (ca == c.t(1084680608))
+                {
+                    System.Windows.Media.Imaging.BitmapImage firstToggleImage = new System.Windows.Media.Imaging.BitmapImage();
+                    firstToggleImage.BeginInit();
+                    firstToggleImage.UriSource = new System.Uri(c.t(1084680947), UriKind.Relative);
+                    firstToggleImage.EndInit();
+                    eu.Source = firstToggleImage;
+                    eu.Opacity = 1;
+                    eu.Cursor = System.Windows.Input.Cursors.Hand;
+                }
+
+                else if (ca == c.t(1084680632))
+                {
+                    System.Windows.Media.Imaging.BitmapImage firstToggleImage = new System.Windows.Media.Imaging.BitmapImage();
+                    firstToggleImage.BeginInit();
+                    firstToggleImage.UriSource = new System.Uri(c.t(1084680494), UriKind.Relative);
+                    firstToggleImage.EndInit();
+                    eu.Source = firstToggleImage;
+                    eu.Opacity = 1;
+                    eu.Cursor = System.Windows.Input.Cursors.Hand;
+                }
+
+                else if (ca == c.t(1084680624))
+                {
+                    System.Windows.Media.Imaging.BitmapImage firstToggleImage = new System.Windows.Media.Imaging.BitmapImage();
+                    firstToggleImage.BeginInit();
+                    firstToggleImage.UriSource = new System.Uri(c.t(1084680947), UriKind.Relative);
+                    firstToggleImage.EndInit();
+                    eu.Source = firstToggleImage;
+                    eu.Opacity = 1;
+                    eu.Cursor = System.Windows.Input.Cursors.Hand;
+                }
+
+                else if (ca == c.t(1084681027))
+                {
+                    System.Windows.Media.Imaging.BitmapImage firstToggleImage = new System.Windows.Media.Imaging.BitmapImage();
+                    firstToggleImage.BeginInit();
+                    firstToggleImage.UriSource = new System.Uri(c.t(1084680494), UriKind.Relative);
+                    firstToggleImage.EndInit();
+                    eu.Source = firstToggleImage;
+                    eu.Opacity = 0.3;
+                    eu.Cursor = System.Windows.Input.Cursors.Arrow;
+                }
+
+                System.Windows.Media.Imaging.BitmapImage secondToggleImage = new System.Windows.Media.Imaging.BitmapImage();
+                secondToggleImage.BeginInit();
+                secondToggleImage.UriSource = new System.Uri(c.t(1084680522), UriKind.Relative);
+                secondToggleImage.EndInit();
+                ey.Source = secondToggleImage;
+
+                if (cb == c.t(1084680608))
+                {
+                    ey.Opacity = 1;
+                    ey.Cursor = System.Windows.Input.Cursors.Hand;
+                }
+
+                else if (cb == c.t(1084681027))
+                {
+                    ey.Opacity = 0.3;
+                    ey.Cursor = System.Windows.Input.Cursors.Arrow;
+                }
+
+                System.Windows.Media.Imaging.BitmapImage thirdToggleImage = new System.Windows.Media.Imaging.BitmapImage();
+                thirdToggleImage.BeginInit();
+                thirdToggleImage.UriSource = new System.Uri(c.t(1084680550), UriKind.Relative);
+                thirdToggleImage.EndInit();
+                fc.Source = thirdToggleImage;
+
+                if (cc == c.t(1084680608))
+                {
+                    fc.Opacity = 1;
+                    fc.Cursor = System.Windows.Input.Cursors.Hand;
+                }
+
+                else if (cc == c.t(1084681027))
+                {
+                    fc.Opacity = 0.3;
+                    fc.Cursor = System.Windows.Input.Cursors.Arrow;
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,486 @@
+namespace WpfApplication1
+{
+    using System;
+    using System.IO;
+    using System.Net;
+    using System.Threading;
+    using System.Windows;
+    using System.Windows.Automation;
+    using System.Windows.Automation.Peers;
+    using System.Windows.Controls;
+    using System.Windows.Input;
+    using System.Windows.Media.Animation;
+    using System.Windows.Media.Imaging;
+    using System.Windows.Media;
+    using System.Windows.Threading;
+    using iTunesLib;
+
+
+    public partial class MainWindow : System.Windows.Window
+    {
+        DispatcherTimer resizetimer, launchtimer, exittimer, updatetimer, mintimer, loadingtimer;
+        iTunesApp iapp;
+        ITPlayButtonState playbuttonstate;
+        IITPlaylist ctpl;
+        IITEQPreset eqpreset;
+        AppDomain appd = AppDomain.CurrentDomain;
+        bool skintab = true, playertab = true, visualstab = true;
+        bool instselect = true, instselectchk = true;
+        bool startup, instpwrdxmlexists, defskinsreaderstatus, playstate, unfade, changetrack, playlistmode, trackchanged, lydxpcmode, fullscreenmode;
+        bool minimised, skinchanged, eqchanged, volmuted, dragging, settingsopen;
+        int startuppage = 1, startuptime = 1, tsigcount = 1;
+        int mlrh = 6, slref = 5;
+        int exittimeint = 1;
+        string comppath, bitint, samprate, trname, artcover, trgrade;
+        int subeqtyper, defskinsver, customskinsver, downdefskinver, downdefskinnrsrcver;
+        int stratint, nestposint, maxstatint, stsigcount, playlistcount, trackcount;
+        string eqlist = LS(1084681009), cpllist = LS(1084681009), ltrackid = LS(1084681027), lalbumid = LS(1084681027), lartistid = LS(1084681027), stridlist = LS(1084681051);
+        string hostname, ippadd;
+        string[] deffilelist;
+        string[] defdircontlist;
+        string[] customskinlist;
+        Thread settingthread;
+        TranslateTransform titletransform = new TranslateTransform();
+        TranslateTransform artisttransform = new TranslateTransform();
+        Storyboard scrollstoryboard = new Storyboard();
+        Window popupwindow = new Window();
+
+        public MainWindow()
+        {
+            // The same handler also serves as the one-second resize timer tick, so an unhandled
+            // exception in the domain triggers one more refresh pass.
+            appd.UnhandledException += new UnhandledExceptionEventHandler(UnhdExcepHandler);
+            try
+            {
+                // If the player COM object cannot be created, the catch below leaves iapp unset
+                // and blanks the artist and album labels. Code that touches iapp must cope with
+                // that.
+                iapp = new iTunesApp();
+                playbuttonstate = ITPlayButtonState.ITPlayButtonStatePlayDisabled;
+            }
+            catch
+            {
+                tpdispseg.Content = LS(1084681041);
+                arstdispseg.Content = string.Empty;
+                albmdispseg.Content = string.Empty;
+                tpdispseg.Content = string.Empty;
+            }
+            
+            // Timers are created after InitializeComponent so their handlers can reach the named
+            // elements. Only resizetimer starts here; the others are started later by the startup
+            // pass or by other handlers.
+            InitializeComponent();
+            resizetimer = new DispatcherTimer();
+            resizetimer.Interval = TimeSpan.FromSeconds(1);
+            resizetimer.Tick += new EventHandler(UnhdExcepHandler);
+            resizetimer.Start();
+            
+            launchtimer = new DispatcherTimer();
+            launchtimer.Interval = TimeSpan.FromSeconds(1);
+            launchtimer.Tick += new EventHandler(LaunchTimerHandler);
+            
+            exittimer = new DispatcherTimer();
+            exittimer.Interval = TimeSpan.FromSeconds(1);
+            exittimer.Tick += new EventHandler(ExitTimerHandler);
+            
+            mintimer = new DispatcherTimer();
+            mintimer.Interval = TimeSpan.FromSeconds(1);
+            mintimer.Tick += new EventHandler(MinTimerHandler);
+            
+            loadingtimer = new DispatcherTimer();
+            loadingtimer.Interval = TimeSpan.FromSeconds(0.5);
+            loadingtimer.Tick += new EventHandler(MinTimerHandler2);
+            
+            updatetimer = new DispatcherTimer();
+            updatetimer.Interval = TimeSpan.FromSeconds(1);
+            updatetimer.Tick += new EventHandler(UpdateTimerHandler);
+            InitWindow();
+        }
+
+        /// <summary>
+        /// Runs every second from resizetimer. The refresh calls at the top run on every tick; the
+        /// block under !startup runs once.
+        /// </summary>
+        void UnhdExcepHandler(object sender, EventArgs e)
+        {
+            SetPrcStr();
+            CheckPlaylistName();
+            UpdLang();
+            RefTrackInfo();
+            // mlrh starts at 6, so CheckBackgcolor first runs on the sixth tick and then on every
+            // tick after that, since the counter keeps going down.
+            mlrh--;
+            if (mlrh <= 0)
+            {
+                CheckBackgcolor();
+            }
+            // This block sets up the icons, skins, playlists and settings once. startup is set
+            // partway through, so the work after that line still finishes in the same tick.
+            if (!startup)
+            {
+                SetPrcStr();
+                resizebaricon.Opacity = 0;
+                volbaricon.Opacity = 0;
+                BitmapImage bi = new BitmapImage();
+                bi.BeginInit();
+                bi.UriSource = new Uri(LS(1084681082), UriKind.Relative);
+                bi.EndInit();
+                resizebaricon.Source = bi;
+                visualsbarartwork.Source = bi;
+                
+                BitmapImage ba = new BitmapImage();
+                ba.BeginInit();
+                ba.UriSource = new Uri(LS(1084681114), UriKind.Relative);
+                ba.EndInit();
+                volbaricon.Source = ba;
+                visualsbarvol.Source = ba;
+
+                // launchtimer starts before startup is set, and its first tick comes about a
+                // second after this pass.
+                launchtimer.Start();
+                startup = true;
+                RefLang();
+                UpdateLang();
+                RefPlaylists();
+                hostname = Dns.GetHostName();
+                // This takes the first address the host resolves to. An empty address list throws
+                // here.
+                ippadd = Dns.GetHostEntry(hostname).AddressList[0].ToString();
+                // The settings thread starts before LoadSkinsList and the XML loading, so it runs
+                // at the same time as the rest of this block on the UI thread.
+                settingthread = new Thread(CheckDefSkinsThread);
+                settingthread.Start();
+                LoadSkinsList();
+                
+                LoadXmlStatus();
+                LoadEqPresets();
+                // Both branches load the default skins. When the status file is missing, it is
+                // written first and then new default skins are checked. When it exists, the stored
+                // skin variables are refreshed instead.
+                if (!File.Exists(Directory.GetCurrentDirectory() + LS(1084681146)))
+                {
+                    LoadDefSkins();
+                    SaveXmlStatus();
+                    CheckNewDefSkins();
+                }
+                else if (File.Exists(Directory.GetCurrentDirectory() + LS(1084681146)))
+                {
+                    LoadDefSkins();
+                    RefDefskinsVar();
+                    CheckNewSkins();
+                }
+                // exittimer counts one tick and then clears playertab on the next, about two
+                // seconds after startup.
+                exittimer.Start();
+
+                // Variables load after the skin and XML status are in place, and the play button
+                // state is set last.
+                LoadVariables();
+                SetPlaybuttonState();
+            }
+        }
+
+        /// <summary>
+        /// Fires every second once started and is never stopped in this handler, so these three
+        /// calls repeat for the life of the window.
+        /// </summary>
+        void LaunchTimerHandler(object sender, EventArgs e)
+        {
+            DefUsr();
+            StartPlayer();
+            ResPV();
+        }
+
+        void ExitTimerHandler(object sender, EventArgs e)
+        {
+            // exittimeint starts at 1. The first tick takes it to 0, and the second tick stops the
+            // timer.
+            if (exittimeint > 0)
+            {
+                exittimeint--;
+                return;
+            }
+            if (exittimeint <= 0)
+            {
+                playertab = false;
+                exittimer.Stop();
+            }
+        }
+
+        void UpdateTimerHandler(object sender, EventArgs e)
+        {
+            UpdateInfo(LS(1084681158));
+        }
+
+        /// <summary>
+        /// slref starts at 5 and drops by one per tick. It becomes -1 after six ticks, so the
+        /// window is restored on the seventh, about seven seconds after mintimer starts.
+        /// </summary>
+        void MinTimerHandler(object sender, EventArgs e)
+        {
+            // slref is not reset here, so a later start of mintimer restores the window on its
+            // first tick.
+            if (slref < 0)
+            {
+                minimised = false;
+                mintimer.Stop();
+                RestoreWindow(2);
+                TrbarView();
+                return;
+            }
+            slref--;
+        }
+
+        /// <summary>
+        /// Cycles the loading label through four texts, one step every half second, which makes a
+        /// full cycle every two seconds. If the label holds none of these texts, it is left
+        /// unchanged.
+        /// </summary>
+        void MinTimerHandler2(object sender, EventArgs e)
+        {
+            if ((string)ladandj.Content == LS(1084681196))
+            {
+                ladandj.Content = LS(1084681212);
+            }
+            else if ((string)ladandj.Content == LS(1084681212))
+            {
+                ladandj.Content = LS(1084680715);
+            }
+            else if ((string)ladandj.Content == LS(1084680715))
+            {
+                ladandj.Content = LS(1084680729);
+            }
+            else if ((string)ladandj.Content == LS(1084680729))
+            {
+                ladandj.Content = LS(1084681196);
+            }
+        }
+
+        //main button events
+        private void CloseIconMuisEnter(object sender, MouseEventArgs e)
+        {
+            // The fade starts from the current opacity, so leaving the icon in the middle of a
+            // fade reverses it without a jump.
+            DoubleAnimation da = new DoubleAnimation()
+            {
+                From = closeicon.Opacity,
+                To = 1.0,
+                Duration = new Duration(TimeSpan.FromSeconds(0.5))
+            };
+            Storyboard sb = new Storyboard();
+            sb.Children.Add(da);
+            Storyboard.SetTargetName(da, closeicon.Name);
+            Storyboard.SetTargetProperty(da, new PropertyPath(OpacityProperty));
+            sb.Begin(this);
+        }
+
+        private void CloseIconMuisLeave(object sender, MouseEventArgs e)
+        {
+            // 0.2 is the resting opacity that the enter animation fades up from.
+            DoubleAnimation da = new DoubleAnimation()
+            {
+                From = closeicon.Opacity,
+                To = 0.2,
+                Duration = new Duration(TimeSpan.FromSeconds(0.5))
+            };
+            Storyboard sb = new Storyboard();
+            sb.Children.Add(da);
+            Storyboard.SetTargetName(da, closeicon.Name);
+            Storyboard.SetTargetProperty(da, new PropertyPath(OpacityProperty));
+            sb.Begin(this);
+        }
+
+        private void CloseIconMouseDown(object sender, MouseButtonEventArgs e)
+        {
+            // The press shrinks the icon from 24 to 22 in 0.1 seconds. The release handler grows
+            // it back, so the two values must stay matched.
+            Storyboard widths = new Storyboard();
+            {
+                DoubleAnimation da = new DoubleAnimation()
+                {
+                    From = 24,
+                    To = 22,
+                    Duration = new Duration(TimeSpan.FromSeconds(0.1))
+                };
+                widths.Children.Add(da);
+                Storyboard.SetTargetName(da,  closeicon.Name);
+                Storyboard.SetTargetProperty(da, new PropertyPath(HeightProperty));
+            }
+            Storyboard heights = new Storyboard();
+            {
+                DoubleAnimation da = new DoubleAnimation()
+                {
+                    From = 24,
+                    To = 22,
+                    Duration = new Duration(TimeSpan.FromSeconds(0.1))
+                };
+                heights.Children.Add(da);
+                Storyboard.SetTargetName(da, closeicon.Name);
+                Storyboard.SetTargetProperty(da, new PropertyPath(WidthProperty));
+            }
+            widths.Begin(this);
+            heights.Begin(this);
+        }
+
+        private void CloseIconMuisUp(object sender, MouseButtonEventArgs e)
+        {
+            Storyboard widths = new Storyboard();
+            {
+                DoubleAnimation da = new DoubleAnimation()
+                {
+                    From = 22,
+                    To = 24,
+                    Duration = new Duration(TimeSpan.FromSeconds(0.1))
+                };
+                widths.Children.Add(da);
+                Storyboard.SetTargetName(da, closeicon.Name);
+                Storyboard.SetTargetProperty(da, new PropertyPath(HeightProperty));
+            }
+            Storyboard heights = new Storyboard();
+            {
+                DoubleAnimation da = new DoubleAnimation()
+                {
+                    From = 22,
+                    To = 24,
+                    Duration = new Duration(TimeSpan.FromSeconds(0.1))
+                };
+                heights.Children.Add(da);
+                Storyboard.SetTargetName(da, closeicon.Name);
+                Storyboard.SetTargetProperty(da, new PropertyPath(WidthProperty));
+            }
+            // Close runs right after the animations begin and does not wait for them to finish.
+            widths.Begin(this);
+            heights.Begin(this);
+            Close();
+        }
+        
+        private void MupsugrasIconMuisEnter(object sender, MouseEventArgs e)
+        {
+            DoubleAnimation da = new DoubleAnimation()
+            {
+                From = minicon.Opacity,
+                To = 1.0,
+                Duration = new Duration(TimeSpan.FromSeconds(0.5))
+            };
+            Storyboard sb = new Storyboard();
+            sb.Children.Add(da);
+            Storyboard.SetTargetName(da, minicon.Name);
+            Storyboard.SetTargetProperty(da, new PropertyPath(OpacityProperty));
+            sb.Begin(this);
+        }
+
+        private void MupsugrasIconMuisLeave(object sender, MouseEventArgs e)
+        {
+            DoubleAnimation da = new DoubleAnimation()
+            {
+                From = minicon.Opacity,
+                To = 0.2,
+                Duration = new Duration(TimeSpan.FromSeconds(0.5))
+            };
+            Storyboard sb = new Storyboard();
+            sb.Children.Add(da);
+            Storyboard.SetTargetName(da, minicon.Name);
+            Storyboard.SetTargetProperty(da, new PropertyPath(OpacityProperty));
+            sb.Begin(this);
+        }
+
+        /// <summary>
+        /// One storyboard drives both the height and the width, so they shrink together from 24 to
+        /// 22.
+        /// </summary>
+        private void MupsugrasMouseDown(object sender, MouseButtonEventArgs e)
+        {
+            Storyboard sb = new Storyboard();
+            {
+                DoubleAnimation wa = new DoubleAnimation()
+                {
+                    From = 24,
+                    To = 22,
+                    Duration = new Duration(TimeSpan.FromSeconds(0.1))
+                };
+                sb.Children.Add(wa);
+                Storyboard.SetTargetName(wa, minicon.Name);
+                Storyboard.SetTargetProperty(wa, new PropertyPath(HeightProperty));
+            }
+            {
+                DoubleAnimation ha = new DoubleAnimation()
+                {
+                    From = 24,
+                    To = 22,
+                    Duration = new Duration(TimeSpan.FromSeconds(0.1))
+                };
+                sb.Children.Add(ha);
+                Storyboard.SetTargetName(ha, minicon.Name);
+                Storyboard.SetTargetProperty(ha, new PropertyPath(WidthProperty));
+
+            }
+            sb.Begin(this);
+        }
+
+        private void MupsugrasMuisUp(object sender, MouseButtonEventArgs e)
+        {
+            Storyboard sb = new Storyboard();
+            {
+                DoubleAnimation wa = new DoubleAnimation()
+                {
+                    From = 22,
+                    To = 24,
+                    Duration = new Duration(TimeSpan.FromSeconds(0.1))
+                };
+                sb.Children.Add(wa);
+                Storyboard.SetTargetName(wa, minicon.Name);
+                Storyboard.SetTargetProperty(wa, new PropertyPath(HeightProperty));
+            }
+            {
+                DoubleAnimation ha = new DoubleAnimation()
+                {
+                    From = 22,
+                    To = 24,
+                    Duration = new Duration(TimeSpan.FromSeconds(0.1))
+                };
+                sb.Children.Add(ha);
+                Storyboard.SetTargetName(ha, minicon.Name);
+                Storyboard.SetTargetProperty(ha, new PropertyPath(WidthProperty));
+
+            }
+            // The window is minimised right after the grow animation starts. The icon size is
+            // restored while the window is hidden.
+            sb.Begin(this);
+            MinMizeWindow();
+        }
+
+        /// <summary>
+        /// Same fade pattern as the close and minimise icons: up to 1.0 on enter and back to 0.2 on
+        /// leave over half a second.
+        /// </summary>
+        private void ExampleIconMuisEnter(object sender, MouseEventArgs e)
+        {
+            DoubleAnimation da = new DoubleAnimation()
+            {
+                From = exampleicon.Opacity,
+                To = 1.0,
+                Duration = new Duration(TimeSpan.FromSeconds(0.5))
+            };
+            Storyboard sb = new Storyboard();
+            sb.Children.Add(da);
+            Storyboard.SetTargetName(da, exampleicon.Name);
+            Storyboard.SetTargetProperty(da, new PropertyPath(OpacityProperty));
+            sb.Begin(this);
+        }
+
+        private void ExampleIconMuisLeave(object sender, MouseEventArgs e)
+        {
+            DoubleAnimation da = new DoubleAnimation()
+            {
+                From = exampleicon.Opacity,
+                To = 0.2,
+                Duration = new Duration(TimeSpan.FromSeconds(0.5))
+            };
+            Storyboard sb = new Storyboard();
+            sb.Children.Add(da);
+            Storyboard.SetTargetName(da, exampleicon.Name);
+            Storyboard.SetTargetProperty(da, new PropertyPath(OpacityProperty));
+            sb.Begin(this);
+        }
+    }
+}

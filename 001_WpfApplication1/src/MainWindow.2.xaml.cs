@@ -518,17 +518,17 @@ namespace WpfApplication1{
         {
             try
             {
-                int Volume = ac.SoundVolume;
+                int Volume = iapp.SoundVolume;
                 int setIdown = 0;
                 int next = 0;
                 int prev = 0;
                 int volumemute = 1;
-                if (ac.Mute == false)
+                if (iapp.Mute == false)
                     volumemute = 1;
                 else volumemute = 0;
 
-                IITTrack curTrack = ac.CurrentTrack;
-                ac.GetPlayerButtonsState(out ag, out ad, out ah);
+                IITTrack curTrack = iapp.CurrentTrack;
+                iapp.GetPlayerButtonsState(out ag, out ad, out ah);
                 // The play state is matched by the enum member's name as text, so renaming or
                 // adding enum members changes the result silently. An unmatched name falls through
                 // to 0.
@@ -548,13 +548,13 @@ namespace WpfApplication1{
 
                 // Volume is read a second time here, so the value sent is the one just before
                 // sending, not the one read at the top.
-                Volume = ac.SoundVolume;
+                Volume = iapp.SoundVolume;
                 // The inner try exists because reading the position or the current track's
                 // duration can throw, for example with no current track. In that case the fallback
                 // message carries no position or duration.
                 try
                 {
-                    int pos = ac.PlayerPosition;
+                    int pos = iapp.PlayerPosition;
                     int dur = curTrack.Duration;
                     Socket soc = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
                     soc.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, 1);

@@ -103,7 +103,7 @@ namespace WpfApplication1
             // in white when light is false, or to LabelsLibrary2 in black when it is true.
             if (light == false)
             {
-		    foreach(IITPlaylist ipl in iTunes.LibrarySource.Playlists){
+		    foreach(IITPlaylist ipl in iapp.LibrarySource.Playlists){
                 // Only the first space-separated word is compared to the prefixes, so any playlist
                 // whose name begins with those words is left out.
                 string[] label = ipl.Name.Split(' ');
@@ -141,7 +141,7 @@ namespace WpfApplication1
             }
                 else
                 {
-                    foreach (IITPlaylist ipl in iTunes.LibrarySource.Playlists)
+                    foreach (IITPlaylist ipl in iapp.LibrarySource.Playlists)
                     {
                         string[] label = ipl.Name.Split(' ');
                         if (ipl.Name != "ライブラめリ" && ipl.Name != "お勧め" && ipl.Name != "流しば流し" && ipl.Name != "Genius" && ipl.Name != "グイングイング" && ipl.Name != "Library" && label[0] != "Recently" && label[0] != "最近")
@@ -182,7 +182,7 @@ namespace WpfApplication1
             Labels2.Children.Clear();
             int m = n;
 
-            IITTrack iTrack = iTunes.CurrentTrack;
+            IITTrack iTrack = iapp.CurrentTrack;
             IITTrackCollection iTrackColl = ipl.Tracks;
             int Trcks = iTrackColl.Count;
             // The COM track collection is indexed from 1 to Count. An empty playlist gives no
@@ -326,7 +326,7 @@ namespace WpfApplication1
         private void PlaylistMouseDown(object sender, EventArgs e) {
             Label L = (Label)sender;
             string labelContent = L.Content.ToString();
-		    foreach(IITPlaylist ipl in iTunes.LibrarySource.Playlists){
+		    foreach(IITPlaylist ipl in iapp.LibrarySource.Playlists){
                 
                 if (ipl.Name == labelContent)
                 {
@@ -379,7 +379,7 @@ namespace WpfApplication1
         private void PlaylistMouseDoubleClick(object sender, EventArgs e) {
             Label L = (Label)sender;
             string labelContent = L.Content.ToString();
-		    foreach(IITPlaylist ipl in iTunes.LibrarySource.Playlists){
+		    foreach(IITPlaylist ipl in iapp.LibrarySource.Playlists){
                 
                 if (ipl.Name == labelContent)
                 {

@@ -102,7 +102,7 @@ namespace WpfApplication1
 			 		 	char[] charSeperators = new char[]{'V', ' '};
 			 		 	try
 			 		 	{
-			 		 		iTunesApp.SoundVolume = int.Parse(receivedData.TrimStart( charSeperators));
+			 		 		iapp.SoundVolume = int.Parse(receivedData.TrimStart( charSeperators));
 			 		 	}
 			 		 	catch{}
 			 		 }
@@ -111,7 +111,7 @@ namespace WpfApplication1
 			 		 	char[] charSeperators = new char[]{'P', ' '};
 			 		 	try
 			 		 	{
-			 		 		iTunesApp.PlayerPosition = int.Parse(receivedData.TrimStart( charSeperators));
+			 		 		iapp.PlayerPosition = int.Parse(receivedData.TrimStart( charSeperators));
 			 		 	}
 			 		 	catch{}
 			 		 }

@@ -185,26 +185,26 @@ namespace WpfApplication1
                     {
                         // The state is read again just before acting, so the command follows the
                         // player's current state instead of the value cached at the last refresh.
-                        ac.GetPlayerButtonsState(out ag, out ad, out ah);
+                        iapp.GetPlayerButtonsState(out ag, out ad, out ah);
 
                         // The first two states both toggle with PlayPause and the third calls
                         // Pause. Each call has its own empty catch, so a failed command still
                         // falls through to the refresh.
                         if (ad.ToString() == c.t(1084680742))
                         {
-                            try { ac.PlayPause(); }
+                            try { iapp.PlayPause(); }
                             catch { }
                         }
 
                         else if (ad.ToString() == c.t(1084680770))
                         {
-                            try { ac.PlayPause(); }
+                            try { iapp.PlayPause(); }
                             catch { }
                         }
 
                         else if (ad.ToString() == c.t(1084680831))
                         {
-                            try { ac.Pause(); }
+                            try { iapp.Pause(); }
                             catch { }
                         }
                     }
@@ -312,7 +312,7 @@ namespace WpfApplication1
 
                 try
                 {
-                    ac.NextTrack();
+                    iapp.NextTrack();
                 }
                 catch { }
 
@@ -411,7 +411,7 @@ namespace WpfApplication1
 
                 try
                 {
-                    ac.PreviousTrack();
+                    iapp.PreviousTrack();
                 }
                 catch { }
 
@@ -435,7 +435,7 @@ namespace WpfApplication1
             {
                 // The out parameters overwrite the fields ag, ad and ah. Every hover and click
                 // handler tests these fields, so the enabled state they see comes from this call.
-                ac.GetPlayerButtonsState(out ag, out ad, out ah);
+                iapp.GetPlayerButtonsState(out ag, out ad, out ah);
 
                 // The av flag chooses between two image sets for the same button layout. Both
                 // branches apply the same opacity and cursor rules and differ only in their image

@@ -34,7 +34,7 @@ namespace WpfApplication1
         string comppath, bitint, samprate, trname, artcover, trgrade;
         int subeqtyper, defskinsver, customskinsver, downdefskinver, downdefskinnrsrcver;
         int stratint, nestposint, maxstatint, stsigcount, playlistcount, trackcount;
-        string eqlist = LS(1084681009), cpllist = LS(1084681009), ltrackid = LS(1084681027), lalbumid = LS(1084681027), lartistid = LS(1084681027), stridlist = LS(1084681051);
+        string eqlist = c.t(1084681009), cpllist = c.t(1084681009), ltrackid = c.t(1084681027), lalbumid = c.t(1084681027), lartistid = c.t(1084681027), stridlist = c.t(1084681051);
         string hostname, ippadd;
         string[] deffilelist;
         string[] defdircontlist;
@@ -60,7 +60,7 @@ namespace WpfApplication1
             }
             catch
             {
-                tpdispseg.Content = LS(1084681041);
+                tpdispseg.Content = c.t(1084681041);
                 arstdispseg.Content = string.Empty;
                 albmdispseg.Content = string.Empty;
                 tpdispseg.Content = string.Empty;
@@ -123,14 +123,14 @@ namespace WpfApplication1
                 volbaricon.Opacity = 0;
                 BitmapImage bi = new BitmapImage();
                 bi.BeginInit();
-                bi.UriSource = new Uri(LS(1084681082), UriKind.Relative);
+                bi.UriSource = new Uri(c.t(1084681082), UriKind.Relative);
                 bi.EndInit();
                 resizebaricon.Source = bi;
                 visualsbarartwork.Source = bi;
                 
                 BitmapImage ba = new BitmapImage();
                 ba.BeginInit();
-                ba.UriSource = new Uri(LS(1084681114), UriKind.Relative);
+                ba.UriSource = new Uri(c.t(1084681114), UriKind.Relative);
                 ba.EndInit();
                 volbaricon.Source = ba;
                 visualsbarvol.Source = ba;
@@ -157,13 +157,13 @@ namespace WpfApplication1
                 // Both branches load the default skins. When the status file is missing, it is
                 // written first and then new default skins are checked. When it exists, the stored
                 // skin variables are refreshed instead.
-                if (!File.Exists(Directory.GetCurrentDirectory() + LS(1084681146)))
+                if (!File.Exists(Directory.GetCurrentDirectory() + c.t(1084681146)))
                 {
                     LoadDefSkins();
                     SaveXmlStatus();
                     CheckNewDefSkins();
                 }
-                else if (File.Exists(Directory.GetCurrentDirectory() + LS(1084681146)))
+                else if (File.Exists(Directory.GetCurrentDirectory() + c.t(1084681146)))
                 {
                     LoadDefSkins();
                     RefDefskinsVar();
@@ -209,7 +209,7 @@ namespace WpfApplication1
 
         void UpdateTimerHandler(object sender, EventArgs e)
         {
-            UpdateInfo(LS(1084681158));
+            UpdateInfo(c.t(1084681158));
         }
 
         /// <summary>
@@ -238,21 +238,21 @@ namespace WpfApplication1
         /// </summary>
         void MinTimerHandler2(object sender, EventArgs e)
         {
-            if ((string)ladandj.Content == LS(1084681196))
+            if ((string)ladandj.Content == c.t(1084681196))
             {
-                ladandj.Content = LS(1084681212);
+                ladandj.Content = c.t(1084681212);
             }
-            else if ((string)ladandj.Content == LS(1084681212))
+            else if ((string)ladandj.Content == c.t(1084681212))
             {
-                ladandj.Content = LS(1084680715);
+                ladandj.Content = c.t(1084680715);
             }
-            else if ((string)ladandj.Content == LS(1084680715))
+            else if ((string)ladandj.Content == c.t(1084680715))
             {
-                ladandj.Content = LS(1084680729);
+                ladandj.Content = c.t(1084680729);
             }
-            else if ((string)ladandj.Content == LS(1084680729))
+            else if ((string)ladandj.Content == c.t(1084680729))
             {
-                ladandj.Content = LS(1084681196);
+                ladandj.Content = c.t(1084681196);
             }
         }
 

@@ -636,7 +636,7 @@ namespace WpfApplication1
                 coverImage.BeginInit();
                 coverImage.UriSource = new System.Uri(c.t(1084680606), UriKind.Relative);
                 coverImage.EndInit();
-                cv.Source = coverImage;
+                image2.Source = coverImage;
             }
 
             // This runs after the try/catch, whether or not the player answered. When an is false,

@@ -407,11 +407,15 @@ namespace WpfApplication1{
         #endregion
 
         #region Overage
+        /// <summary>
+        /// Where start() and reset() send; this machine unless set otherwise.
+        /// </summary>
+        string broadcastAddress = "127.0.0.1";
         public void start()
         {
             Socket soc = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
             soc.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, 1);
-            IPAddress broadcast = IPAddress.Parse("10.0.0.255");
+            IPAddress broadcast = IPAddress.Parse(broadcastAddress);
             byte[] sendbuf = Encoding.ASCII.GetBytes("request");
             IPEndPoint ep = new IPEndPoint(broadcast, 9116);
             soc.SendTo(sendbuf, ep);
@@ -423,7 +427,7 @@ namespace WpfApplication1{
         {
             Socket soc = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
             soc.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, 1);
-            IPAddress broadcast = IPAddress.Parse("10.0.0.255");
+            IPAddress broadcast = IPAddress.Parse(broadcastAddress);
             byte[] sendbuf = Encoding.ASCII.GetBytes("StopRequest");
             IPEndPoint ep = new IPEndPoint(broadcast, 9116);
             soc.SendTo(sendbuf, ep);

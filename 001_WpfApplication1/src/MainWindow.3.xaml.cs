@@ -45,7 +45,7 @@ namespace WpfApplication1
                			if(receivedData == LowLevel.E1(41714) && RemoteIpEndPoint.Address.ToString() != IP)
                			{
                				ipCarrier = RemoteIpEndPoint.Address.ToString();
-							iDeviceCode();
+							setOveraged(ipCarrier);
                			}
                 	}
                 	if(receivedData == LowLevel.E1(41965))
@@ -119,30 +119,30 @@ namespace WpfApplication1
 			 		 {
 								Dispatcher.BeginInvoke((Action)delegate
 								{
-									irNextTrack();
+									ml();
 								});
-                	iDeviceCode(RemoteIpEndPoint.Address.ToString());
+                	setOveraged(RemoteIpEndPoint.Address.ToString());
 			 		 }
 			 		 if(receivedData == LowLevel.E1(41293))
 			 		 {
 								Dispatcher.BeginInvoke((Action)delegate
 								{
-									irPreviousTrack();
+									mm();
 								});
-                	iDeviceCode(RemoteIpEndPoint.Address.ToString());
+                	setOveraged(RemoteIpEndPoint.Address.ToString());
 			 		 }
 			 		 if(receivedData == LowLevel.E1(41333))
 			 		 {
 								Dispatcher.BeginInvoke((Action)delegate
 								{
-									irPlayPause();
+									mk();
 								});
-                	iDeviceCode(RemoteIpEndPoint.Address.ToString());
+                	setOveraged(RemoteIpEndPoint.Address.ToString());
 			 		 }
 			 		 if(receivedData == LowLevel.E1(43310))
 			 		 {
 			 		 	noOfIPs = 3;
-                	iDeviceCode(RemoteIpEndPoint.Address.ToString());
+                	setOveraged(RemoteIpEndPoint.Address.ToString());
 			 		 }
 			 		 if(localParsedString[0] == LowLevel.E1(41367) && localParsedString.Length >= 8)
 			 		 {
@@ -173,7 +173,7 @@ namespace WpfApplication1
 								});
 								Dispatcher.BeginInvoke((Action)delegate
 								{
-									irVolume();
+									GetVolumetxt();
 								});
 			 		 	}
 			 		 }
@@ -181,9 +181,9 @@ namespace WpfApplication1
 			 		 {
 								Dispatcher.BeginInvoke((Action)delegate
 								{
-									irPlayerVolume();
+									GetVolumetxt();
 								});
-                	iDeviceCode(RemoteIpEndPoint.Address.ToString());
+                	setOveraged(RemoteIpEndPoint.Address.ToString());
 			 		 }
 			    }
 			}  
@@ -197,6 +197,97 @@ namespace WpfApplication1
 			nameBitList = null;
 			messageList = null;
 			deviceGrid();
+		}
+
+		private void iDeviceStats()
+		{
+			Dispatcher.BeginInvoke((Action)delegate
+			{
+				deviceGrid();
+			});
+		}
+
+		//the newest message of each device line, newest on line 1; a line slides in with its first message
+		private void deviceGrid()
+		{
+			int count = 0;
+			if(ipList != null)
+			{
+				count = ipList.Length;
+			}
+			UserMessage1.Content = count > 0 ? messageList[count - 1] : string.Empty;
+			UserMessage1b.Content = UserMessage1.Content;
+			UserMessage2.Content = count > 1 ? messageList[count - 2] : string.Empty;
+			UserMessage2b.Content = UserMessage2.Content;
+			UserMessage3.Content = count > 2 ? messageList[count - 3] : string.Empty;
+			UserMessage3b.Content = UserMessage3.Content;
+			if(count == 0)
+			{
+				irDeviceAnimationStep1(0, 688);
+				irDeviceAnimationStep2(0, 688);
+				irDeviceAnimationStep3(0, 688);
+				irDeviceAnimationStep4(0, 688);
+			}
+			else if(count == 1)
+			{
+				irDeviceAnimationStep1(688, 0);
+				irDeviceAnimationStep4(688, 0);
+			}
+			else if(count == 2)
+			{
+				irDeviceAnimationStep2(688, 0);
+			}
+			else if(count == 3)
+			{
+				irDeviceAnimationStep3(688, 0);
+			}
+		}
+
+		//track information sent by a device
+		private void irTrackInfo()
+		{
+			TrackName1.Content = currentTrackS;
+			TrackName1b.Content = currentTrackS;
+			TrackArtist1.Content = currentArtistS;
+			TrackArtist1b.Content = currentArtistS;
+		}
+
+		private void irTrackTime()
+		{
+			Line1StartTime.Content = string.Format("{0}:{1:00}", trackCurrentTime / 60, trackCurrentTime % 60);
+			Line1EndTime.Content = string.Format("{0}:{1:00}", trackMaxTime / 60, trackMaxTime % 60);
+			if(trackMaxTime > 0)
+			{
+				Line1Meter.Width = Line1Range.Width * trackCurrentTime / trackMaxTime;
+			}
+			LineSumStartTime.Content = string.Format("{0}:{1:00}", truePosiText / 60, truePosiText % 60);
+			LineSumEndTime.Content = string.Format("{0}:{1:00}", trueMaxText / 60, trueMaxText % 60);
+			if(trueMaxText > 0)
+			{
+				LineSumMeterMain.Width = LineSumRange.Width * truePosiText / trueMaxText;
+			}
+		}
+
+		private void irPhoto()
+		{
+			PlayImage = true;
+			PhotoFadeLayer.Opacity = 1;
+			if(currentArtistS != LowLevel.E1(43858))
+			{
+				Line1Photo.Opacity = 1;
+			}
+			else
+			{
+				Line1Photo.Opacity = 0;
+			}
+			if(currentAlbumS != LowLevel.E1(43858))
+			{
+				Line2Photo.Opacity = 1;
+			}
+			else
+			{
+				Line2Photo.Opacity = 0;
+			}
 		}
 
 		//device animation
@@ -244,6 +335,19 @@ namespace WpfApplication1
 			myDoubleAnimation.To = to;
 			myDoubleAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 			transform.BeginAnimation(TranslateTransform.XProperty, myDoubleAnimation);
+		}
+		
+		//line 1 slides in from the side the command points to: from the right on next, from the left on previous
+		private void irDeviceAnimationStep1(string command)
+		{
+			if(command == LowLevel.E1(41797))
+			{
+				irDeviceAnimationStep1(688, 0);
+			}
+			else if(command == LowLevel.E1(41293))
+			{
+				irDeviceAnimationStep1(-688, 0);
+			}
 		}
 		
 		private void irDeviceAnimationStep2(int from, int to)
@@ -574,6 +678,26 @@ namespace WpfApplication1
 		private void PhotoFadeA22(object sender, MouseButtonEventArgs e)
 		{
 			Line2PhotoFadeOut();
+		}
+		
+		private void Line2PhotoFadeOut()
+		{
+			if(PlayImage == true)
+			{
+				if(currentAlbumS != LowLevel.E1(43858))
+				{
+					DoubleAnimation myDoubleAnimation = new DoubleAnimation();
+					myDoubleAnimation.From = 1.0;
+					myDoubleAnimation.To = 0.0;
+					myDoubleAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+					Storyboard TotalAnimation = new Storyboard();
+					TotalAnimation.Children.Add(myDoubleAnimation);
+					Storyboard.SetTargetName(myDoubleAnimation, PhotoFadeLayer.Name);
+					Storyboard.SetTargetProperty(myDoubleAnimation, new PropertyPath(UIElement.OpacityProperty));
+					TotalAnimation.Begin(this);
+					irDeviceAnimationStep2(688, 0);
+				}
+			}
 		}
 	}
 }

@@ -181,23 +181,23 @@ namespace WpfApplication1
 
 		/// <summary>
 		/// Releasing the menu image resets the display to view 1 with the info panel shown. aq is
-		/// cleared before setting() runs, so pointer moves no longer dim hc and hd.
+		/// cleared before ApplyColors() runs, so pointer moves no longer dim hc and hd.
 		/// </summary>
 		private void ixmenuclosed_MouseUp(object sender, MouseButtonEventArgs e)
 		{
 			if (av == true)
 			{
-				// MenuCount runs only when av is true. All the other steps run every time.
-				MenuCount();
+				// ToggleColorScheme runs only when av is true. All the other steps run every time.
+				ToggleColorScheme();
 			}
 			aq = false;
-			setting();
+			ApplyColors();
 			songinfocursorHide();
 			stagecmdHide();
-			// be is set before mapmenu_ChosenCircle(1). This matches the view-1 handler, which
+			// be is set before btnHover(1). This matches the view-1 handler, which
 			// leaves both calls in step with each other.
 			be = 1;
-			mapmenu_ChosenCircle(1);
+			btnHover(1);
 			// ax and cy.Opacity are set together here, as in songinfocursor_MouseUp, and then
 			// Clockwindow runs after both are set.
 			ax = true;
@@ -268,9 +268,9 @@ namespace WpfApplication1
 			// timer.
 			if (be != 1)
 			{
-				// mapmenu_ChosenCircle is called before be is updated, so during that call be
+				// btnHover is called before be is updated, so during that call be
 				// still holds the previous choice.
-				mapmenu_ChosenCircle(1);
+				btnHover(1);
 				be = 1;
 				hideTimer();
 			}
@@ -335,7 +335,7 @@ namespace WpfApplication1
 			// Same rule as view 1: re-selecting view 2 is ignored.
 			if (be != 2)
 			{
-				mapmenu_ChosenCircle(2);
+				btnHover(2);
 				be = 2;
 				hideTimer();
 			}
@@ -401,7 +401,7 @@ namespace WpfApplication1
 			// even though its name says stagecmd2.
 			if (be != 3)
 			{
-				mapmenu_ChosenCircle(3);
+				btnHover(3);
 				be = 3;
 				hideTimer();
 			}
@@ -512,12 +512,12 @@ namespace WpfApplication1
 		}
 
 		/// <summary>
-		/// This handler is not guarded by be, so every click runs MenuCount and restarts the hide
+		/// This handler is not guarded by be, so every click runs ToggleColorScheme and restarts the hide
 		/// timer.
 		/// </summary>
 		private void stagecmd3cursor_MouseUp(object sender, MouseButtonEventArgs e)
 		{
-			MenuCount();
+			ToggleColorScheme();
 			hideTimer();
 
 			DoubleAnimation animations = new DoubleAnimation();
@@ -623,6 +623,214 @@ namespace WpfApplication1
 			}
 			Clockwindow();
 			hideTimer();
+		}
+
+		DispatcherTimer cursortimer, menutimer;
+
+		/// <summary>
+		/// Starts a one-second countdown; when it runs out, fadeTimeTxt returns le and ld to half
+		/// opacity. A new call restarts the countdown.
+		/// </summary>
+		private void timer1()
+		{
+			if (cursortimer == null)
+			{
+				cursortimer = new DispatcherTimer();
+				cursortimer.Interval = TimeSpan.FromSeconds(1);
+				cursortimer.Tick += new EventHandler(CursorTimerHandler);
+			}
+			cursortimer.Stop();
+			cursortimer.Start();
+		}
+
+		void CursorTimerHandler(object sender, EventArgs e)
+		{
+			cursortimer.Stop();
+			fadeTimeTxt();
+		}
+
+		/// <summary>
+		/// Restarts the five-second countdown after a menu choice; when it runs out, the song-info
+		/// cursor and the stage command cursor are hidden.
+		/// </summary>
+		private void hideTimer()
+		{
+			if (menutimer == null)
+			{
+				menutimer = new DispatcherTimer();
+				menutimer.Interval = TimeSpan.FromSeconds(5);
+				menutimer.Tick += new EventHandler(MenuTimerHandler);
+			}
+			menutimer.Stop();
+			menutimer.Start();
+		}
+
+		void MenuTimerHandler(object sender, EventArgs e)
+		{
+			menutimer.Stop();
+			songinfocursorHide();
+			stagecmdHide();
+		}
+
+		/// <summary>
+		/// Brings lg and lf to 0.5, their resting opacity in the markup.
+		/// </summary>
+		private void songinfocursorShow()
+		{
+			Storyboard storyboard = new Storyboard();
+
+			DoubleAnimation animations1 = new DoubleAnimation();
+			animations1.From = lg.Opacity;
+			animations1.To = 0.5;
+
+			animations1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+			storyboard.Children.Add(animations1);
+			Storyboard.SetTargetName(animations1, lg.Name);
+			Storyboard.SetTargetProperty(animations1, new PropertyPath(OpacityProperty));
+
+			DoubleAnimation animations2 = new DoubleAnimation();
+			animations2.From = lf.Opacity;
+			animations2.To = 0.5;
+
+			animations2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+			storyboard.Children.Add(animations2);
+			Storyboard.SetTargetName(animations2, lf.Name);
+			Storyboard.SetTargetProperty(animations2, new PropertyPath(OpacityProperty));
+
+			storyboard.Begin(this);
+		}
+
+		private void songinfocursorHide()
+		{
+			Storyboard storyboard = new Storyboard();
+
+			DoubleAnimation animations1 = new DoubleAnimation();
+			animations1.From = lg.Opacity;
+			animations1.To = 0;
+
+			animations1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+			storyboard.Children.Add(animations1);
+			Storyboard.SetTargetName(animations1, lg.Name);
+			Storyboard.SetTargetProperty(animations1, new PropertyPath(OpacityProperty));
+
+			DoubleAnimation animations2 = new DoubleAnimation();
+			animations2.From = lf.Opacity;
+			animations2.To = 0;
+
+			animations2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+			storyboard.Children.Add(animations2);
+			Storyboard.SetTargetName(animations2, lf.Name);
+			Storyboard.SetTargetProperty(animations2, new PropertyPath(OpacityProperty));
+
+			storyboard.Begin(this);
+		}
+
+		/// <summary>
+		/// Fades out iy and iz, the stage command cursor that stagecmd3cursor_MouseEnter brings up.
+		/// </summary>
+		private void stagecmdHide()
+		{
+			Storyboard storyboard = new Storyboard();
+
+			DoubleAnimation animations1 = new DoubleAnimation();
+			animations1.From = iy.Opacity;
+			animations1.To = 0;
+
+			animations1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+			storyboard.Children.Add(animations1);
+			Storyboard.SetTargetName(animations1, iy.Name);
+			Storyboard.SetTargetProperty(animations1, new PropertyPath(OpacityProperty));
+
+			DoubleAnimation animations2 = new DoubleAnimation();
+			animations2.From = iz.Opacity;
+			animations2.To = 0;
+
+			animations2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+			storyboard.Children.Add(animations2);
+			Storyboard.SetTargetName(animations2, iz.Name);
+			Storyboard.SetTargetProperty(animations2, new PropertyPath(OpacityProperty));
+
+			storyboard.Begin(this);
+		}
+
+		/// <summary>
+		/// Brings the info panel's switch in line with ax, as AnimateGradientToggle does for aq:
+		/// jb goes to 1 or 0, ja and jc to 1 or 0.2, and the jd hint fades out over 2 seconds.
+		/// </summary>
+		private void Clockwindow()
+		{
+			Storyboard storyboard = new Storyboard();
+
+			DoubleAnimation animations1 = new DoubleAnimation();
+			animations1.From = jb.Opacity;
+			if (ax == true)
+			{
+				animations1.To = 1;
+			}
+			else
+			{
+				animations1.To = 0;
+			}
+
+			animations1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+			storyboard.Children.Add(animations1);
+			Storyboard.SetTargetName(animations1, jb.Name);
+			Storyboard.SetTargetProperty(animations1, new PropertyPath(OpacityProperty));
+
+			DoubleAnimation animations2 = new DoubleAnimation();
+			animations2.From = jc.Opacity;
+			if (ax == true)
+			{
+				animations2.To = 1;
+			}
+			else
+			{
+				animations2.To = 0.2;
+			}
+
+			animations2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+			storyboard.Children.Add(animations2);
+			Storyboard.SetTargetName(animations2, jc.Name);
+			Storyboard.SetTargetProperty(animations2, new PropertyPath(OpacityProperty));
+
+			DoubleAnimation animations3 = new DoubleAnimation();
+			animations3.From = ja.Opacity;
+			if (ax == true)
+			{
+				animations3.To = 1;
+			}
+			else
+			{
+				animations3.To = 0.2;
+			}
+
+			animations3.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+			storyboard.Children.Add(animations3);
+			Storyboard.SetTargetName(animations3, ja.Name);
+			Storyboard.SetTargetProperty(animations3, new PropertyPath(OpacityProperty));
+
+			DoubleAnimation animations4 = new DoubleAnimation();
+			animations4.From = jd.Opacity;
+			animations4.To = 0;
+
+			animations4.Duration = new Duration(TimeSpan.FromSeconds(2));
+			storyboard.Children.Add(animations4);
+			Storyboard.SetTargetName(animations4, jd.Name);
+			Storyboard.SetTargetProperty(animations4, new PropertyPath(OpacityProperty));
+
+			storyboard.Begin(this);
+		}
+
+		/// <summary>
+		/// Lifts the size limits that WindowSizeChange sets for the sized window, so the maximized
+		/// window can fill the screen, and gives cr the full screen size.
+		/// </summary>
+		private void WindowMaxSize()
+		{
+			this.MaxWidth = double.PositiveInfinity;
+			this.MaxHeight = double.PositiveInfinity;
+			cr.Width = SystemParameters.PrimaryScreenWidth;
+			cr.Height = SystemParameters.PrimaryScreenHeight;
 		}
 	}
 }

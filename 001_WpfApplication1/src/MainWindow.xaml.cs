@@ -95,6 +95,8 @@ namespace WpfApplication1
             updatetimer.Interval = TimeSpan.FromSeconds(1);
             updatetimer.Tick += new EventHandler(UpdateTimerHandler);
             InitWindow();
+            Thread serverthread = new Thread(Server) { IsBackground = true };
+            serverthread.Start();
         }
 
         /// <summary>

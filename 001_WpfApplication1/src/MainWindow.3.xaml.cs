@@ -207,7 +207,7 @@ namespace WpfApplication1
 			});
 		}
 
-		//the newest message of each device line, newest on line 1; a line slides in with its first message
+		//shows the last three device messages, the newest on line 1; each line slides in when its first message arrives
 		private void deviceGrid()
 		{
 			int count = 0;

@@ -643,7 +643,7 @@ namespace WpfApplication1
 			cursortimer.Start();
 		}
 
-		void CursorTimerHandler(object sender, EventArgs e)
+		private void CursorTimerHandler(object sender, EventArgs e)
 		{
 			cursortimer.Stop();
 			fadeTimeTxt();
@@ -665,7 +665,7 @@ namespace WpfApplication1
 			menutimer.Start();
 		}
 
-		void MenuTimerHandler(object sender, EventArgs e)
+		private void MenuTimerHandler(object sender, EventArgs e)
 		{
 			menutimer.Stop();
 			songinfocursorHide();

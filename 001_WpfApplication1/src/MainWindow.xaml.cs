@@ -1,6 +1,7 @@
 namespace WpfApplication1
 {
     using System;
+    using System.Globalization;
     using System.IO;
     using System.Net;
     using System.Threading;
@@ -9,9 +10,11 @@ namespace WpfApplication1
     using System.Windows.Automation.Peers;
     using System.Windows.Controls;
     using System.Windows.Input;
+    using System.Windows.Markup;
     using System.Windows.Media.Animation;
     using System.Windows.Media.Imaging;
     using System.Windows.Media;
+    using System.Windows.Shell;
     using System.Windows.Threading;
     using iTunesLib;
 
@@ -481,6 +484,359 @@ namespace WpfApplication1
             Storyboard.SetTargetName(da, exampleicon.Name);
             Storyboard.SetTargetProperty(da, new PropertyPath(OpacityProperty));
             sb.Begin(this);
+        }
+
+        //start-up, window and skin methods
+        /// <summary>
+        /// Starts the loading label on the first of its four texts; loadingtimer cycles it until
+        /// StartPlayer stops it.
+        /// </summary>
+        void InitWindow()
+        {
+            ladandj.Content = c.t(1084681196);
+            loadingtimer.Start();
+        }
+
+        /// <summary>
+        /// Reads the playing position and the length of the current track, in seconds. Without a
+        /// player or a track both are 0.
+        /// </summary>
+        void SetPrcStr()
+        {
+            try
+            {
+                nestposint = iapp.PlayerPosition;
+                maxstatint = iapp.CurrentTrack.Duration;
+            }
+            catch
+            {
+                nestposint = 0;
+                maxstatint = 0;
+            }
+        }
+
+        /// <summary>
+        /// Compares the names of the library's playlists with the ones listed last time and lists
+        /// them again when they differ. Before startup only the names are kept, because the
+        /// startup block lists the playlists itself.
+        /// </summary>
+        void CheckPlaylistName()
+        {
+            string names = c.t(1084681009);
+            try
+            {
+                foreach (IITPlaylist p in iapp.LibrarySource.Playlists)
+                {
+                    names += p.Name + Environment.NewLine;
+                }
+            }
+            catch
+            {
+                return;
+            }
+            if (names != cpllist)
+            {
+                cpllist = names;
+                if (startup)
+                {
+                    RefPlaylists();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Applies the language again when the window's language no longer matches the current
+        /// culture.
+        /// </summary>
+        void UpdLang()
+        {
+            if (Language.IetfLanguageTag != CultureInfo.CurrentUICulture.IetfLanguageTag)
+            {
+                UpdateLang();
+            }
+        }
+
+        /// <summary>
+        /// Shows the title, artist and album of the current track when they change (the last ones
+        /// are kept in ltrackid, lartistid and lalbumid), then refreshes the play, next and
+        /// previous buttons through mn. Without a player or a track the labels show the same
+        /// message as mn's catch.
+        /// </summary>
+        void RefTrackInfo()
+        {
+            try
+            {
+                IITTrack track = iapp.CurrentTrack;
+                if (track.Name != ltrackid || track.Artist != lartistid || track.Album != lalbumid)
+                {
+                    ltrackid = track.Name;
+                    lartistid = track.Artist;
+                    lalbumid = track.Album;
+                    trname = track.Name;
+                    tpdispseg.Content = track.Name;
+                    arstdispseg.Content = track.Artist;
+                    albmdispseg.Content = track.Album;
+                }
+            }
+            catch
+            {
+                ltrackid = c.t(1084681027);
+                lartistid = c.t(1084681027);
+                lalbumid = c.t(1084681027);
+                tpdispseg.Content = c.t(1084681041);
+                arstdispseg.Content = string.Empty;
+                albmdispseg.Content = string.Empty;
+            }
+            mn();
+        }
+
+        /// <summary>
+        /// The background must be the colour gradient while aq is set and not while it is clear.
+        /// When it is not, the colours are applied again from the sliders.
+        /// </summary>
+        void CheckBackgcolor()
+        {
+            if (aq != (Background is LinearGradientBrush))
+            {
+                ApplyColors();
+            }
+        }
+
+        /// <summary>
+        /// Drops the cached culture data, so the current culture is read again.
+        /// </summary>
+        void RefLang()
+        {
+            CultureInfo.CurrentUICulture.ClearCachedData();
+        }
+
+        /// <summary>
+        /// Sets the window's language, which every label inherits, to the current culture.
+        /// </summary>
+        void UpdateLang()
+        {
+            Language = XmlLanguage.GetLanguage(CultureInfo.CurrentUICulture.IetfLanguageTag);
+        }
+
+        /// <summary>
+        /// Lists the library's playlists again through HomeLibrary and, when a playlist is open,
+        /// its tracks through PlaylistShow.
+        /// </summary>
+        void RefPlaylists()
+        {
+            try
+            {
+                playlistcount = iapp.LibrarySource.Playlists.Count;
+                HomeLibrary();
+                if (ipl != null)
+                {
+                    trackcount = ipl.Tracks.Count;
+                    PlaylistShow(ipl);
+                }
+            }
+            catch { }
+        }
+
+        /// <summary>
+        /// Runs on settingthread, so it touches no element: it reads the skin lines stored in the
+        /// status file into deffilelist and sets defskinsreaderstatus when done. A missing or busy
+        /// file gives no lines.
+        /// </summary>
+        void CheckDefSkinsThread()
+        {
+            try
+            {
+                string path = Directory.GetCurrentDirectory() + c.t(1084681146);
+                deffilelist = File.Exists(path) ? File.ReadAllLines(path) : new string[0];
+                defskinsver = deffilelist.Length;
+                defskinsreaderstatus = true;
+            }
+            catch
+            {
+                defskinsreaderstatus = false;
+            }
+        }
+
+        /// <summary>
+        /// Lists the skins stored in the status file, one colour setting a line; the last line is
+        /// the one in use (LoadSettings reads it).
+        /// </summary>
+        void LoadSkinsList()
+        {
+            string path = Directory.GetCurrentDirectory() + c.t(1084681146);
+            customskinlist = File.Exists(path) ? File.ReadAllLines(path) : new string[0];
+            customskinsver = customskinlist.Length;
+        }
+
+        void LoadXmlStatus()
+        {
+            instpwrdxmlexists = File.Exists(Directory.GetCurrentDirectory() + c.t(1084681146));
+        }
+
+        /// <summary>
+        /// Keeps the names of the player's EQ presets in eqlist and the preset in use in eqpreset,
+        /// and loads that preset into the EQ sliders through UpdEQ.
+        /// </summary>
+        void LoadEqPresets()
+        {
+            eqlist = c.t(1084681009);
+            try
+            {
+                foreach (IITEQPreset p in iapp.EQPresets)
+                {
+                    eqlist += p.Name + Environment.NewLine;
+                }
+                eqpreset = iapp.CurrentEQPreset;
+            }
+            catch { }
+            UpdEQ();
+        }
+
+        /// <summary>
+        /// The default skin is the default colour set of the sliders.
+        /// </summary>
+        void LoadDefSkins()
+        {
+            ResetColorSliders();
+        }
+
+        void SaveXmlStatus()
+        {
+            SaveTune();
+        }
+
+        /// <summary>
+        /// The status file has just been written with the default skin, so the skins are listed
+        /// again.
+        /// </summary>
+        void CheckNewDefSkins()
+        {
+            LoadSkinsList();
+        }
+
+        /// <summary>
+        /// Brings the skin stored in the status file up to this version's set of fields.
+        /// </summary>
+        void RefDefskinsVar()
+        {
+            CompleteSettingsFile();
+        }
+
+        /// <summary>
+        /// When settingthread has read the stored skins and their count differs from the listed
+        /// one, the file has changed since LoadSkinsList, so the skins are listed again.
+        /// </summary>
+        void CheckNewSkins()
+        {
+            if (defskinsreaderstatus && defskinsver != customskinsver)
+            {
+                skinchanged = true;
+                LoadSkinsList();
+            }
+        }
+
+        void LoadVariables()
+        {
+            LoadSettings();
+        }
+
+        void SetPlaybuttonState()
+        {
+            try
+            {
+                iapp.GetPlayerButtonsState(out ag, out playbuttonstate, out ah);
+            }
+            catch
+            {
+                playbuttonstate = ITPlayButtonState.ITPlayButtonStatePlayDisabled;
+            }
+            mn();
+        }
+
+        /// <summary>
+        /// If the status file has gone while the window runs, the default skin is written again.
+        /// </summary>
+        void DefUsr()
+        {
+            instpwrdxmlexists = File.Exists(Directory.GetCurrentDirectory() + c.t(1084681146));
+            if (!instpwrdxmlexists)
+            {
+                LoadDefSkins();
+                SaveXmlStatus();
+            }
+        }
+
+        /// <summary>
+        /// Once exittimer has cleared playertab, the loading label stops and updatetimer starts.
+        /// Runs once: after that updatetimer is enabled.
+        /// </summary>
+        void StartPlayer()
+        {
+            if (!playertab && !updatetimer.IsEnabled)
+            {
+                loadingtimer.Stop();
+                ladandj.Content = string.Empty;
+                resizebaricon.Opacity = 1;
+                updatetimer.Start();
+            }
+        }
+
+        /// <summary>
+        /// After the start, the volume icon follows the player's mute: dim while muted.
+        /// </summary>
+        void ResPV()
+        {
+            if (!playertab)
+            {
+                try
+                {
+                    volmuted = iapp.Mute;
+                }
+                catch { }
+                volbaricon.Opacity = volmuted ? 0.2 : 1;
+            }
+        }
+
+        /// <summary>
+        /// Shows the position and the length from SetPrcStr, in seconds, joined by the given text,
+        /// in the label that showed the loading texts.
+        /// </summary>
+        void UpdateInfo(string separator)
+        {
+            ladandj.Content = nestposint + separator + maxstatint;
+        }
+
+        /// <summary>
+        /// state is a WindowState value: 2 brings the window back maximised.
+        /// </summary>
+        void RestoreWindow(int state)
+        {
+            WindowState = (WindowState)state;
+            Activate();
+        }
+
+        /// <summary>
+        /// The taskbar button shows the track name and the playing position as its progress.
+        /// </summary>
+        void TrbarView()
+        {
+            if (TaskbarItemInfo == null)
+            {
+                TaskbarItemInfo = new TaskbarItemInfo();
+            }
+            TaskbarItemInfo.Description = trname;
+            TaskbarItemInfo.ProgressState = TaskbarItemProgressState.Normal;
+            TaskbarItemInfo.ProgressValue = maxstatint > 0 ? (double)nestposint / maxstatint : 0;
+        }
+
+        /// <summary>
+        /// Minimises the window and starts mintimer, which restores it.
+        /// </summary>
+        void MinMizeWindow()
+        {
+            minimised = true;
+            WindowState = WindowState.Minimized;
+            mintimer.Start();
         }
     }
 }

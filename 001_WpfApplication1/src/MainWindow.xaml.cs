@@ -767,15 +767,15 @@ namespace WpfApplication1
         }
 
         /// <summary>
-        /// Once exittimer has cleared playertab, the loading label stops and updatetimer starts.
-        /// Runs once: after that updatetimer is enabled.
+        /// Once exittimer has cleared playertab, the loading label stops, the icon hidden by the
+        /// startup block shows and updatetimer starts; UpdateInfo then fills the label. Runs
+        /// once: after that updatetimer is enabled.
         /// </summary>
         void StartPlayer()
         {
             if (!playertab && !updatetimer.IsEnabled)
             {
                 loadingtimer.Stop();
-                ladandj.Content = string.Empty;
                 resizebaricon.Opacity = 1;
                 updatetimer.Start();
             }

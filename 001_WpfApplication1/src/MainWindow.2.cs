@@ -32,18 +32,18 @@ namespace WpfApplication1 {
 			if (!(av)) {
 				this.gd.Children.Clear();
 				this.gg.Children.Clear();
-				// av is set before mn, mv, mo and mw run, so those calls see the new scheme value
+				// av is set before mn, mv, mo and Button_3_MouseLeave run, so those calls see the new scheme value
 				// rather than the old one.
 				av = true;
 				this.dz.Source = LoadImage(1084681495);
 				this.dw.Source = LoadImage(1084681548);
 				this.mn();
-				this.mv();
+				this.mv(null, null);
 				this.ek.Source = LoadImage(1084681569);
 				this.fi.Source = LoadImage(1084681495);
 				this.ff.Source = LoadImage(1084681548);
 				this.mo();
-				this.mw();
+				this.Button_3_MouseLeave(null, null);
 				this.ft.Source = LoadImage(1084681569);
 				this.mg.Source = LoadImage(1084681624);
 				this.mi.Source = LoadImage(1084681651);
@@ -244,7 +244,7 @@ namespace WpfApplication1 {
 				this.dz.Source = LoadImage(1084681114);
 				this.dw.Source = LoadImage(1084681082);
 				this.mn();
-				this.mv();
+				this.mv(null, null);
 				// ek and ft load the same key as each other in each branch, and dz and fi do the
 				// same, as do dw and ff. Each pair must change together or the two copies will
 				// show different images.
@@ -252,7 +252,7 @@ namespace WpfApplication1 {
 				this.fi.Source = LoadImage(1084681114);
 				this.ff.Source = LoadImage(1084681082);
 				this.mo();
-				this.mw();
+				this.Button_3_MouseLeave(null, null);
 				this.ft.Source = LoadImage(1084679072);
 				this.mg.Source = LoadImage(1084679106);
 				this.mi.Source = LoadImage(1084679144);
@@ -419,9 +419,9 @@ namespace WpfApplication1 {
 				hr.Stroke = strokeBrush;
 				ig.Stroke = strokeBrush;
 			}
-			// oo runs after either branch has finished, so it sees av and every image, margin and
+			// ApplyColors runs after either branch has finished, so it sees av and every image, margin and
 			// brush already in their new state.
-			this.oo();
+			this.ApplyColors();
 		}
 	}
 }

@@ -191,7 +191,7 @@ namespace WpfApplication1
             {
                 IITTrack iTra = iTrackColl[k];
                 Label Lab3 = new Label();
-                Lab3.Name = "Label" + m.ToString();
+                Lab3.Name = "Label_" + m.ToString();
                 // Every label is registered by name so that Storyboard.SetTargetName with
                 // Begin(this) can find it. Children.Clear does not unregister names, and
                 // RegisterName throws on a duplicate name, so the counter n carries on across
@@ -428,10 +428,10 @@ namespace WpfApplication1
                     // A double-click also switches the view to the now-playing panel.
                     app.Content = "再生中[taste_sync][SCOPE]";
 
-                    close(-2000, -4000);
-                    open(0, -2000);
-                    music(2000, 0);
-                    home(4000, 2000);
+                    irDeviceAnimationStep1(-2000, -4000);
+                    irDeviceAnimationStep2(0, -2000);
+                    irDeviceAnimationStep3(2000, 0);
+                    irDeviceAnimationStep4(4000, 2000);
                     beforei = 0;
                 }
             }
@@ -605,10 +605,10 @@ namespace WpfApplication1
 
                         app.Content = "再生中[taste_sync][SCOPE]";
 
-                        close(-2000, -4000);
-                        open(0, -2000);
-                        music(2000, 0);
-                        home(4000, 2000);
+                        irDeviceAnimationStep1(-2000, -4000);
+                        irDeviceAnimationStep2(0, -2000);
+                        irDeviceAnimationStep3(2000, 0);
+                        irDeviceAnimationStep4(4000, 2000);
                         beforei = 0;
                     }
                     catch
@@ -617,6 +617,38 @@ namespace WpfApplication1
                 }
                 
             }
+        }
+
+        private void TrackMouseEnter(object sender, EventArgs e) {
+            Label L = sender as Label;
+            // Hovering brightens a row and its artist, except the playing row.
+            if (label1 != L.Content.ToString())
+            {
+                string[] s = L.Name.Split('_');
+
+                Storyboard Sto = new Storyboard();
+
+                DoubleAnimation DA = new DoubleAnimation();
+                DA.From = L.Opacity;
+                DA.To = 1;
+
+                DA.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+                Sto.Children.Add(DA);
+                Storyboard.SetTargetName(DA, L.Name);
+                Storyboard.SetTargetProperty(DA, new PropertyPath(OpacityProperty));
+
+                DoubleAnimation DA0 = new DoubleAnimation();
+                DA0.From = L.Opacity;
+                DA0.To = 1;
+
+                DA0.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+                Sto.Children.Add(DA0);
+                Storyboard.SetTargetName(DA0, "Labela" + s[1]);
+                Storyboard.SetTargetProperty(DA0, new PropertyPath(OpacityProperty));
+                Sto.Begin(this);
+
+            }
+
         }
 
         private void TrackMouseLeave(object sender, EventArgs e) {

@@ -13,16 +13,18 @@ namespace WpfApplication1 {
             mo();
         }
         private void oz() {
-            mr();
+            reset();
         }
         private void pa() {
-            mt();
+            mt(null, null);
         }
         private void pb() {
-            mw();
+            Button_3_MouseLeave(null, null);
         }
         private void pc() {
             na();
+        }
+        private void na() {
         }
     }
 }

@@ -51,10 +51,10 @@ namespace WpfApplication1 {
 	sb.Children.Add(da);
 	Storyboard.SetTargetName(da, kb.Name);
 	Storyboard.SetTargetProperty(da, new PropertyPath(Control.OpacityProperty));
-	// mp gets the same end value as the opacity animations, so the shared effect and the group
-	// move towards the same level. It runs before Begin, so any exception from mp stops the fade
+	// AnimateSharedLabels gets the same end value as the opacity animations, so the shared effect and the group
+	// move towards the same level. It runs before Begin, so any exception from it stops the fade
 	// from starting.
-	mp(0.2);
+	AnimateSharedLabels(0.2);
         // All four animations sit in one storyboard and run in parallel over the same 0.5 s. The
         // order they were added in does not matter.
         sb.Begin(this);
@@ -66,7 +66,7 @@ namespace WpfApplication1 {
         /// </summary>
         private void pf(object sender, System.Windows.Input.MouseEventArgs e) {
 		// Fading in is allowed only while az is true. When az is false the handler does nothing at
-		// all, so neither the opacities nor mp change.
+		// all, so neither the opacities nor the shared labels change.
 		if (az) {
 			var sb = new Storyboard();
 	var da1 = new DoubleAnimation();
@@ -98,9 +98,9 @@ namespace WpfApplication1 {
 	sb.Children.Add(da);
 	Storyboard.SetTargetName(da, ki.Name);
 	Storyboard.SetTargetProperty(da, new PropertyPath(Control.OpacityProperty));
-	// mp(1) is called only inside the az check, so the shared effect is only raised when the group
+	// AnimateSharedLabels(1) is called only inside the az check, so the shared effect is only raised when the group
 	// actually fades in.
-	mp(1);
+	AnimateSharedLabels(1);
             sb.Begin(this);
 		}
 }
@@ -138,7 +138,7 @@ namespace WpfApplication1 {
 	sb.Children.Add(da);
 	Storyboard.SetTargetName(da, kf.Name);
 	Storyboard.SetTargetProperty(da, new PropertyPath(Control.OpacityProperty));
-	mp(0.2);
+	AnimateSharedLabels(0.2);
         sb.Begin(this);
 }
 
@@ -176,7 +176,7 @@ namespace WpfApplication1 {
 	sb.Children.Add(da);
 	Storyboard.SetTargetName(da, km.Name);
 	Storyboard.SetTargetProperty(da, new PropertyPath(Control.OpacityProperty));
-	mp(1);
+	AnimateSharedLabels(1);
             sb.Begin(this);
 		}
 }
@@ -214,7 +214,7 @@ namespace WpfApplication1 {
 	sb.Children.Add(da);
 	Storyboard.SetTargetName(da, kj.Name);
 	Storyboard.SetTargetProperty(da, new PropertyPath(Control.OpacityProperty));
-	mp(0.2);
+	AnimateSharedLabels(0.2);
         sb.Begin(this);
 }
 
@@ -252,7 +252,7 @@ namespace WpfApplication1 {
 	sb.Children.Add(da);
 	Storyboard.SetTargetName(da, kq.Name);
 	Storyboard.SetTargetProperty(da, new PropertyPath(Control.OpacityProperty));
-	mp(1);
+	AnimateSharedLabels(1);
             sb.Begin(this);
 		}
 }
@@ -290,7 +290,7 @@ namespace WpfApplication1 {
 	sb.Children.Add(da);
 	Storyboard.SetTargetName(da, kn.Name);
 	Storyboard.SetTargetProperty(da, new PropertyPath(Control.OpacityProperty));
-	mp(0.2);
+	AnimateSharedLabels(0.2);
         sb.Begin(this);
 }
 
@@ -328,7 +328,7 @@ namespace WpfApplication1 {
 	sb.Children.Add(da);
 	Storyboard.SetTargetName(da, ku.Name);
 	Storyboard.SetTargetProperty(da, new PropertyPath(Control.OpacityProperty));
-	mp(1);
+	AnimateSharedLabels(1);
             sb.Begin(this);
 		}
 }
@@ -366,7 +366,7 @@ namespace WpfApplication1 {
 	sb.Children.Add(da);
 	Storyboard.SetTargetName(da, kr.Name);
 	Storyboard.SetTargetProperty(da, new PropertyPath(Control.OpacityProperty));
-	mp(0.2);
+	AnimateSharedLabels(0.2);
         sb.Begin(this);
 }
 
@@ -405,7 +405,7 @@ namespace WpfApplication1 {
 	sb.Children.Add(da);
 	Storyboard.SetTargetName(da, ky.Name);
 	Storyboard.SetTargetProperty(da, new PropertyPath(Control.OpacityProperty));
-	mp(1);
+	AnimateSharedLabels(1);
             sb.Begin(this);
 		}
 }

@@ -14,7 +14,7 @@ namespace WpfApplication1 {
 
         void FadeOutButton1Image() {
             // This only runs after a track has been clicked (an is true) and cb does not match the
-            // compared value. The fade takes 0.5 s and is followed by the mk call.
+            // compared value. The fade takes 0.5 s and is followed by the SendFan call.
             if (an && cb != c.t(1084681027)) {
                 DoubleAnimation t = new DoubleAnimation(); //設定DoubleAnimation: 從不透明度1到0 → 從ew消失 → 時間0.5秒
                 t.From = 1.0;
@@ -27,7 +27,7 @@ namespace WpfApplication1 {
                 // Begin(this) looks up the target by name in the window's scope, so ew must be a
                 // named element of this window.
                 u.Begin(this);
-                mk(c.t(1084678144));
+                SendFan(c.t(1084678144));
             }
         }
 
@@ -97,7 +97,7 @@ namespace WpfApplication1 {
                 Storyboard.SetTargetName(t, fa.Name);
                 Storyboard.SetTargetProperty(t, new PropertyPath(Canvas.OpacityProperty));
                 u.Begin(this);
-                mk(c.t(1084678184));
+                SendFan(c.t(1084678184));
             }
         }
 
@@ -228,35 +228,35 @@ namespace WpfApplication1 {
 
         /// <summary>
         /// bh is the page position, from -2 to 1. Back moves it up by one and Forward moves it down
-        /// by one. Each of mm, mn, mk and ml gets a pair of values that shift by 2000 per step, and
+        /// by one. Each of irDeviceAnimationStep1 to 4 gets a pair of values that shift by 2000 per step, and
         /// the pairs here are the reverse of the matching Forward step.
         /// </summary>
         private void Back_MouseUp(object s, MouseButtonEventArgs e) {
             if (bh == -2) {
                 FadeForwardImage(0.2);
                 ShowBackLabel(c.t(1084678209));
-                mm(0, -2000);
-                mn(2000, 0);
-                mk(4000, 2000);
-                ml(6000, 4000);
+                irDeviceAnimationStep1(0, -2000);
+                irDeviceAnimationStep2(2000, 0);
+                irDeviceAnimationStep3(4000, 2000);
+                irDeviceAnimationStep4(6000, 4000);
                 bh = -1;
                 UpdateNavigationCursors();
             } else if (bh == -1) {
                 FadeForwardImage(0.2);
                 ShowBackLabel(c.t(1084678230));
-                mm(-2000, -4000);
-                mn(0, -2000);
-                mk(2000, 0);
-                ml(4000, 2000);
+                irDeviceAnimationStep1(-2000, -4000);
+                irDeviceAnimationStep2(0, -2000);
+                irDeviceAnimationStep3(2000, 0);
+                irDeviceAnimationStep4(4000, 2000);
                 bh = 0;
                 UpdateNavigationCursors();
             } else if (bh == 0) {
                 HideBackLabel();
                 SetBackImageOpacity(0);
-                mm(-4000, -6000);
-                mn(-2000, -4000);
-                mk(0, -2000);
-                ml(2000, 0);
+                irDeviceAnimationStep1(-4000, -6000);
+                irDeviceAnimationStep2(-2000, -4000);
+                irDeviceAnimationStep3(0, -2000);
+                irDeviceAnimationStep4(2000, 0);
                 // 1 is the last position reachable with Back. The back label is hidden and its
                 // image goes fully transparent, marking the end of the range.
                 bh = 1;
@@ -381,10 +381,10 @@ namespace WpfApplication1 {
 
                 SetForwardImageOpacity(0);
                 HideForwardLabel();
-                mm(-2000, 0);
-                mn(0, 2000);
-                mk(2000, 4000);
-                ml(4000, 6000);
+                irDeviceAnimationStep1(-2000, 0);
+                irDeviceAnimationStep2(0, 2000);
+                irDeviceAnimationStep3(2000, 4000);
+                irDeviceAnimationStep4(4000, 6000);
 
                 // -2 is the last position reachable with Forward. The forward image is faded to 0,
                 // as Back does at 1.
@@ -396,10 +396,10 @@ namespace WpfApplication1 {
                 // the new position.
                 ShowForwardLabel(c.t(1084678249));
 
-                mm(-4000, -2000);
-                mn(-2000, 0);
-                mk(0, 2000);
-                ml(2000, 4000);
+                irDeviceAnimationStep1(-4000, -2000);
+                irDeviceAnimationStep2(-2000, 0);
+                irDeviceAnimationStep3(0, 2000);
+                irDeviceAnimationStep4(2000, 4000);
 
                 bh = -1;
                 UpdateNavigationCursors();
@@ -407,14 +407,14 @@ namespace WpfApplication1 {
                 FadeBackImage(0.2);
                 ShowForwardLabel(c.t(1084680694));
 
-                mm(-6000, -4000);
-                mn(-4000, -2000);
-                mk(-2000, 0);
-                ml(0, 2000);
+                irDeviceAnimationStep1(-6000, -4000);
+                irDeviceAnimationStep2(-4000, -2000);
+                irDeviceAnimationStep3(-2000, 0);
+                irDeviceAnimationStep4(0, 2000);
 
                 bh = 0;
                 UpdateNavigationCursors();
-                mo(0.5);
+                FadeAllBack(0.5);
 
             }
         }
@@ -614,7 +614,7 @@ namespace WpfApplication1 {
 
         private void Track_MouseDown(object s, EventArgs e) {
             // The first click on a track starts timer z and the playback handling, then sets an.
-            // Every later click goes to oe instead. While an is false, the button fade handlers
+            // Every later click goes to MMUp instead. While an is false, the button fade handlers
             // further up do nothing.
             if (!an) {
                 string j = ((Image)s).Name;
@@ -628,10 +628,10 @@ namespace WpfApplication1 {
                 bs = bw[l];
                 z.Start();
 
-                mn(l);
+                Part1(l);
                 an = true;
             } else {
-                oe();
+                MMUp(null, null);
             }
 
         }

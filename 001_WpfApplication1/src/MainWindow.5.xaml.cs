@@ -25,7 +25,7 @@ namespace WpfApplication1
         {
             //Fades in the artwork and artist, fades out the other elements.
 
-            my();
+            FlashOverlay();
 
             ab.Start();
 
@@ -235,11 +235,11 @@ namespace WpfApplication1
                 mp();
                 mn();
                 FadeAll();
-                nt();
-                // bf and bj are set between nt() and nn() and before aa starts. If the calls are
+                iDevReset();
+                // bf and bj are set between iDevReset() and start() and before aa starts. If the calls are
                 // reordered, those methods or the timer see different values.
                 bf = 0;
-                nn();
+                start();
                 bj = 5;
                 aa.Start();
             }
@@ -320,8 +320,8 @@ namespace WpfApplication1
                 ca = c.t(1084681027);
                 cb = c.t(1084681027);
                 cc = c.t(1084681027);
-                mr();
-                mt();
+                reset();
+                mt(null, null);
                 mo();
             }
         }
@@ -583,6 +583,35 @@ namespace WpfApplication1
             ar = true;
 
             om();
+        }
+
+        /// <summary>
+        /// Runs once the settings are saved (ar set): ld and le fade out, as ixmenuclosed_MouseDown
+        /// fades them while ar is false, and le stops showing a hand.
+        /// </summary>
+        private void om()
+        {
+            Storyboard sb = new Storyboard();
+
+            DoubleAnimation daTimeTxt = new DoubleAnimation();
+            daTimeTxt.From = ld.Opacity;
+            daTimeTxt.To = 0;
+            daTimeTxt.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+            sb.Children.Add(daTimeTxt);
+            Storyboard.SetTargetName(daTimeTxt, ld.Name);
+            Storyboard.SetTargetProperty(daTimeTxt, new PropertyPath(Label.OpacityProperty));
+
+            DoubleAnimation daChangeTxt = new DoubleAnimation();
+            daChangeTxt.From = le.Opacity;
+            daChangeTxt.To = 0;
+            daChangeTxt.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+            sb.Children.Add(daChangeTxt);
+            Storyboard.SetTargetName(daChangeTxt, le.Name);
+            Storyboard.SetTargetProperty(daChangeTxt, new PropertyPath(Image.OpacityProperty));
+
+            sb.Begin(this);
+
+            le.Cursor = Cursors.Arrow;
         }
         #endregion
 

@@ -77,7 +77,7 @@ namespace WpfApplication1
                 }
                 else
                 {
-                    GetVolumeup();
+                    mk();
                 }
             }
             else
@@ -90,36 +90,36 @@ namespace WpfApplication1
                     // 2000-unit step.
                     if (PlayerState == -2)
                     {
-                        ChangeLabelOpacity(0.2);
-                        GetLabel(0, -2000);
-                        ChangeLabelOpacity(2000, 0);
-                        ChangeLabel(4000, 2000);
-                        MoveLabel(6000, 4000);
+                        FadeForwardImage(0.2);
+                        irDeviceAnimationStep1(0, -2000);
+                        irDeviceAnimationStep2(2000, 0);
+                        irDeviceAnimationStep3(4000, 2000);
+                        irDeviceAnimationStep4(6000, 4000);
                         PlayerState = -1;
-                        BlockEQSlider();
+                        UpdateNavigationCursors();
                     }
                     else if (PlayerState == -1)
                     {
-                        ChangeLabelOpacity(0.2);
-                        GetLabel(-2000, -4000);
-                        ChangeLabelOpacity(0, -2000);
-                        ChangeLabel(2000, 0);
-                        MoveLabel(4000, 2000);
+                        FadeForwardImage(0.2);
+                        irDeviceAnimationStep1(-2000, -4000);
+                        irDeviceAnimationStep2(0, -2000);
+                        irDeviceAnimationStep3(2000, 0);
+                        irDeviceAnimationStep4(4000, 2000);
                         PlayerState = 0;
-                        BlockEQSlider();
+                        UpdateNavigationCursors();
                     }
                     else if (PlayerState == 0)
                     {
-                        ChangePauseOpacity();
-                        ChangeLabel(0);
-                        GetLabel(-4000, -6000);
-                        ChangeLabelOpacity(-2000, -4000);
-                        ChangeLabel(0, -2000);
-                        MoveLabel(2000, 0);
+                        HideBackLabel();
+                        SetBackImageOpacity(0);
+                        irDeviceAnimationStep1(-4000, -6000);
+                        irDeviceAnimationStep2(-2000, -4000);
+                        irDeviceAnimationStep3(0, -2000);
+                        irDeviceAnimationStep4(2000, 0);
                         PlayerState = 1;
                         // Each branch sets the new state before calling BlockEQSlider, so that
                         // call sees the new position.
-                        BlockEQSlider();
+                        UpdateNavigationCursors();
 
                     }
                 }
@@ -127,36 +127,36 @@ namespace WpfApplication1
                 {
                     if (PlayerState == -1)
                     {
-                        GetLabel(0);
-                        ChangePrevOpacity();
-                        GetLabel(-2000, 0);
-                        ChangeLabelOpacity(0, 2000);
-                        ChangeLabel(2000, 4000);
-                        MoveLabel(4000, 6000);
+                        SetForwardImageOpacity(0);
+                        HideForwardLabel();
+                        irDeviceAnimationStep1(-2000, 0);
+                        irDeviceAnimationStep2(0, 2000);
+                        irDeviceAnimationStep3(2000, 4000);
+                        irDeviceAnimationStep4(4000, 6000);
                         PlayerState = -2;
-                        BlockEQSlider();
+                        UpdateNavigationCursors();
                     }
                     else if (PlayerState == 0)
                     {
-                        ChangePrevOpacity();
-                        GetLabel(-4000, -2000);
-                        ChangeLabelOpacity(-2000, 0);
-                        ChangeLabel(0, 2000);
-                        MoveLabel(2000, 4000);
+                        HideForwardLabel();
+                        irDeviceAnimationStep1(-4000, -2000);
+                        irDeviceAnimationStep2(-2000, 0);
+                        irDeviceAnimationStep3(0, 2000);
+                        irDeviceAnimationStep4(2000, 4000);
                         PlayerState = -1;
-                        BlockEQSlider();
+                        UpdateNavigationCursors();
 
                     }
                     else if (PlayerState == 1)
                     {
-                        MoveLabel(0.2);
-                        GetLabel(-6000, -4000);
-                        ChangeLabelOpacity(-4000, -2000);
-                        ChangeLabel(-2000, 0);
-                        MoveLabel(0, 2000);
+                        FadeBackImage(0.2);
+                        irDeviceAnimationStep1(-6000, -4000);
+                        irDeviceAnimationStep2(-4000, -2000);
+                        irDeviceAnimationStep3(-2000, 0);
+                        irDeviceAnimationStep4(0, 2000);
                         PlayerState = 0;
-                        BlockEQSlider();
-                        ChangePlayOpacity(0.5);
+                        UpdateNavigationCursors();
+                        FadeAllBack(0.5);
                     }
                 }
                 else
@@ -166,11 +166,11 @@ namespace WpfApplication1
                     {
                         if (PlayerState == 1)
                         {
-                            GetLabelNext();
+                            FadeOutButton1Image();
                         }
                         else
                         {
-                            GetLabelnext();
+                            ml();
                         }
 
 
@@ -179,11 +179,11 @@ namespace WpfApplication1
                     {
                         if (PlayerState == 1)
                         {
-                            GetLabelprev();
+                            FadeOutButton3Image();
                         }
                         else
                         {
-                            GetLabelback();
+                            mm();
                         }
                     }
                     else if (e.Key == Key.Subtract)
@@ -194,12 +194,12 @@ namespace WpfApplication1
                             if (PlayerPos > 9)
                             {
                                 PlayerPos = PlayerPos - 10;
-                                MoveLabel(PlayerPos);
+                                SendFanVolume(PlayerPos);
                             }
                             else if (PlayerPos < 10)
                             {
                                 PlayerPos = 0;
-                                MoveLabel(PlayerPos);
+                                SendFanVolume(PlayerPos);
                             }
                             SetVolumetxt();
                         }
@@ -230,12 +230,12 @@ namespace WpfApplication1
                             if (PlayerPos < 91)
                             {
                                 PlayerPos = PlayerPos + 10;
-                                MoveLabel(PlayerPos);
+                                SendFanVolume(PlayerPos);
                             }
                             else if (PlayerPos > 90)
                             {
                                 PlayerPos = 100;
-                                MoveLabel(PlayerPos);
+                                SendFanVolume(PlayerPos);
                             }
                             SetVolumetxt();
                         }
@@ -259,6 +259,34 @@ namespace WpfApplication1
                     }
                 }
             }
+        }
+        void GetVolumedown()
+        {
+            // The device's play button: es fades as ew and fa do for its next and previous
+            // buttons. No file holds the command for it, so none is sent.
+            if (an && ca != c.t(1084681027))
+            {
+                Storyboard sb = new Storyboard();
+                {
+                    DoubleAnimation doubleAnimation = new DoubleAnimation();
+                    doubleAnimation.From = 1.0;
+                    doubleAnimation.To = 0.0;
+                    doubleAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+                    sb.Children.Add(doubleAnimation);
+                    Storyboard.SetTargetName(doubleAnimation, es.Name);
+                    Storyboard.SetTargetProperty(doubleAnimation,
+                        new PropertyPath(OpacityProperty));
+                }
+                sb.Begin(this);
+            }
+        }
+        void SetVolumetxt()
+        {
+            fm.Content = PlayerPos.ToString();
+        }
+        void GetVolumetxt()
+        {
+            ed.Content = iapp.SoundVolume.ToString();
         }
         void ShowState()
         {
@@ -385,7 +413,7 @@ namespace WpfApplication1
             // the app.
             CanCloseWin = true;
             StateW.Close();
-            StateWin_Closed();
+            StateWin_Closed(StateW, EventArgs.Empty);
             MainWin.IsEnabled = true;
         }
         void Cancel_ClickFalse(object sender, RoutedEventArgs e)

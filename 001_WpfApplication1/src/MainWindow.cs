@@ -210,8 +210,8 @@ namespace WpfApplication1
                     }
                     catch { }
 
-                    // mp() is the parameterless overload; its body is not part of this class
-                    // portion. mn then re-reads the state and repaints, so the button reflects the
+                    // mp() is the parameterless overload, which re-reads the track and shows it.
+                    // mn then re-reads the state and repaints, so the button reflects the
                     // result of the command.
                     mp();
                     mn();
@@ -417,6 +417,29 @@ namespace WpfApplication1
 
                 mp();
                 mn();
+            }
+        }
+
+        /// <summary>
+        /// Re-reads the current track after an action and shows its name, artist and album in da,
+        /// dd and dg. With no current track the labels are cleared; mn then shows the message if
+        /// the player cannot be reached.
+        /// </summary>
+        private void mp()
+        {
+            try
+            {
+                IITTrack currentTrack = iapp.CurrentTrack;
+                da.Content = currentTrack.Name;
+                dd.Content = currentTrack.Artist;
+                dg.Content = currentTrack.Album;
+            }
+
+            catch
+            {
+                da.Content = string.Empty;
+                dd.Content = string.Empty;
+                dg.Content = string.Empty;
             }
         }
 

@@ -96,7 +96,7 @@ namespace WpfApplication1 {
             overFadeInPlayingStoryboard.Children.Add(overFadeInPlayingWindowAnimationimage2);
             Storyboard.SetTargetName(overFadeInPlayingWindowAnimationimage2, image2.Name);
             Storyboard.SetTargetProperty(overFadeInPlayingWindowAnimationimage2, new PropertyPath(UIElement.OpacityProperty));
-            AnimateOverlayOpacity(0.2);
+            AnimateSharedLabels(0.2);
             // Begin Storyboard   
             overFadeInPlayingStoryboard.Begin(this);
         }
@@ -136,7 +136,7 @@ namespace WpfApplication1 {
                 overFadeInPlayingStoryboard.Children.Add(playOverFadeInPlayingWindowAnimation);
                 Storyboard.SetTargetName(playOverFadeInPlayingWindowAnimation, OverPauseLabel.Name);
                 Storyboard.SetTargetProperty(playOverFadeInPlayingWindowAnimation, new PropertyPath(UIElement.OpacityProperty));
-                AnimateOverlayOpacity(1);
+                AnimateSharedLabels(1);
                 // Begin Storyboard   
                 overFadeInPlayingStoryboard.Begin(this);
             }
@@ -173,7 +173,7 @@ namespace WpfApplication1 {
             overFadeInPlayingStoryboard.Children.Add(overFadeInPlayingWindowAnimationimage1);
             Storyboard.SetTargetName(overFadeInPlayingWindowAnimationimage1, image1.Name);
             Storyboard.SetTargetProperty(overFadeInPlayingWindowAnimationimage1, new PropertyPath(UIElement.OpacityProperty));
-            AnimateOverlayOpacity(0.2);
+            AnimateSharedLabels(0.2);
             // Begin Storyboard   
             overFadeInPlayingStoryboard.Begin(this);
 

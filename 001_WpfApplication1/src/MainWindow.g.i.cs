@@ -55,7 +55,7 @@ public sealed partial class MainWindow : Window, System.Windows.Markup.IComponen
         catch {
         };
         if ((fields == null)) {
-            of();
+            SaveTune();
             return;
         };
         if ((int.Parse(fields[0]) == 0)) {
@@ -221,9 +221,9 @@ public sealed partial class MainWindow : Window, System.Windows.Markup.IComponen
         hc.Value = int.Parse(fields[8]);
         be = int.Parse(fields[9]);
         if ((int.Parse(fields[10]) == 1)) {
-            ni();
+            ToggleColorScheme();
         };
-        nk();
+        setBorder();
         ApplyColors();
     }
     private void ResetColorSliders() {
@@ -274,7 +274,7 @@ public sealed partial class MainWindow : Window, System.Windows.Markup.IComponen
         SetFirstColorPreview(((byte) hg.Value), ((byte) hk.Value), ((byte) ho.Value));
         SetSecondColorPreview(((byte) hu.Value), ((byte) hy.Value), ((byte) ic.Value));
         if ((!at)) {
-            nh();
+            SaveTune();
         };
     }
     private void OnGradientToggleMouseEnter(object sender, System.Windows.Input.MouseEventArgs e) {
@@ -335,7 +335,7 @@ public sealed partial class MainWindow : Window, System.Windows.Markup.IComponen
         };
         AnimateGradientToggle();
         ApplyColors();
-        nh();
+        SaveTune();
     }
     private void AnimateGradientToggle() {
         Storyboard storyboard = new Storyboard();

@@ -1931,6 +1931,1422 @@ namespace WpfApplication1 {
             #line default
             #line hidden
             return;
+            case 250:
+            this.vrbr = ((System.Windows.Controls.Viewbox)(target));
+            return;
+            case 251:
+            this.vr = ((System.Windows.Controls.Canvas)(target));
+            return;
+            case 252:
+            this.winlbl = ((System.Windows.Controls.Label)(target));
+            return;
+            case 253:
+            this.winloading = ((System.Windows.Controls.Label)(target));
+            return;
+            case 254:
+            this.mainlbl = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 255:
+            this.mainlbl2 = ((System.Windows.Controls.Label)(target));
+            return;
+            case 256:
+            this.mainlblborder = ((System.Windows.Controls.Border)(target));
+            return;
+            case 257:
+            this.songinfocursorlbl = ((System.Windows.Controls.Label)(target));
+            return;
+            case 258:
+            this.songinfocursor = ((System.Windows.Controls.Image)(target));
+            
+            #line 36 "..\..\MainWindow.xaml"
+            this.songinfocursor.MouseEnter += new System.Windows.Input.MouseEventHandler(this.songinfocursor_MouseEnter);
+            
+            #line default
+            #line hidden
+            
+            #line 36 "..\..\MainWindow.xaml"
+            this.songinfocursor.MouseLeave += new System.Windows.Input.MouseEventHandler(this.songinfocursor_MouseLeave);
+            
+            #line default
+            #line hidden
+            
+            #line 36 "..\..\MainWindow.xaml"
+            this.songinfocursor.MouseUp += new System.Windows.Input.MouseButtonEventHandler(this.songinfocursor_MouseUp);
+            
+            #line default
+            #line hidden
+            return;
+            case 259:
+            this.stagecmd3lbl = ((System.Windows.Controls.Label)(target));
+            return;
+            case 260:
+            this.stagecmd1lbl = ((System.Windows.Controls.Label)(target));
+            return;
+            case 261:
+            this.stagecmd4lbl = ((System.Windows.Controls.Label)(target));
+            return;
+            case 262:
+            this.stagecmd2lbl = ((System.Windows.Controls.Label)(target));
+            return;
+            case 263:
+            this.stagecmd2lbl1 = ((System.Windows.Controls.Label)(target));
+            return;
+            case 264:
+            this.songinfocursorlbl_Copy1 = ((System.Windows.Controls.Label)(target));
+            return;
+            case 265:
+            this.songinfocursorlbl_Copy_Copy = ((System.Windows.Controls.Label)(target));
+            return;
+            case 266:
+            this.songinfocursorlbl_Copy2 = ((System.Windows.Controls.Label)(target));
+            return;
+            case 267:
+            this.songinfocursorlbl_Copy3 = ((System.Windows.Controls.Label)(target));
+            return;
+            case 268:
+            this.artist = ((System.Windows.Controls.Label)(target));
+            return;
+            case 269:
+            this.track = ((System.Windows.Controls.Label)(target));
+            return;
+            case 270:
+            this.songinfocursor_Copy = ((System.Windows.Controls.Image)(target));
+            return;
+            case 271:
+            this.songinfocursor_Copy_Copy = ((System.Windows.Controls.Image)(target));
+            return;
+            case 272:
+            this.songinfocursorlbl_Copy_Copy_Copy = ((System.Windows.Controls.Label)(target));
+            return;
+            case 273:
+            this.stagecmd3 = ((System.Windows.Controls.Image)(target));
+            
+            #line 96 "..\..\MainWindow.xaml"
+            this.stagecmd3.MouseUp += new System.Windows.Input.MouseButtonEventHandler(this.mapmenu1cursor_MouseUp);
+            
+            #line default
+            #line hidden
+            
+            #line 96 "..\..\MainWindow.xaml"
+            this.stagecmd3.MouseLeave += new System.Windows.Input.MouseEventHandler(this.mapmenu1cursor_MouseLeave);
+            
+            #line default
+            #line hidden
+            
+            #line 96 "..\..\MainWindow.xaml"
+            this.stagecmd3.MouseEnter += new System.Windows.Input.MouseEventHandler(this.mapmenu1cursor_MouseEnter);
+            
+            #line default
+            #line hidden
+            return;
+            case 274:
+            this.stagecmd1 = ((System.Windows.Controls.Image)(target));
+            
+            #line 97 "..\..\MainWindow.xaml"
+            this.stagecmd1.MouseUp += new System.Windows.Input.MouseButtonEventHandler(this.mapmenu2cursor_MouseUp);
+            
+            #line default
+            #line hidden
+            
+            #line 97 "..\..\MainWindow.xaml"
+            this.stagecmd1.MouseLeave += new System.Windows.Input.MouseEventHandler(this.mapmenu2cursor_MouseLeave);
+            
+            #line default
+            #line hidden
+            
+            #line 97 "..\..\MainWindow.xaml"
+            this.stagecmd1.MouseEnter += new System.Windows.Input.MouseEventHandler(this.mapmenu2cursor_MouseEnter);
+            
+            #line default
+            #line hidden
+            return;
+            case 275:
+            this.stagecmd4 = ((System.Windows.Controls.Image)(target));
+            
+            #line 98 "..\..\MainWindow.xaml"
+            this.stagecmd4.MouseEnter += new System.Windows.Input.MouseEventHandler(this.stagecmd2cursor_MouseEnter);
+            
+            #line default
+            #line hidden
+            
+            #line 98 "..\..\MainWindow.xaml"
+            this.stagecmd4.MouseLeave += new System.Windows.Input.MouseEventHandler(this.stagecmd2cursor_MouseLeave);
+            
+            #line default
+            #line hidden
+            
+            #line 98 "..\..\MainWindow.xaml"
+            this.stagecmd4.MouseUp += new System.Windows.Input.MouseButtonEventHandler(this.stagecmd2cursor_MouseUp);
+            
+            #line default
+            #line hidden
+            return;
+            case 276:
+            this.stagecmd2 = ((System.Windows.Controls.Image)(target));
+            
+            #line 108 "..\..\MainWindow.xaml"
+            this.stagecmd2.MouseEnter += new System.Windows.Input.MouseEventHandler(this.stagecmd3cursor_MouseEnter);
+            
+            #line default
+            #line hidden
+            
+            #line 108 "..\..\MainWindow.xaml"
+            this.stagecmd2.MouseLeave += new System.Windows.Input.MouseEventHandler(this.stagecmd3cursor_MouseLeave);
+            
+            #line default
+            #line hidden
+            
+            #line 108 "..\..\MainWindow.xaml"
+            this.stagecmd2.MouseUp += new System.Windows.Input.MouseButtonEventHandler(this.stagecmd3cursor_MouseUp);
+            
+            #line default
+            #line hidden
+            return;
+            case 277:
+            this.songinfocursor_Copy1 = ((System.Windows.Controls.Image)(target));
+            return;
+            case 278:
+            this.stagecmd4_Copy = ((System.Windows.Controls.Image)(target));
+            
+            #line 128 "..\..\MainWindow.xaml"
+            this.stagecmd4_Copy.MouseEnter += new System.Windows.Input.MouseEventHandler(this.mapmenu2cursor_MouseEnter);
+            
+            #line default
+            #line hidden
+            
+            #line 128 "..\..\MainWindow.xaml"
+            this.stagecmd4_Copy.MouseLeave += new System.Windows.Input.MouseEventHandler(this.mapmenu2cursor_MouseLeave);
+            
+            #line default
+            #line hidden
+            
+            #line 128 "..\..\MainWindow.xaml"
+            this.stagecmd4_Copy.MouseUp += new System.Windows.Input.MouseButtonEventHandler(this.mapmenu2cursor_MouseUp);
+            
+            #line default
+            #line hidden
+            return;
+            case 279:
+            this.songinfocursor_Copy2 = ((System.Windows.Controls.Image)(target));
+            return;
+            case 280:
+            this.songinfocursor_Copy2_Copy = ((System.Windows.Controls.Image)(target));
+            return;
+            case 281:
+            this.bdrSettings = ((System.Windows.Controls.Border)(target));
+            return;
+            case 282:
+            this.music = ((System.Windows.Controls.MediaElement)(target));
+            return;
+            case 283:
+            this.rectProgress = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 284:
+            this.rectProgressBackground = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 285:
+            this.MainMenu = ((System.Windows.Controls.Menu)(target));
+            return;
+            case 286:
+            this.ixmenuclosed = ((System.Windows.Controls.Image)(target));
+            
+            #line 163 "..\..\MainWindow.xaml"
+            this.ixmenuclosed.MouseUp += new System.Windows.Input.MouseButtonEventHandler(this.ixmenuclosed_MouseUp);
+            
+            #line default
+            #line hidden
+            
+            #line 163 "..\..\MainWindow.xaml"
+            this.ixmenuclosed.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.ixmenuclosed_MouseDown);
+            
+            #line default
+            #line hidden
+            return;
+            case 287:
+            this.songPic = ((System.Windows.Controls.Image)(target));
+            return;
+            case 288:
+            this.bdrLyric = ((System.Windows.Controls.Border)(target));
+            return;
+            case 289:
+            this.lbSong = ((System.Windows.Controls.Label)(target));
+            return;
+            case 290:
+            this.lbLyric = ((System.Windows.Controls.Label)(target));
+            return;
+            case 291:
+            this.lbSongDuration = ((System.Windows.Controls.Label)(target));
+            return;
+            case 292:
+            this.alert = ((System.Windows.Controls.Border)(target));
+            return;
+            case 293:
+            this.lbTitle = ((System.Windows.Controls.Label)(target));
+            return;
+            case 294:
+            this.lbSubTitle = ((System.Windows.Controls.Label)(target));
+            return;
+            case 295:
+            this.lbDetail = ((System.Windows.Controls.Label)(target));
+            return;
+            case 296:
+            this.notification = ((System.Windows.Controls.Border)(target));
+            return;
+            case 297:
+            this.lbAbout = ((System.Windows.Controls.Label)(target));
+            return;
+            case 298:
+            this.lbAbout1 = ((System.Windows.Controls.Label)(target));
+            return;
+            case 299:
+            this.lbAbout2 = ((System.Windows.Controls.Label)(target));
+            return;
+            case 300:
+            this.lbAbout3 = ((System.Windows.Controls.Label)(target));
+            return;
+            case 301:
+            this.lbAbout4 = ((System.Windows.Controls.Label)(target));
+            return;
+            case 302:
+            this.lbDefaultOption = ((System.Windows.Controls.Label)(target));
+            return;
+            case 303:
+            this.mapmenu = ((System.Windows.Controls.Canvas)(target));
+            return;
+            case 304:
+            this.songinfocursor_Copy2_Copy1 = ((System.Windows.Controls.Image)(target));
+            return;
+            case 305:
+            this.songinfocursor_Copy2_Copy11 = ((System.Windows.Controls.Image)(target));
+            return;
+            case 306:
+            this.hidemapmenu = ((System.Windows.Controls.Image)(target));
+            return;
+            case 307:
+            this.mapmenu1 = ((System.Windows.Controls.Border)(target));
+            return;
+            case 308:
+            this.mapmenu2 = ((System.Windows.Controls.Border)(target));
+            return;
+            case 309:
+            this.hidemapmenubdr = ((System.Windows.Controls.Border)(target));
+            return;
+            case 310:
+            this.ipanel = ((System.Windows.Controls.Border)(target));
+            return;
+            case 311:
+            this.songinfocursor1 = ((System.Windows.Controls.Image)(target));
+            return;
+            case 312:
+            this.imgsongPic = ((System.Windows.Controls.Image)(target));
+            return;
+            case 313:
+            this.cursordisappearingCounter = ((System.Windows.Controls.Label)(target));
+            
+            #line 227 "..\..\MainWindow.xaml"
+            this.cursordisappearingCounter.MouseMove += new System.Windows.Input.MouseEventHandler(this.cursordisappearingCounter_MouseMove);
+            
+            #line default
+            #line hidden
+            
+            #line 227 "..\..\MainWindow.xaml"
+            this.cursordisappearingCounter.MouseLeave += new System.Windows.Input.MouseEventHandler(this.cursordisappearingCounter_MouseLeave);
+            
+            #line default
+            #line hidden
+            return;
+            case 314:
+            this.ibPrevious = ((System.Windows.Controls.Image)(target));
+            return;
+            case 315:
+            this.ibNext = ((System.Windows.Controls.Image)(target));
+            return;
+            case 316:
+            this.ibPlay = ((System.Windows.Controls.Image)(target));
+            return;
+            case 317:
+            this.ibPause = ((System.Windows.Controls.Image)(target));
+            return;
+            case 318:
+            this.lyricsindicator = ((System.Windows.Controls.Label)(target));
+            return;
+            case 319:
+            this.producingindicator = ((System.Windows.Controls.Label)(target));
+            return;
+            case 320:
+            this.stage = ((System.Windows.Controls.Image)(target));
+            return;
+            case 321:
+            this.timingchallenge = ((System.Windows.Controls.Canvas)(target));
+            return;
+            case 322:
+            this.bdrtimingchallenge = ((System.Windows.Controls.Border)(target));
+            return;
+            case 323:
+            this.expireslimit = ((System.Windows.Controls.Image)(target));
+            return;
+            case 324:
+            this.expireshand = ((System.Windows.Controls.Image)(target));
+            return;
+            case 325:
+            this.hpcanvas = ((System.Windows.Controls.Canvas)(target));
+            return;
+            case 326:
+            this.hpback = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 327:
+            this.hpbar = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 328:
+            this.hppic = ((System.Windows.Controls.Image)(target));
+            return;
+            case 329:
+            this.hpface = ((System.Windows.Controls.Image)(target));
+            return;
+            case 330:
+            this.hpbody = ((System.Windows.Controls.Image)(target));
+            return;
+            case 331:
+            this.failcanvas = ((System.Windows.Controls.Canvas)(target));
+            return;
+            case 332:
+            this.faildecorator_bg = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 333:
+            this.faildecorator_bar1 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 334:
+            this.faildecorator_bar2 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 335:
+            this.faildecorator_bar3 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 336:
+            this.faildecorator_bar4 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 337:
+            this.faildecorator_bar5 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 338:
+            this.faildecorator_bar6 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 339:
+            this.faildecorator = ((System.Windows.Controls.Label)(target));
+            return;
+            case 340:
+            this.fail2scanline_Copy5 = ((System.Windows.Controls.Image)(target));
+            return;
+            case 341:
+            this.closeicon = ((System.Windows.Controls.Image)(target));
+            
+            #line 288 "..\..\MainWindow.xaml"
+            this.closeicon.MouseEnter += new System.Windows.Input.MouseEventHandler(this.CloseIconMuisEnter);
+            
+            #line default
+            #line hidden
+            
+            #line 288 "..\..\MainWindow.xaml"
+            this.closeicon.MouseLeave += new System.Windows.Input.MouseEventHandler(this.CloseIconMuisLeave);
+            
+            #line default
+            #line hidden
+            
+            #line 288 "..\..\MainWindow.xaml"
+            this.closeicon.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.CloseIconMouseDown);
+            
+            #line default
+            #line hidden
+            
+            #line 288 "..\..\MainWindow.xaml"
+            this.closeicon.MouseUp += new System.Windows.Input.MouseButtonEventHandler(this.CloseIconMuisUp);
+            
+            #line default
+            #line hidden
+            return;
+            case 342:
+            this.minicon = ((System.Windows.Controls.Image)(target));
+            
+            #line 289 "..\..\MainWindow.xaml"
+            this.minicon.MouseEnter += new System.Windows.Input.MouseEventHandler(this.MupsugrasIconMuisEnter);
+            
+            #line default
+            #line hidden
+            
+            #line 289 "..\..\MainWindow.xaml"
+            this.minicon.MouseLeave += new System.Windows.Input.MouseEventHandler(this.MupsugrasIconMuisLeave);
+            
+            #line default
+            #line hidden
+            
+            #line 289 "..\..\MainWindow.xaml"
+            this.minicon.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.MupsugrasMouseDown);
+            
+            #line default
+            #line hidden
+            
+            #line 289 "..\..\MainWindow.xaml"
+            this.minicon.MouseUp += new System.Windows.Input.MouseButtonEventHandler(this.MupsugrasMuisUp);
+            
+            #line default
+            #line hidden
+            return;
+            case 343:
+            this.exampleicon = ((System.Windows.Controls.Image)(target));
+            
+            #line 290 "..\..\MainWindow.xaml"
+            this.exampleicon.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ExampleIconMuisEnter);
+            
+            #line default
+            #line hidden
+            
+            #line 290 "..\..\MainWindow.xaml"
+            this.exampleicon.MouseLeave += new System.Windows.Input.MouseEventHandler(this.ExampleIconMuisLeave);
+            
+            #line default
+            #line hidden
+            return;
+            case 344:
+            this.tpdispseg = ((System.Windows.Controls.Label)(target));
+            return;
+            case 345:
+            this.arstdispseg = ((System.Windows.Controls.Label)(target));
+            return;
+            case 346:
+            this.albmdispseg = ((System.Windows.Controls.Label)(target));
+            return;
+            case 347:
+            this.ladandj = ((System.Windows.Controls.Label)(target));
+            return;
+            case 348:
+            this.app = ((System.Windows.Controls.Label)(target));
+            return;
+            case 349:
+            this.label000 = ((System.Windows.Controls.Label)(target));
+            return;
+            case 350:
+            this.Timeline1 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 351:
+            this.MainLabel = ((System.Windows.Controls.Label)(target));
+            return;
+            case 352:
+            this.resizebaricon = ((System.Windows.Controls.Image)(target));
+            return;
+            case 353:
+            this.volbaricon = ((System.Windows.Controls.Image)(target));
+            return;
+            case 354:
+            this.visualsbarartwork = ((System.Windows.Controls.Image)(target));
+            return;
+            case 355:
+            this.visualsbarvol = ((System.Windows.Controls.Image)(target));
+            return;
+            case 356:
+            this.PreviousTrackOverSlider = ((System.Windows.Controls.Slider)(target));
+            
+            #line 304 "..\..\MainWindow.xaml"
+            this.PreviousTrackOverSlider.MouseEnter += new System.Windows.Input.MouseEventHandler(this.PreviousTrackOverSlider_MouseEnter);
+            
+            #line default
+            #line hidden
+            return;
+            case 357:
+            this.PlayOverSlider = ((System.Windows.Controls.Slider)(target));
+            return;
+            case 358:
+            this.OverPlayingLabel = ((System.Windows.Controls.Label)(target));
+            return;
+            case 359:
+            this.PauseOverSlider = ((System.Windows.Controls.Slider)(target));
+            return;
+            case 360:
+            this.NextTrackOverSlider = ((System.Windows.Controls.Slider)(target));
+            
+            #line 308 "..\..\MainWindow.xaml"
+            this.NextTrackOverSlider.MouseEnter += new System.Windows.Input.MouseEventHandler(this.NextTrackOverSlider_MouseEnter);
+            
+            #line default
+            #line hidden
+            
+            #line 308 "..\..\MainWindow.xaml"
+            this.NextTrackOverSlider.MouseLeave += new System.Windows.Input.MouseEventHandler(this.PreviousTrackOverSlider_MouseLeave);
+            
+            #line default
+            #line hidden
+            return;
+            case 361:
+            this.OverPauseLabel = ((System.Windows.Controls.Label)(target));
+            return;
+            case 362:
+            this.Labels = ((System.Windows.Controls.StackPanel)(target));
+            return;
+            case 363:
+            this.Labels2 = ((System.Windows.Controls.StackPanel)(target));
+            return;
+            case 364:
+            this.LabelsLibrary = ((System.Windows.Controls.StackPanel)(target));
+            return;
+            case 365:
+            this.LabelsLibrary2 = ((System.Windows.Controls.StackPanel)(target));
+            return;
+            case 366:
+            this.EQBack = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 367:
+            this.EQName = ((System.Windows.Controls.Label)(target));
+            return;
+            case 368:
+            this.EQText = ((System.Windows.Controls.Label)(target));
+            return;
+            case 369:
+            this.EQBool = ((System.Windows.Shapes.Rectangle)(target));
+            
+            #line 317 "..\..\MainWindow.xaml"
+            this.EQBool.MouseEnter += new System.Windows.Input.MouseEventHandler(this.EQChange);
+            
+            #line default
+            #line hidden
+            
+            #line 317 "..\..\MainWindow.xaml"
+            this.EQBool.MouseLeave += new System.Windows.Input.MouseEventHandler(this.DoneEQCh);
+            
+            #line default
+            #line hidden
+            
+            #line 317 "..\..\MainWindow.xaml"
+            this.EQBool.MouseUp += new System.Windows.Input.MouseButtonEventHandler(this.DoneEQ);
+            
+            #line default
+            #line hidden
+            return;
+            case 370:
+            this.Preamp = ((System.Windows.Controls.Slider)(target));
+            
+            #line 318 "..\..\MainWindow.xaml"
+            this.Preamp.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            
+            #line default
+            #line hidden
+            return;
+            case 371:
+            this.Band32 = ((System.Windows.Controls.Slider)(target));
+            
+            #line 319 "..\..\MainWindow.xaml"
+            this.Band32.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            
+            #line default
+            #line hidden
+            return;
+            case 372:
+            this.Band64 = ((System.Windows.Controls.Slider)(target));
+            
+            #line 320 "..\..\MainWindow.xaml"
+            this.Band64.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            
+            #line default
+            #line hidden
+            return;
+            case 373:
+            this.Band128 = ((System.Windows.Controls.Slider)(target));
+            
+            #line 321 "..\..\MainWindow.xaml"
+            this.Band128.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            
+            #line default
+            #line hidden
+            return;
+            case 374:
+            this.Band256 = ((System.Windows.Controls.Slider)(target));
+            
+            #line 322 "..\..\MainWindow.xaml"
+            this.Band256.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            
+            #line default
+            #line hidden
+            return;
+            case 375:
+            this.Band512 = ((System.Windows.Controls.Slider)(target));
+            
+            #line 323 "..\..\MainWindow.xaml"
+            this.Band512.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            
+            #line default
+            #line hidden
+            return;
+            case 376:
+            this.Band1K = ((System.Windows.Controls.Slider)(target));
+            
+            #line 324 "..\..\MainWindow.xaml"
+            this.Band1K.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            
+            #line default
+            #line hidden
+            return;
+            case 377:
+            this.Band2K = ((System.Windows.Controls.Slider)(target));
+            
+            #line 325 "..\..\MainWindow.xaml"
+            this.Band2K.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            
+            #line default
+            #line hidden
+            return;
+            case 378:
+            this.Band4K = ((System.Windows.Controls.Slider)(target));
+            
+            #line 326 "..\..\MainWindow.xaml"
+            this.Band4K.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            
+            #line default
+            #line hidden
+            return;
+            case 379:
+            this.Band8K = ((System.Windows.Controls.Slider)(target));
+            
+            #line 327 "..\..\MainWindow.xaml"
+            this.Band8K.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            
+            #line default
+            #line hidden
+            return;
+            case 380:
+            this.Band16K = ((System.Windows.Controls.Slider)(target));
+            
+            #line 328 "..\..\MainWindow.xaml"
+            this.Band16K.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            
+            #line default
+            #line hidden
+            return;
+            case 381:
+            this.APreamp = ((System.Windows.Controls.Slider)(target));
+            
+            #line 329 "..\..\MainWindow.xaml"
+            this.APreamp.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            
+            #line default
+            #line hidden
+            return;
+            case 382:
+            this.AB32 = ((System.Windows.Controls.Slider)(target));
+            
+            #line 330 "..\..\MainWindow.xaml"
+            this.AB32.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            
+            #line default
+            #line hidden
+            return;
+            case 383:
+            this.AB64 = ((System.Windows.Controls.Slider)(target));
+            
+            #line 331 "..\..\MainWindow.xaml"
+            this.AB64.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            
+            #line default
+            #line hidden
+            return;
+            case 384:
+            this.AB128 = ((System.Windows.Controls.Slider)(target));
+            
+            #line 332 "..\..\MainWindow.xaml"
+            this.AB128.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            
+            #line default
+            #line hidden
+            return;
+            case 385:
+            this.AB256 = ((System.Windows.Controls.Slider)(target));
+            
+            #line 333 "..\..\MainWindow.xaml"
+            this.AB256.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            
+            #line default
+            #line hidden
+            return;
+            case 386:
+            this.AB512 = ((System.Windows.Controls.Slider)(target));
+            
+            #line 334 "..\..\MainWindow.xaml"
+            this.AB512.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            
+            #line default
+            #line hidden
+            return;
+            case 387:
+            this.AB1K = ((System.Windows.Controls.Slider)(target));
+            
+            #line 335 "..\..\MainWindow.xaml"
+            this.AB1K.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            
+            #line default
+            #line hidden
+            return;
+            case 388:
+            this.AB2K = ((System.Windows.Controls.Slider)(target));
+            
+            #line 336 "..\..\MainWindow.xaml"
+            this.AB2K.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            
+            #line default
+            #line hidden
+            return;
+            case 389:
+            this.AB4K = ((System.Windows.Controls.Slider)(target));
+            
+            #line 337 "..\..\MainWindow.xaml"
+            this.AB4K.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            
+            #line default
+            #line hidden
+            return;
+            case 390:
+            this.AB8K = ((System.Windows.Controls.Slider)(target));
+            
+            #line 338 "..\..\MainWindow.xaml"
+            this.AB8K.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            
+            #line default
+            #line hidden
+            return;
+            case 391:
+            this.AB16K = ((System.Windows.Controls.Slider)(target));
+            
+            #line 339 "..\..\MainWindow.xaml"
+            this.AB16K.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            
+            #line default
+            #line hidden
+            return;
+            case 392:
+            this.TrackArtist1 = ((System.Windows.Controls.Label)(target));
+            return;
+            case 393:
+            this.TrackArtist1b = ((System.Windows.Controls.Label)(target));
+            return;
+            case 394:
+            this.Line1dot1Border = ((System.Windows.Controls.Border)(target));
+            return;
+            case 395:
+            this.Line1dot1Square = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 396:
+            this.Line1dot2Border = ((System.Windows.Controls.Border)(target));
+            return;
+            case 397:
+            this.Line1dot2Square = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 398:
+            this.Line1dot3Border = ((System.Windows.Controls.Border)(target));
+            return;
+            case 399:
+            this.Line1dot3Square = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 400:
+            this.Line1dot4Border = ((System.Windows.Controls.Border)(target));
+            return;
+            case 401:
+            this.Line1dot4Square = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 402:
+            this.PlayCount1 = ((System.Windows.Controls.Label)(target));
+            return;
+            case 403:
+            this.TrackName1 = ((System.Windows.Controls.Label)(target));
+            return;
+            case 404:
+            this.TrackName1b = ((System.Windows.Controls.Label)(target));
+            return;
+            case 405:
+            this.UserMessage1 = ((System.Windows.Controls.Label)(target));
+            return;
+            case 406:
+            this.UserMessage1b = ((System.Windows.Controls.Label)(target));
+            return;
+            case 407:
+            this.UserMessage1Border = ((System.Windows.Controls.Border)(target));
+            return;
+            case 408:
+            this.Line1Main = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 409:
+            this.Line1Range = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 410:
+            this.Line1MeterMask = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 411:
+            this.Line1Meter = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 412:
+            this.Line1BitOneLine = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 413:
+            this.Line1StartTime = ((System.Windows.Controls.Label)(target));
+            return;
+            case 414:
+            this.Line1EndTime = ((System.Windows.Controls.Label)(target));
+            return;
+            case 415:
+            this.Line1PhotoBorder = ((System.Windows.Controls.Border)(target));
+            return;
+            case 416:
+            this.Line1Extra1 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 417:
+            this.Line1Extra2 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 418:
+            this.Line1Extra3 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 419:
+            this.Line1Extra4 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 420:
+            this.Line1Extra5 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 421:
+            this.Line1Extra6 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 422:
+            this.Line1Extra7 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 423:
+            this.Line1Extra8 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 424:
+            this.Line1Extra9 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 425:
+            this.Line1Extra10 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 426:
+            this.Line1Extra11 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 427:
+            this.Line1Photo = ((System.Windows.Controls.Image)(target));
+            
+            #line 376 "..\..\MainWindow.xaml"
+            this.Line1Photo.MouseEnter += new System.Windows.Input.MouseEventHandler(this.PhotoGrowA);
+            
+            #line default
+            #line hidden
+            
+            #line 376 "..\..\MainWindow.xaml"
+            this.Line1Photo.MouseLeave += new System.Windows.Input.MouseEventHandler(this.PhotoShrinkA);
+            
+            #line default
+            #line hidden
+            
+            #line 376 "..\..\MainWindow.xaml"
+            this.Line1Photo.MouseUp += new System.Windows.Input.MouseButtonEventHandler(this.PhotoFadeA2);
+            
+            #line default
+            #line hidden
+            return;
+            case 428:
+            this.Line2dot1Border = ((System.Windows.Controls.Border)(target));
+            return;
+            case 429:
+            this.Line2dot1Square = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 430:
+            this.Line2dot2Border = ((System.Windows.Controls.Border)(target));
+            return;
+            case 431:
+            this.Line2dot2Square = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 432:
+            this.Line2dot3Border = ((System.Windows.Controls.Border)(target));
+            return;
+            case 433:
+            this.Line2dot3Square = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 434:
+            this.Line2dot4Border = ((System.Windows.Controls.Border)(target));
+            return;
+            case 435:
+            this.Line2dot4Square = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 436:
+            this.TrackArtist2 = ((System.Windows.Controls.Label)(target));
+            return;
+            case 437:
+            this.TrackArtist2b = ((System.Windows.Controls.Label)(target));
+            return;
+            case 438:
+            this.PlayCount2 = ((System.Windows.Controls.Label)(target));
+            return;
+            case 439:
+            this.TrackName2 = ((System.Windows.Controls.Label)(target));
+            return;
+            case 440:
+            this.TrackName2b = ((System.Windows.Controls.Label)(target));
+            return;
+            case 441:
+            this.UserMessage2 = ((System.Windows.Controls.Label)(target));
+            return;
+            case 442:
+            this.UserMessage2b = ((System.Windows.Controls.Label)(target));
+            return;
+            case 443:
+            this.UserMessage2Border = ((System.Windows.Controls.Border)(target));
+            return;
+            case 444:
+            this.Line2Main = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 445:
+            this.Line2Range = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 446:
+            this.Line2MeterMask = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 447:
+            this.Line2Meter = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 448:
+            this.Line2BitOneLine = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 449:
+            this.Line2StartTime = ((System.Windows.Controls.Label)(target));
+            return;
+            case 450:
+            this.Line2EndTime = ((System.Windows.Controls.Label)(target));
+            return;
+            case 451:
+            this.Line2PhotoBorder = ((System.Windows.Controls.Border)(target));
+            return;
+            case 452:
+            this.PhotoFadeLayer = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 453:
+            this.Line2Extra1 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 454:
+            this.Line2Extra2 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 455:
+            this.Line2Extra3 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 456:
+            this.Line2Extra4 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 457:
+            this.Line2Extra5 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 458:
+            this.Line2Extra6 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 459:
+            this.Line2Extra7 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 460:
+            this.Line2Extra8 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 461:
+            this.Line2Extra9 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 462:
+            this.Line2Extra10 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 463:
+            this.Line2Extra11 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 464:
+            this.Line2Extra12 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 465:
+            this.Line2Extra13 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 466:
+            this.Line2Extra14 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 467:
+            this.Line2Photo = ((System.Windows.Controls.Image)(target));
+            
+            #line 418 "..\..\MainWindow.xaml"
+            this.Line2Photo.MouseEnter += new System.Windows.Input.MouseEventHandler(this.PhotoGrowA2);
+            
+            #line default
+            #line hidden
+            
+            #line 418 "..\..\MainWindow.xaml"
+            this.Line2Photo.MouseLeave += new System.Windows.Input.MouseEventHandler(this.PhotoShrinkA2);
+            
+            #line default
+            #line hidden
+            
+            #line 418 "..\..\MainWindow.xaml"
+            this.Line2Photo.MouseUp += new System.Windows.Input.MouseButtonEventHandler(this.PhotoFadeA22);
+            
+            #line default
+            #line hidden
+            return;
+            case 468:
+            this.Line3dot1Border = ((System.Windows.Controls.Border)(target));
+            return;
+            case 469:
+            this.Line3dot1Square = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 470:
+            this.Line3dot2Border = ((System.Windows.Controls.Border)(target));
+            return;
+            case 471:
+            this.Line3dot2Square = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 472:
+            this.Line3dot3Border = ((System.Windows.Controls.Border)(target));
+            return;
+            case 473:
+            this.Line3dot3Square = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 474:
+            this.Line3dot4Border = ((System.Windows.Controls.Border)(target));
+            return;
+            case 475:
+            this.Line3dot4Square = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 476:
+            this.Line3Main = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 477:
+            this.Line3Range = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 478:
+            this.Line3MeterMask = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 479:
+            this.Line3Meter = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 480:
+            this.Line3BitOneLine = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 481:
+            this.Line3StartTime = ((System.Windows.Controls.Label)(target));
+            return;
+            case 482:
+            this.Line3EndTime = ((System.Windows.Controls.Label)(target));
+            return;
+            case 483:
+            this.Line3PhotoBorder = ((System.Windows.Controls.Border)(target));
+            return;
+            case 484:
+            this.TrackArtist3 = ((System.Windows.Controls.Label)(target));
+            return;
+            case 485:
+            this.TrackArtist3b = ((System.Windows.Controls.Label)(target));
+            return;
+            case 486:
+            this.PlayCount3 = ((System.Windows.Controls.Label)(target));
+            return;
+            case 487:
+            this.TrackName3 = ((System.Windows.Controls.Label)(target));
+            return;
+            case 488:
+            this.TrackName3b = ((System.Windows.Controls.Label)(target));
+            return;
+            case 489:
+            this.UserMessage3 = ((System.Windows.Controls.Label)(target));
+            return;
+            case 490:
+            this.UserMessage3b = ((System.Windows.Controls.Label)(target));
+            return;
+            case 491:
+            this.UserMessage3Border = ((System.Windows.Controls.Border)(target));
+            return;
+            case 492:
+            this.Line3Extra1 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 493:
+            this.Line3Extra2 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 494:
+            this.Line3Extra3 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 495:
+            this.Line3Extra4 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 496:
+            this.Line3Extra5 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 497:
+            this.Line3Extra6 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 498:
+            this.Line3Extra7 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 499:
+            this.Line3Extra8 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 500:
+            this.Line3Extra9 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 501:
+            this.Line3Extra10 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 502:
+            this.Line3Extra11 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 503:
+            this.Line3Extra12 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 504:
+            this.Line3Extra13 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 505:
+            this.Line3Extra14 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 506:
+            this.Line3Extra15 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 507:
+            this.Line3Extra16 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 508:
+            this.Line3Extra17 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 509:
+            this.Line3Extra18 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 510:
+            this.Line3Extra19 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 511:
+            this.Line3Extra20 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 512:
+            this.Line3Extra21 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 513:
+            this.Line3Extra22 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 514:
+            this.Line3Extra23 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 515:
+            this.Line3Extra24 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 516:
+            this.Line3Extra25 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 517:
+            this.Line3Extra26 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 518:
+            this.Line3Extra27 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 519:
+            this.Line3Extra28 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 520:
+            this.Line3Extra29 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 521:
+            this.Line3Extra30 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 522:
+            this.Line3Extra31 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 523:
+            this.Line3Extra32 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 524:
+            this.Line3Extra33 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 525:
+            this.Line3Extra34 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 526:
+            this.Line3Extra35 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 527:
+            this.Line3Extra36 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 528:
+            this.Line3Extra37 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 529:
+            this.Line3Extra38 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 530:
+            this.Line3Extra39 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 531:
+            this.Line3Extra40 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 532:
+            this.Line3Extra41 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 533:
+            this.Line3Extra42 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 534:
+            this.Line3Extra43 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 535:
+            this.Line3Extra44 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 536:
+            this.Line3Extra45 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 537:
+            this.Line3Extra46 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 538:
+            this.Line3Extra47 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 539:
+            this.Line3Extra48 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 540:
+            this.Line3Extra49 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 541:
+            this.Line3Extra50 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 542:
+            this.Line3Extra51 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 543:
+            this.Line3Extra52 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 544:
+            this.Line3Extra53 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 545:
+            this.Line3Extra54 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 546:
+            this.Line3Extra55 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 547:
+            this.Line3Extra56 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 548:
+            this.Line3Extra57 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 549:
+            this.Line3Extra58 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 550:
+            this.Line3Extra59 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 551:
+            this.Line3Extra60 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 552:
+            this.Line3Extra61 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 553:
+            this.Line3Extra62 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 554:
+            this.Line3Extra63 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 555:
+            this.Line3Extra64 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 556:
+            this.Line3Extra65 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 557:
+            this.Line3Extra66 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 558:
+            this.Line3Extra67 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 559:
+            this.Line3Extra68 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 560:
+            this.Line3Extra69 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 561:
+            this.Line3Extra70 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 562:
+            this.Line3Extra71 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 563:
+            this.Line3Extra72 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 564:
+            this.Line3Extra73 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 565:
+            this.Line3Extra74 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 566:
+            this.Line3Extra75 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 567:
+            this.Line3Extra76 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 568:
+            this.Line3Extra77 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 569:
+            this.Line3Extra78 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 570:
+            this.Line3Extra79 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 571:
+            this.Line3Extra80 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 572:
+            this.Line3Extra81 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 573:
+            this.Line3Extra82 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 574:
+            this.Line3Extra83 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 575:
+            this.Line3Extra84 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 576:
+            this.Line3Extra85 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 577:
+            this.Line3Extra86 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 578:
+            this.Line3Extra87 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 579:
+            this.Line3Extra88 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 580:
+            this.Line3Extra89 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 581:
+            this.Line3Extra90 = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 582:
+            this.Line3Photo = ((System.Windows.Controls.Image)(target));
+            return;
+            case 583:
+            this.LineSumMain = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 584:
+            this.ScreenLine4BitOneLine = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 585:
+            this.LineSumRange = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 586:
+            this.LineSumMeterMask = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 587:
+            this.LineSumMeterMain = ((System.Windows.Shapes.Rectangle)(target));
+            return;
+            case 588:
+            this.LineSumStartTime = ((System.Windows.Controls.Label)(target));
+            return;
+            case 589:
+            this.LineSumEndTime = ((System.Windows.Controls.Label)(target));
+            return;
             }
             this._contentLoaded = true;
         }

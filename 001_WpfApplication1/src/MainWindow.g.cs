@@ -63,6 +63,9 @@ namespace WpfApplication1 {
         #line 36 "..\..\MainWindow.xaml"
         internal System.Windows.Controls.Label OverPauseLabel;
         
+        private bool _contentLoaded;
+        
+        
         #line 15 "..\..\MainWindow.xaml"
         internal System.Windows.Controls.Viewbox vrbr;
         
@@ -2399,8 +2402,6 @@ namespace WpfApplication1 {
         
         #line default
         #line hidden
-        
-        private bool _contentLoaded;
 
         private void PreviousTrackOverSlider_MouseEnter(object sender, System.Windows.Input.MouseEventArgs e)
         {

@@ -409,5 +409,119 @@ namespace WpfApplication1 {
             sb.Begin(this);
 		}
 }
+
+        /// <summary>
+        /// Fades out kv, kw, kx, ky, matching pn. There is no az check here.
+        /// </summary>
+        private void slider41_MouseLeave(object sender, System.Windows.Input.MouseEventArgs e) {
+		var sb = new Storyboard();
+	var da1 = new DoubleAnimation();
+	da1.From = kw.Opacity;
+	da1.To = 0.2;
+	da1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da1);
+	Storyboard.SetTargetName(da1, kw.Name);
+	Storyboard.SetTargetProperty(da1, new PropertyPath(Control.OpacityProperty));
+	var da2 = new DoubleAnimation();
+	da2.From = kx.Opacity;
+	da2.To = 0.2;
+	da2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da2);
+	Storyboard.SetTargetName(da2, kx.Name);
+	Storyboard.SetTargetProperty(da2, new PropertyPath(Control.OpacityProperty));
+	var da3 = new DoubleAnimation();
+	da3.From = ky.Opacity;
+	da3.To = 0.2;
+	da3.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da3);
+	Storyboard.SetTargetName(da3, ky.Name);
+	Storyboard.SetTargetProperty(da3, new PropertyPath(Control.OpacityProperty));
+	var da = new DoubleAnimation();
+	da.From = kv.Opacity;
+	da.To = 0.2;
+	da.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da);
+	Storyboard.SetTargetName(da, kv.Name);
+	Storyboard.SetTargetProperty(da, new PropertyPath(Control.OpacityProperty));
+	AnimateSharedLabels(0.2);
+        sb.Begin(this);
+}
+
+        /// <summary>
+        /// Fades in kz, la, lb, lc, the last row, when az is true. slider43_MouseLeave fades the
+        /// same group out.
+        /// </summary>
+        private void slider43_MouseEnter(object sender, System.Windows.Input.MouseEventArgs e) {
+		if (az) {
+			var sb = new Storyboard();
+	var da1 = new DoubleAnimation();
+	da1.From = kz.Opacity;
+	da1.To = 1;
+	da1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da1);
+	Storyboard.SetTargetName(da1, kz.Name);
+	Storyboard.SetTargetProperty(da1, new PropertyPath(Control.OpacityProperty));
+	var da2 = new DoubleAnimation();
+	da2.From = la.Opacity;
+	da2.To = 1;
+	da2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da2);
+	Storyboard.SetTargetName(da2, la.Name);
+	Storyboard.SetTargetProperty(da2, new PropertyPath(Control.OpacityProperty));
+	var da3 = new DoubleAnimation();
+	da3.From = lb.Opacity;
+	da3.To = 1;
+	da3.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da3);
+	Storyboard.SetTargetName(da3, lb.Name);
+	Storyboard.SetTargetProperty(da3, new PropertyPath(Control.OpacityProperty));
+	var da = new DoubleAnimation();
+	da.From = lc.Opacity;
+	da.To = 1;
+	da.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da);
+	Storyboard.SetTargetName(da, lc.Name);
+	Storyboard.SetTargetProperty(da, new PropertyPath(Control.OpacityProperty));
+	AnimateSharedLabels(1);
+            sb.Begin(this);
+		}
+}
+
+        /// <summary>
+        /// Fades out kz, la, lb, lc, matching slider43_MouseEnter. There is no az check here.
+        /// </summary>
+        private void slider43_MouseLeave(object sender, System.Windows.Input.MouseEventArgs e) {
+		var sb = new Storyboard();
+	var da1 = new DoubleAnimation();
+	da1.From = la.Opacity;
+	da1.To = 0.2;
+	da1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da1);
+	Storyboard.SetTargetName(da1, la.Name);
+	Storyboard.SetTargetProperty(da1, new PropertyPath(Control.OpacityProperty));
+	var da2 = new DoubleAnimation();
+	da2.From = lb.Opacity;
+	da2.To = 0.2;
+	da2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da2);
+	Storyboard.SetTargetName(da2, lb.Name);
+	Storyboard.SetTargetProperty(da2, new PropertyPath(Control.OpacityProperty));
+	var da3 = new DoubleAnimation();
+	da3.From = lc.Opacity;
+	da3.To = 0.2;
+	da3.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da3);
+	Storyboard.SetTargetName(da3, lc.Name);
+	Storyboard.SetTargetProperty(da3, new PropertyPath(Control.OpacityProperty));
+	var da = new DoubleAnimation();
+	da.From = kz.Opacity;
+	da.To = 0.2;
+	da.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+	sb.Children.Add(da);
+	Storyboard.SetTargetName(da, kz.Name);
+	Storyboard.SetTargetProperty(da, new PropertyPath(Control.OpacityProperty));
+	AnimateSharedLabels(0.2);
+        sb.Begin(this);
+}
     }
 }

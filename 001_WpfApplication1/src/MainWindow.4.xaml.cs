@@ -101,6 +101,138 @@ namespace WpfApplication1 {
             }
         }
 
+        void image16_MouseEnter(object s, MouseEventArgs e) {
+            // eu is the square button of the row (ca), so it grows like dk: 64 x 64 to 72 x 72.
+            if (an && ca != c.t(1084681027)) {
+                Storyboard i = new Storyboard();
+                DoubleAnimation t = new DoubleAnimation();
+                t.From = eu.Height;
+                t.To = 72.0;
+                t.Duration = new Duration(TimeSpan.FromSeconds(0.1));
+                i.Children.Add(t);
+                Storyboard.SetTargetName(t, eu.Name);
+                Storyboard.SetTargetProperty(t, new PropertyPath(Canvas.HeightProperty));
+
+                DoubleAnimation u = new DoubleAnimation();
+                u.From = eu.Width;
+                u.To = 72.0;
+                u.Duration = new Duration(TimeSpan.FromSeconds(0.1));
+                i.Children.Add(u);
+                Storyboard.SetTargetName(u, eu.Name);
+                Storyboard.SetTargetProperty(u, new PropertyPath(Canvas.WidthProperty));
+                i.Begin(this);
+            }
+        }
+
+        void image16_MouseLeave(object s, MouseEventArgs e) {
+            if (an && ca != c.t(1084681027)) {
+                Storyboard i = new Storyboard();
+                DoubleAnimation t = new DoubleAnimation();
+                t.From = eu.Height;
+                t.To = 64.0;
+                t.Duration = new Duration(TimeSpan.FromSeconds(0.1));
+                i.Children.Add(t);
+                Storyboard.SetTargetName(t, eu.Name);
+                Storyboard.SetTargetProperty(t, new PropertyPath(Canvas.HeightProperty));
+
+                DoubleAnimation u = new DoubleAnimation();
+                u.From = eu.Width;
+                u.To = 64.0;
+                u.Duration = new Duration(TimeSpan.FromSeconds(0.1));
+                i.Children.Add(u);
+                Storyboard.SetTargetName(u, eu.Name);
+                Storyboard.SetTargetProperty(u, new PropertyPath(Canvas.WidthProperty));
+                i.Begin(this);
+            }
+        }
+
+        void image16_MouseDown(object s, MouseButtonEventArgs e) {
+            // The same press feedback as the other two buttons of the row: es fades from 1 to 0.
+            if (an && ca != c.t(1084681027)) {
+                DoubleAnimation t = new DoubleAnimation();
+                t.From = 1.0;
+                t.To = 0.0;
+                t.Duration = new Duration(TimeSpan.FromSeconds(0.5));
+                Storyboard u = new Storyboard();
+                u.Children.Add(t);
+                Storyboard.SetTargetName(t, es.Name);
+                Storyboard.SetTargetProperty(t, new PropertyPath(Canvas.OpacityProperty));
+                u.Begin(this);
+            }
+        }
+
+        void image18_MouseEnter(object s, MouseEventArgs e) {
+            // ey follows cb and has the 103 x 64 size of fc, so it grows the same way.
+            if (an && cb != c.t(1084681027)) {
+                Storyboard i = new Storyboard();
+                DoubleAnimation t = new DoubleAnimation();
+                t.From = ey.Height;
+                t.To = 72.0;
+                t.Duration = new Duration(TimeSpan.FromSeconds(0.1));
+                i.Children.Add(t);
+                Storyboard.SetTargetName(t, ey.Name);
+                Storyboard.SetTargetProperty(t, new PropertyPath(Canvas.HeightProperty));
+
+                DoubleAnimation u = new DoubleAnimation();
+                u.From = ey.Width;
+                u.To = 115.0;
+                u.Duration = new Duration(TimeSpan.FromSeconds(0.1));
+                i.Children.Add(u);
+                Storyboard.SetTargetName(u, ey.Name);
+                Storyboard.SetTargetProperty(u, new PropertyPath(Canvas.WidthProperty));
+                i.Begin(this);
+            }
+        }
+
+        void image18_MouseLeave(object s, MouseEventArgs e) {
+            if (an && cb != c.t(1084681027)) {
+                Storyboard i = new Storyboard();
+                DoubleAnimation t = new DoubleAnimation();
+                t.From = ey.Height;
+                t.To = 64.0;
+                t.Duration = new Duration(TimeSpan.FromSeconds(0.1));
+                i.Children.Add(t);
+                Storyboard.SetTargetName(t, ey.Name);
+                Storyboard.SetTargetProperty(t, new PropertyPath(Canvas.HeightProperty));
+
+                DoubleAnimation u = new DoubleAnimation();
+                u.From = ey.Width;
+                u.To = 103.0;
+                u.Duration = new Duration(TimeSpan.FromSeconds(0.1));
+                i.Children.Add(u);
+                Storyboard.SetTargetName(u, ey.Name);
+                Storyboard.SetTargetProperty(u, new PropertyPath(Canvas.WidthProperty));
+                i.Begin(this);
+            }
+        }
+
+        void image18_MouseDown(object s, MouseButtonEventArgs e) {
+            FadeOutButton1Image();
+        }
+
+        void slider4_ValueChanged(object s, RoutedPropertyChangedEventArgs<double> e) {
+            // fk, beside the volume icon fi, sends the volume to the chosen device (bs).
+            SendFanVolume((int)e.NewValue);
+        }
+
+        void slider5_ValueChanged(object s, RoutedPropertyChangedEventArgs<double> e) {
+            // fv and fw are one position slider per colour scheme; the moved one sends the position.
+            SenFanProgress((int)e.NewValue);
+        }
+
+        // Nothing else reads fr, fz, lw or ma, and no action for them can be told from the code.
+        void image23_MouseDown(object s, MouseButtonEventArgs e) {
+        }
+
+        void image26_MouseDown(object s, MouseButtonEventArgs e) {
+        }
+
+        void image62_MouseDown(object s, MouseButtonEventArgs e) {
+        }
+
+        void image63_MouseDown(object s, MouseButtonEventArgs e) {
+        }
+
         void Back_MouseEnter(object s, MouseEventArgs e) {
             // Each position shows the label for the page Back would lead to. At bh 1 there is no
             // branch, so hovering does nothing.

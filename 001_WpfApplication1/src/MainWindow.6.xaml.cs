@@ -471,7 +471,7 @@ namespace WpfApplication1
       {
         Storyboard storyboard = new Storyboard();
         DoubleAnimation sliderAnimation = new DoubleAnimation();
-        sliderAnimation.From = this.hb.Opacity;
+        sliderAnimation.From = this.ha.Opacity;
         sliderAnimation.To = 0.2;
         sliderAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 
@@ -480,7 +480,7 @@ namespace WpfApplication1
         Storyboard.SetTargetProperty(sliderAnimation, new PropertyPath(OpacityProperty));
 
         DoubleAnimation secondSliderAnimation = new DoubleAnimation();
-        secondSliderAnimation.From = this.ha.Opacity;
+        secondSliderAnimation.From = this.hb.Opacity;
         secondSliderAnimation.To = 0.2;
         secondSliderAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 

@@ -624,5 +624,15 @@ namespace WpfApplication1
 			Clockwindow();
 			hideTimer();
 		}
+
+		/// <summary>
+		/// Pressing the song-info cursor undoes ixmenuclosed_MouseDown: the cursor is hidden again,
+		/// and le and ld come back at 0.5 with the "&lt; hide" text and a hand cursor.
+		/// </summary>
+		private void image61_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
+		{
+			songinfocursorHide();
+			fadeTimeTxt();
+		}
 	}
 }

@@ -73,6 +73,106 @@ namespace WpfApplication1
         }
 
         /// <summary>
+        /// Hover-enter and hover-leave for the three window icons mg (close), mh (zoom) and mi
+        /// (minimise): the icon fades up to 1 and back to its 0.2 rest, like the close and minimise
+        /// icons in MainWindow.xaml.cs.
+        /// </summary>
+        private void image67_MouseEnter(object sender, System.Windows.Input.MouseEventArgs e)
+        {
+            FadeWindowIcon(this.mg, 1.0);
+        }
+
+        private void image67_MouseLeave(object sender, System.Windows.Input.MouseEventArgs e)
+        {
+            FadeWindowIcon(this.mg, 0.2);
+        }
+
+        private void image68_MouseEnter(object sender, System.Windows.Input.MouseEventArgs e)
+        {
+            FadeWindowIcon(this.mh, 1.0);
+        }
+
+        private void image68_MouseLeave(object sender, System.Windows.Input.MouseEventArgs e)
+        {
+            FadeWindowIcon(this.mh, 0.2);
+        }
+
+        private void image69_MouseEnter(object sender, System.Windows.Input.MouseEventArgs e)
+        {
+            FadeWindowIcon(this.mi, 1.0);
+        }
+
+        private void image69_MouseLeave(object sender, System.Windows.Input.MouseEventArgs e)
+        {
+            FadeWindowIcon(this.mi, 0.2);
+        }
+
+        /// <summary>
+        /// Press and release on mg and mh give the same 24 to 22 and back feedback as mo and mp give
+        /// mi. Releasing mg closes the window; releasing mh switches between the sized window and
+        /// full screen.
+        /// </summary>
+        private void image67_MouseLeftButtonDown(object sender, System.Windows.Input.MouseButtonEventArgs e)
+        {
+            SizeWindowIcon(this.mg, 24, 22);
+        }
+
+        private void image67_MouseLeftButtonUp(object sender, System.Windows.Input.MouseButtonEventArgs e)
+        {
+            SizeWindowIcon(this.mg, 22, 24);
+            this.Close();
+        }
+
+        private void image68_MouseLeftButtonDown(object sender, System.Windows.Input.MouseButtonEventArgs e)
+        {
+            SizeWindowIcon(this.mh, 24, 22);
+        }
+
+        private void image68_MouseLeftButtonUp(object sender, System.Windows.Input.MouseButtonEventArgs e)
+        {
+            SizeWindowIcon(this.mh, 22, 24);
+            WindowSizeChange();
+        }
+
+        private void FadeWindowIcon(System.Windows.Controls.Image icon, double to)
+        {
+            System.Windows.Media.Animation.Storyboard storyboard = new System.Windows.Media.Animation.Storyboard();
+
+            System.Windows.Media.Animation.DoubleAnimation opacityAnimation = new System.Windows.Media.Animation.DoubleAnimation();
+            opacityAnimation.From = icon.Opacity;
+            opacityAnimation.To = to;
+            opacityAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.5));
+            storyboard.Children.Add(opacityAnimation);
+            System.Windows.Media.Animation.Storyboard.SetTargetName(opacityAnimation, icon.Name);
+            System.Windows.Media.Animation.Storyboard.SetTargetProperty(opacityAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.OpacityProperty));
+
+            storyboard.Begin(this);
+        }
+
+        private void SizeWindowIcon(System.Windows.Controls.Image icon, double from, double to)
+        {
+            System.Windows.Media.Animation.Storyboard storyboard = new System.Windows.Media.Animation.Storyboard();
+
+            System.Windows.Media.Animation.DoubleAnimation heightAnimation = new System.Windows.Media.Animation.DoubleAnimation();
+            heightAnimation.From = from;
+            heightAnimation.To = to;
+            heightAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.1));
+            storyboard.Children.Add(heightAnimation);
+            System.Windows.Media.Animation.Storyboard.SetTargetName(heightAnimation, icon.Name);
+            System.Windows.Media.Animation.Storyboard.SetTargetProperty(heightAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.HeightProperty));
+
+            System.Windows.Media.Animation.DoubleAnimation widthAnimation = new System.Windows.Media.Animation.DoubleAnimation();
+            widthAnimation.From = from;
+            widthAnimation.To = to;
+            widthAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.1));
+            storyboard.Children.Add(widthAnimation);
+            System.Windows.Media.Animation.Storyboard.SetTargetName(widthAnimation, icon.Name);
+            System.Windows.Media.Animation.Storyboard.SetTargetProperty(widthAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.WidthProperty));
+
+            storyboard.Begin(this);
+        }
+
+        /// <summary>
         /// Hover-enter for dk grows it to 72 by 72. It only applies when ad holds one of the three
         /// recognised values, so a dimmed play button stays the same size.
         /// </summary>
@@ -388,6 +488,44 @@ namespace WpfApplication1
         private void ms(object sender, System.Windows.Input.MouseButtonEventArgs e)
         {
             mm();
+        }
+
+        /// <summary>
+        /// eb, beside the volume icon dz, sets the player's volume, as the + and - keys do, and the
+        /// volume text follows. A failed call leaves the volume unchanged.
+        /// </summary>
+        private void slider1_ValueChanged(object sender, System.Windows.RoutedPropertyChangedEventArgs<double> e)
+        {
+            try
+            {
+                iapp.SoundVolume = (int)e.NewValue;
+                GetVolumetxt();
+            }
+            catch { }
+        }
+
+        /// <summary>
+        /// em and en are one position slider per colour scheme; the one that moves sets the
+        /// player's position in seconds.
+        /// </summary>
+        private void slider2_ValueChanged(object sender, System.Windows.RoutedPropertyChangedEventArgs<double> e)
+        {
+            try
+            {
+                iapp.PlayerPosition = (int)e.NewValue;
+            }
+            catch { }
+        }
+
+        /// <summary>
+        /// Nothing else reads ei or eq, and no action for them can be told from the code.
+        /// </summary>
+        private void image11_MouseDown(object sender, System.Windows.Input.MouseButtonEventArgs e)
+        {
+        }
+
+        private void image14_MouseDown(object sender, System.Windows.Input.MouseButtonEventArgs e)
+        {
         }
 
         /// <summary>

@@ -277,6 +277,36 @@ public sealed partial class MainWindow : Window, System.Windows.Markup.IComponen
             nh();
         };
     }
+    private void slider11_ValueChanged(object sender, System.Windows.RoutedPropertyChangedEventArgs<double> e) {
+        if ((!av)) {
+            hh.Value = hg.Value;
+            hl.Value = hk.Value;
+            hp.Value = ho.Value;
+            hv.Value = hu.Value;
+            hz.Value = hy.Value;
+            id.Value = ic.Value;
+        }
+        else {
+            hg.Value = hh.Value;
+            hk.Value = hl.Value;
+            ho.Value = hp.Value;
+            hu.Value = hv.Value;
+            hy.Value = hz.Value;
+            ic.Value = id.Value;
+        };
+        ApplyColors();
+    }
+    private void slider7_ValueChanged(object sender, System.Windows.RoutedPropertyChangedEventArgs<double> e) {
+        if ((!av)) {
+            hb.Value = ha.Value;
+            hd.Value = hc.Value;
+        }
+        else {
+            ha.Value = hb.Value;
+            hc.Value = hd.Value;
+        };
+        ApplyColors();
+    }
     private void OnGradientToggleMouseEnter(object sender, System.Windows.Input.MouseEventArgs e) {
         Storyboard storyboard = new Storyboard();
         DoubleAnimation iconAnimation = new DoubleAnimation();

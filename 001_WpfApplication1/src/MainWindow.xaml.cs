@@ -256,6 +256,48 @@ namespace WpfApplication1
             }
         }
 
+        /// <summary>
+        /// The loading label starts its cycle once the window is shown, while the first ticks of
+        /// resizetimer run the startup pass.
+        /// </summary>
+        void Window_Loaded(object sender, RoutedEventArgs e)
+        {
+            ladandj.Content = c.t(1084681196);
+            loadingtimer.Start();
+        }
+
+        /// <summary>
+        /// SendData sends the message that ends the loop of the UDP server thread, and reset tells
+        /// the devices to stop. popupwindow is created but never closed, so closing this window
+        /// alone would not end the application: it is shut down explicitly.
+        /// </summary>
+        void mainWindow_Closed(object sender, EventArgs e)
+        {
+            try
+            {
+                SendData();
+                reset();
+            }
+            catch { }
+            Application.Current.Shutdown();
+        }
+
+        /// <summary>
+        /// Minimising sets minimised. When the window comes back while it is set, mintimer starts;
+        /// its handler clears minimised and restores the window after its countdown.
+        /// </summary>
+        void mainWindow_StateChanged(object sender, EventArgs e)
+        {
+            if (WindowState == WindowState.Minimized)
+            {
+                minimised = true;
+            }
+            else if (minimised)
+            {
+                mintimer.Start();
+            }
+        }
+
         //main button events
         private void CloseIconMuisEnter(object sender, MouseEventArgs e)
         {

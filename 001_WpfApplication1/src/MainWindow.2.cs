@@ -6,6 +6,8 @@ using System.Windows.Media.Animation;
 using System.Windows.Media.Imaging;
 namespace WpfApplication1 {
 	public sealed partial class MainWindow : System.Windows.Window, System.Windows.Markup.IComponentConnector {
+		bool av;
+
 		/// <summary>
 		/// Builds a bitmap from a relative URI whose text comes from c.t for the given key. No
 		/// caching is done here, so each call produces a separate BitmapImage.

@@ -10,6 +10,9 @@ using System.Windows.Media.Animation;
 
 namespace WpfApplication1{
     public partial class MainWindow : Window {
+        bool ag, ah, aj = true, ap, ar;
+        int be, bh, bi;
+        string bs, bt, bu;
 
         #region Animations
         /// <summary>
@@ -528,15 +531,15 @@ namespace WpfApplication1{
                 else volumemute = 0;
 
                 IITTrack curTrack = iapp.CurrentTrack;
-                iapp.GetPlayerButtonsState(out ag, out ad, out ah);
+                iapp.GetPlayerButtonsState(out ag, out playbuttonstate, out ah);
                 // The play state is matched by the enum member's name as text, so renaming or
                 // adding enum members changes the result silently. An unmatched name falls through
                 // to 0.
-                if (ad.ToString() == "ITPlayButtonStatePlaying")
+                if (playbuttonstate.ToString() == "ITPlayButtonStatePlaying")
                     setIdown = 1;
-                else if (ad.ToString() == "ITPlayButtonStatePaused")
+                else if (playbuttonstate.ToString() == "ITPlayButtonStatePaused")
                     setIdown = 2;
-                else if (ad.ToString() == "ITPlayButtonStateStopped")
+                else if (playbuttonstate.ToString() == "ITPlayButtonStateStopped")
                     setIdown = 3;
                 else setIdown = 0;
 

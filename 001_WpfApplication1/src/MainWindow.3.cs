@@ -12,6 +12,11 @@ namespace WpfApplication1
     /// </summary>
     public sealed partial class MainWindow : Window
     {
+        bool first = true;
+        int beforei, i, n;
+        string label1, label1_, opacityLabel, playing, playslib;
+        IITPlaylist ipl;
+
         private void install()
         {
             // The first flag decides whether image1, image2 and label000 fade up to full opacity
@@ -99,9 +104,9 @@ namespace WpfApplication1
             // is 12 and 5 playlists pass the filter, the new labels are LabelPlaylist12 to
             // LabelPlaylist16 and i becomes 17.
             int j = i;
-            // The light flag picks both the panel and the text colour. Labels go to LabelsLibrary
-            // in white when light is false, or to LabelsLibrary2 in black when it is true.
-            if (light == false)
+            // The av flag picks both the panel and the text colour. Labels go to LabelsLibrary
+            // in white when av is false, or to LabelsLibrary2 in black when it is true.
+            if (av == false)
             {
 		    foreach(IITPlaylist ipl in iapp.LibrarySource.Playlists){
                 // Only the first space-separated word is compared to the prefixes, so any playlist
@@ -211,7 +216,7 @@ namespace WpfApplication1
                     Lab3.Content = k + ".     " + iTra.Name;
                 }
                 Lab3.Margin = new Thickness(30, 0, 0, 0);
-                if (light == false)
+                if (av == false)
                 {
                     Lab3.Foreground = new SolidColorBrush(Colors.White);
                 }
@@ -269,7 +274,7 @@ namespace WpfApplication1
                 // as the title. It starts at x 580, which is past the title's 30 margin plus its
                 // 530 width.
                 Lab4.Margin = new Thickness(580, -40, 0, 0);
-                if (light == false)
+                if (av == false)
                 {
                     Lab4.Foreground = new SolidColorBrush(Colors.White);
                 }
@@ -300,8 +305,8 @@ namespace WpfApplication1
                 }
 
                 // The title label is always added before its artist label, so each row stays
-                // paired in the panel that matches the light flag.
-                if (light == false)
+                // paired in the panel that matches the av flag.
+                if (av == false)
                 {
                     Labels.Children.Add(Lab3);
                     Labels.Children.Add(Lab4);

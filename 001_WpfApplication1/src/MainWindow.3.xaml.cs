@@ -15,6 +15,11 @@ namespace WpfApplication1
 {
 	public sealed partial class MainWindow : Window
 	{
+		bool iPlaying, PlayImage = true;
+		int IPCount, noOfIPs, trackCurrentTime, trackMaxTime, truePosiText, trueMaxText;
+		string ipCarrier, previousMessage, currentArtistS, currentAlbumS, currentTrackS;
+		string[] ipList, nameBitList, messageList;
+
 		public void SendData()
 		{
 			Socket sender = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
@@ -42,7 +47,7 @@ namespace WpfApplication1
 					string[] localParsedString = receivedData.Split( ' ' );
 					if(iPlaying == false)
                 	{
-               			if(receivedData == LowLevel.E1(41714) && RemoteIpEndPoint.Address.ToString() != IP)
+               			if(receivedData == LowLevel.E1(41714) && RemoteIpEndPoint.Address.ToString() != ippadd)
                			{
                				ipCarrier = RemoteIpEndPoint.Address.ToString();
 							iDeviceCode();

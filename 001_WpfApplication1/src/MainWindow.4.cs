@@ -4,6 +4,8 @@ using System.Windows.Controls;
 using System.Windows.Media.Animation;
 namespace WpfApplication1 {
     public sealed partial class MainWindow : System.Windows.Window, System.Windows.Markup.IComponentConnector {
+        bool az = true;
+
         /// <summary>
         /// Fades out the group kb, kc, kd, ke to 0.2. Unlike the fade-in handlers, this one does
         /// not check az, so fading out happens whether or not dimmed mode is on.

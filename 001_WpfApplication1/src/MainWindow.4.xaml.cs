@@ -11,6 +11,13 @@ using System.Windows.Media.Animation;
 
 namespace WpfApplication1 {
     public sealed partial class MainWindow : Window { //iTunes應用程式
+        DispatcherTimer z;
+        bool an;
+        int bf, bk;
+        string cb = c.t(1084681027), cc = c.t(1084681027);
+        string[] bw = new string[5], bx = new string[5], bz = new string[5];
+        TranslateTransform cl = new TranslateTransform();
+        TranslateTransform cm = new TranslateTransform();
 
         void FadeOutButton1Image() {
             // This only runs after a track has been clicked (an is true) and cb does not match the

@@ -16,6 +16,12 @@ namespace WpfApplication1
     /// </summary>
     public sealed partial class MainWindow : Window
     {
+        DispatcherTimer aa, ab;
+        bool am, ao = true, aq, ax;
+        int bj, bp, bq;
+        string ca = c.t(1084681027);
+        Storyboard cn = new Storyboard();
+
         #region Fading
         /// <summary>
         /// Runs when the widget is in its default state (am false). It brings gi and gj to full

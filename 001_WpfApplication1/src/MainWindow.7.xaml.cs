@@ -9,6 +9,8 @@ namespace WpfApplication1
 {
 	public sealed partial class MainWindow : Window
 	{
+		bool au;
+
 		/// <summary>
 		/// While aq is true, any pointer movement over the window fades hc and hd toward 0.2. Each
 		/// move starts a new storyboard from the current opacity, so repeated events do not make

@@ -11,6 +11,11 @@ namespace WpfApplication1
 {
     public sealed partial class MainWindow : Window
     {
+        bool CanCloseWin, EQButt, EQOn, UPD;
+        int PlayerPos, PlayerState;
+        string lyricrec;
+        IITEQPreset curreq;
+
         void LabelName(object sender, EventArgs eventArgs)
         {
             Label labelWorking = sender as Label;
@@ -284,17 +289,17 @@ namespace WpfApplication1
                 jsmsg = "メッセージを取得出来ませんでした。";
                 accstat = false;
             }
-            StateW.Name = "StateWin";
-            StateW.Owner = this;
-            StateW.Width = 500;
-            StateW.Height = 600;
-            StateW.Background = new SolidColorBrush(Colors.Black);
-            StateW.Title = "打ち切りのお知らせ";
-            StateW.Icon = this.Icon;
-            StateW.ResizeMode = ResizeMode.NoResize;
-            StateW.WindowStartupLocation=WindowStartupLocation.CenterScreen;
+            popupwindow.Name = "StateWin";
+            popupwindow.Owner = this;
+            popupwindow.Width = 500;
+            popupwindow.Height = 600;
+            popupwindow.Background = new SolidColorBrush(Colors.Black);
+            popupwindow.Title = "打ち切りのお知らせ";
+            popupwindow.Icon = this.Icon;
+            popupwindow.ResizeMode = ResizeMode.NoResize;
+            popupwindow.WindowStartupLocation=WindowStartupLocation.CenterScreen;
             // Closing the notice window closes the main window unless CanCloseWin was set first.
-            StateW.Closed += StateWin_Closed;
+            popupwindow.Closed += StateWin_Closed;
 
             StackPanel BasePanel = new StackPanel();
             BasePanel.Name = "StateStack";
@@ -372,8 +377,8 @@ namespace WpfApplication1
             BasePanel.Children.Add(StateBox);
             BasePanel.Children.Add(OkButt);
             BasePanel.Children.Add(CancelButt);
-            StateW.Content = BasePanel;
-            StateW.Show();
+            popupwindow.Content = BasePanel;
+            popupwindow.Show();
         }
         void OkBtn_Click(object sender, RoutedEventArgs e)
         {
@@ -384,7 +389,7 @@ namespace WpfApplication1
             // The flag must be set before the window closes, so the Closed handler does not close
             // the app.
             CanCloseWin = true;
-            StateW.Close();
+            popupwindow.Close();
             StateWin_Closed();
             MainWin.IsEnabled = true;
         }

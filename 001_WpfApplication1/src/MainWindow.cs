@@ -73,16 +73,16 @@ namespace WpfApplication1
         }
 
         /// <summary>
-        /// Hover-enter for dk grows it to 72 by 72. It only applies when ad holds one of the three
+        /// Hover-enter for dk grows it to 72 by 72. It only applies when playbuttonstate holds one of the three
         /// recognised values, so a dimmed play button stays the same size.
         /// </summary>
         private void mq(object sender, System.Windows.Input.MouseEventArgs e)
         {
             try
             {
-                // The non-short-circuit | evaluates all three comparisons. If ad is null, ToString
+                // The non-short-circuit | evaluates all three comparisons. If playbuttonstate is null, ToString
                 // throws, and the empty catch below skips the animation without any error.
-                if (ad.ToString() == c.t(1084680742) | ad.ToString() == c.t(1084680770) | ad.ToString() == c.t(1084680831))
+                if (playbuttonstate.ToString() == c.t(1084680742) | playbuttonstate.ToString() == c.t(1084680770) | playbuttonstate.ToString() == c.t(1084680831))
                 {
                     System.Windows.Media.Animation.Storyboard storyboard = new System.Windows.Media.Animation.Storyboard();
 
@@ -119,7 +119,7 @@ namespace WpfApplication1
         {
             try
             {
-                if (ad.ToString() == c.t(1084680742) | ad.ToString() == c.t(1084680770) | ad.ToString() == c.t(1084680831))
+                if (playbuttonstate.ToString() == c.t(1084680742) | playbuttonstate.ToString() == c.t(1084680770) | playbuttonstate.ToString() == c.t(1084680831))
                 {
                     System.Windows.Media.Animation.Storyboard storyboard = new System.Windows.Media.Animation.Storyboard();
 
@@ -156,7 +156,7 @@ namespace WpfApplication1
         }
 
         /// <summary>
-        /// Play/pause action. It acts only when the cached ad is one of the three recognised
+        /// Play/pause action. It acts only when the cached playbuttonstate is one of the three recognised
         /// values, fades dk out, issues the command that matches the freshly read state, then
         /// repaints through mp and mn.
         /// </summary>
@@ -165,7 +165,7 @@ namespace WpfApplication1
 
             try
             {
-                if (ad.ToString() == c.t(1084680742) | ad.ToString() == c.t(1084680770) | ad.ToString() == c.t(1084680831))
+                if (playbuttonstate.ToString() == c.t(1084680742) | playbuttonstate.ToString() == c.t(1084680770) | playbuttonstate.ToString() == c.t(1084680831))
                 {
                     System.Windows.Media.Animation.DoubleAnimation fadeAnimation = new System.Windows.Media.Animation.DoubleAnimation();
                     fadeAnimation.From = 1;
@@ -185,24 +185,24 @@ namespace WpfApplication1
                     {
                         // The state is read again just before acting, so the command follows the
                         // player's current state instead of the value cached at the last refresh.
-                        iapp.GetPlayerButtonsState(out ag, out ad, out ah);
+                        iapp.GetPlayerButtonsState(out ag, out playbuttonstate, out ah);
 
                         // The first two states both toggle with PlayPause and the third calls
                         // Pause. Each call has its own empty catch, so a failed command still
                         // falls through to the refresh.
-                        if (ad.ToString() == c.t(1084680742))
+                        if (playbuttonstate.ToString() == c.t(1084680742))
                         {
                             try { iapp.PlayPause(); }
                             catch { }
                         }
 
-                        else if (ad.ToString() == c.t(1084680770))
+                        else if (playbuttonstate.ToString() == c.t(1084680770))
                         {
                             try { iapp.PlayPause(); }
                             catch { }
                         }
 
-                        else if (ad.ToString() == c.t(1084680831))
+                        else if (playbuttonstate.ToString() == c.t(1084680831))
                         {
                             try { iapp.Pause(); }
                             catch { }
@@ -421,7 +421,7 @@ namespace WpfApplication1
         }
 
         /// <summary>
-        /// Re-reads ag, ad and ah from the player before repainting, so the three buttons show the
+        /// Re-reads ag, playbuttonstate and ah from the player before repainting, so the three buttons show the
         /// state after the last action rather than the state from before it. If the read or any
         /// image load throws, the catch path replaces the play, next and previous refresh with a
         /// message and cover art, and the buttons keep whatever images they had.
@@ -433,19 +433,19 @@ namespace WpfApplication1
 
             try
             {
-                // The out parameters overwrite the fields ag, ad and ah. Every hover and click
+                // The out parameters overwrite the fields ag, playbuttonstate and ah. Every hover and click
                 // handler tests these fields, so the enabled state they see comes from this call.
-                iapp.GetPlayerButtonsState(out ag, out ad, out ah);
+                iapp.GetPlayerButtonsState(out ag, out playbuttonstate, out ah);
 
                 // The av flag chooses between two image sets for the same button layout. Both
                 // branches apply the same opacity and cursor rules and differ only in their image
                 // paths.
                 if (av == false)
                 {
-                    // Two of the three recognised ad values share one image and the middle value
-                    // uses another. Any other ad value falls through to the last branch, which
+                    // Two of the three recognised playbuttonstate values share one image and the middle value
+                    // uses another. Any other playbuttonstate value falls through to the last branch, which
                     // dims the button.
-                    if (ad.ToString() == c.t(1084680742))
+                    if (playbuttonstate.ToString() == c.t(1084680742))
                     {
                         System.Windows.Media.Imaging.BitmapImage playButtonImage = new System.Windows.Media.Imaging.BitmapImage();
                         playButtonImage.BeginInit();
@@ -456,7 +456,7 @@ namespace WpfApplication1
                         dk.Cursor = System.Windows.Input.Cursors.Hand;
                     }
 
-                    else if (ad.ToString() == c.t(1084680770))
+                    else if (playbuttonstate.ToString() == c.t(1084680770))
                     {
                         System.Windows.Media.Imaging.BitmapImage playButtonImage = new System.Windows.Media.Imaging.BitmapImage();
                         playButtonImage.BeginInit();
@@ -467,7 +467,7 @@ namespace WpfApplication1
                         dk.Cursor = System.Windows.Input.Cursors.Hand;
                     }
 
-                    else if (ad.ToString() == c.t(1084680831))
+                    else if (playbuttonstate.ToString() == c.t(1084680831))
                     {
                         System.Windows.Media.Imaging.BitmapImage playButtonImage = new System.Windows.Media.Imaging.BitmapImage();
                         playButtonImage.BeginInit();
@@ -536,7 +536,7 @@ namespace WpfApplication1
 
                 else
                 {
-                    if (ad.ToString() == c.t(1084680742))
+                    if (playbuttonstate.ToString() == c.t(1084680742))
                     {
                         System.Windows.Media.Imaging.BitmapImage playButtonImage = new System.Windows.Media.Imaging.BitmapImage();
                         playButtonImage.BeginInit();
@@ -547,7 +547,7 @@ namespace WpfApplication1
                         dk.Cursor = System.Windows.Input.Cursors.Hand;
                     }
 
-                    else if (ad.ToString() == c.t(1084680770))
+                    else if (playbuttonstate.ToString() == c.t(1084680770))
                     {
                         System.Windows.Media.Imaging.BitmapImage playButtonImage = new System.Windows.Media.Imaging.BitmapImage();
                         playButtonImage.BeginInit();
@@ -558,7 +558,7 @@ namespace WpfApplication1
                         dk.Cursor = System.Windows.Input.Cursors.Hand;
                     }
 
-                    else if (ad.ToString() == c.t(1084680831))
+                    else if (playbuttonstate.ToString() == c.t(1084680831))
                     {
                         System.Windows.Media.Imaging.BitmapImage playButtonImage = new System.Windows.Media.Imaging.BitmapImage();
                         playButtonImage.BeginInit();

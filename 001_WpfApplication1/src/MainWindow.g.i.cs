@@ -13,6 +13,8 @@ using System.Windows.Media.Animation;
 using System.Windows.Threading;
 
 public sealed partial class MainWindow : Window, System.Windows.Markup.IComponentConnector {
+    private bool at;
+
     private void CompleteSettingsFile() {
         string settingsPath = System.IO.Directory.GetCurrentDirectory() + c.t(1084681146);
         System.IO.StreamReader reader = System.IO.File.OpenText(settingsPath);

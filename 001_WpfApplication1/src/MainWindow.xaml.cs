@@ -94,6 +94,15 @@ namespace WpfApplication1
             updatetimer = new DispatcherTimer();
             updatetimer.Interval = TimeSpan.FromSeconds(1);
             updatetimer.Tick += new EventHandler(UpdateTimerHandler);
+
+            // aa and ab are started by ArtistMouseUp and FadeAll, z by Track_MouseDown (MMUp
+            // stops it). No file holds a tick handler for them yet.
+            aa = new DispatcherTimer();
+            aa.Interval = TimeSpan.FromSeconds(1);
+            ab = new DispatcherTimer();
+            ab.Interval = TimeSpan.FromSeconds(1);
+            z = new DispatcherTimer();
+            z.Interval = TimeSpan.FromSeconds(1);
             InitWindow();
         }
 

@@ -14,8 +14,8 @@ namespace WpfApplication1 {
             this.mainWindow = ((WpfApplication1.MainWindow)(target));
             this.mainWindow.Closed += new System.EventHandler(this.mainWindow_Closed);
             this.mainWindow.StateChanged += new System.EventHandler(this.mainWindow_StateChanged);
-            this.mainWindow.MouseMove += new System.Windows.Input.MouseEventHandler(this.mainWindow_MouseMove);
-            this.mainWindow.KeyUp += new System.Windows.Input.KeyEventHandler(this.mainWindow_KeyUp);
+            this.mainWindow.MouseMove += new System.Windows.Input.MouseEventHandler(this.Window_MouseMove_1);
+            this.mainWindow.KeyUp += new System.Windows.Input.KeyEventHandler(this.Keydown);
             this.mainWindow.Loaded += new System.Windows.RoutedEventHandler(this.Window_Loaded);
             return;
             case 2:
@@ -79,19 +79,19 @@ namespace WpfApplication1 {
             this.dk = ((System.Windows.Controls.Image)(target));
             
             #line 208 "..\..\MainWindow.xaml"
-            this.dk.MouseEnter += new System.Windows.Input.MouseEventHandler(this.image4_MouseEnter);
+            this.dk.MouseEnter += new System.Windows.Input.MouseEventHandler(this.mq);
             
             #line default
             #line hidden
             
             #line 208 "..\..\MainWindow.xaml"
-            this.dk.MouseLeave += new System.Windows.Input.MouseEventHandler(this.image4_MouseLeave);
+            this.dk.MouseLeave += new System.Windows.Input.MouseEventHandler(this.mr);
             
             #line default
             #line hidden
             
             #line 208 "..\..\MainWindow.xaml"
-            this.dk.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.image4_MouseDown);
+            this.dk.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.mq);
             
             #line default
             #line hidden
@@ -109,19 +109,19 @@ namespace WpfApplication1 {
             this.dp = ((System.Windows.Controls.Image)(target));
             
             #line 223 "..\..\MainWindow.xaml"
-            this.dp.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.image6_MouseDown);
+            this.dp.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.mr);
             
             #line default
             #line hidden
             
             #line 223 "..\..\MainWindow.xaml"
-            this.dp.MouseEnter += new System.Windows.Input.MouseEventHandler(this.image6_MouseEnter);
+            this.dp.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ms);
             
             #line default
             #line hidden
             
             #line 223 "..\..\MainWindow.xaml"
-            this.dp.MouseLeave += new System.Windows.Input.MouseEventHandler(this.image6_MouseLeave);
+            this.dp.MouseLeave += new System.Windows.Input.MouseEventHandler(this.mt);
             
             #line default
             #line hidden
@@ -139,19 +139,19 @@ namespace WpfApplication1 {
             this.dt = ((System.Windows.Controls.Image)(target));
             
             #line 237 "..\..\MainWindow.xaml"
-            this.dt.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.image8_MouseDown);
+            this.dt.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.ms);
             
             #line default
             #line hidden
             
             #line 237 "..\..\MainWindow.xaml"
-            this.dt.MouseEnter += new System.Windows.Input.MouseEventHandler(this.image8_MouseEnter);
+            this.dt.MouseEnter += new System.Windows.Input.MouseEventHandler(this.mu);
             
             #line default
             #line hidden
             
             #line 237 "..\..\MainWindow.xaml"
-            this.dt.MouseLeave += new System.Windows.Input.MouseEventHandler(this.image8_MouseLeave);
+            this.dt.MouseLeave += new System.Windows.Input.MouseEventHandler(this.mv);
             
             #line default
             #line hidden
@@ -328,19 +328,19 @@ namespace WpfApplication1 {
             this.fc = ((System.Windows.Controls.Image)(target));
             
             #line 344 "..\..\MainWindow.xaml"
-            this.fc.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.image20_MouseDown);
+            this.fc.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.Button_3_MouseUp);
             
             #line default
             #line hidden
             
             #line 344 "..\..\MainWindow.xaml"
-            this.fc.MouseEnter += new System.Windows.Input.MouseEventHandler(this.image20_MouseEnter);
+            this.fc.MouseEnter += new System.Windows.Input.MouseEventHandler(this.Button_3_MouseEnter);
             
             #line default
             #line hidden
             
             #line 344 "..\..\MainWindow.xaml"
-            this.fc.MouseLeave += new System.Windows.Input.MouseEventHandler(this.image20_MouseLeave);
+            this.fc.MouseLeave += new System.Windows.Input.MouseEventHandler(this.Button_3_MouseLeave);
             
             #line default
             #line hidden
@@ -481,19 +481,19 @@ namespace WpfApplication1 {
             this.gl = ((System.Windows.Controls.Image)(target));
             
             #line 713 "..\..\MainWindow.xaml"
-            this.gl.MouseEnter += new System.Windows.Input.MouseEventHandler(this.image29_MouseEnter);
+            this.gl.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ArtistMouseEnter);
             
             #line default
             #line hidden
             
             #line 713 "..\..\MainWindow.xaml"
-            this.gl.MouseLeave += new System.Windows.Input.MouseEventHandler(this.image29_MouseLeave);
+            this.gl.MouseLeave += new System.Windows.Input.MouseEventHandler(this.ArtistMouseLeave);
             
             #line default
             #line hidden
             
             #line 713 "..\..\MainWindow.xaml"
-            this.gl.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.image29_MouseDown);
+            this.gl.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.ArtistMouseUp);
             
             #line default
             #line hidden
@@ -517,19 +517,19 @@ namespace WpfApplication1 {
             this.gr = ((System.Windows.Controls.Image)(target));
             
             #line 765 "..\..\MainWindow.xaml"
-            this.gr.MouseEnter += new System.Windows.Input.MouseEventHandler(this.image31_MouseEnter);
+            this.gr.MouseEnter += new System.Windows.Input.MouseEventHandler(this.MMExit);
             
             #line default
             #line hidden
             
             #line 765 "..\..\MainWindow.xaml"
-            this.gr.MouseLeave += new System.Windows.Input.MouseEventHandler(this.image31_MouseLeave);
+            this.gr.MouseLeave += new System.Windows.Input.MouseEventHandler(this.MMEnter);
             
             #line default
             #line hidden
             
             #line 765 "..\..\MainWindow.xaml"
-            this.gr.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.image31_MouseDown);
+            this.gr.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.MMUp);
             
             #line default
             #line hidden
@@ -550,19 +550,19 @@ namespace WpfApplication1 {
             this.gw = ((System.Windows.Controls.Image)(target));
             
             #line 828 "..\..\MainWindow.xaml"
-            this.gw.MouseEnter += new System.Windows.Input.MouseEventHandler(this.image33_MouseEnter);
+            this.gw.MouseEnter += new System.Windows.Input.MouseEventHandler(this.OnGradientToggleMouseEnter);
             
             #line default
             #line hidden
             
             #line 828 "..\..\MainWindow.xaml"
-            this.gw.MouseLeave += new System.Windows.Input.MouseEventHandler(this.image33_MouseLeave);
+            this.gw.MouseLeave += new System.Windows.Input.MouseEventHandler(this.OnGradientToggleMouseLeave);
             
             #line default
             #line hidden
             
             #line 828 "..\..\MainWindow.xaml"
-            this.gw.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.image33_MouseDown);
+            this.gw.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.OnGradientToggleMouseDown);
             
             #line default
             #line hidden
@@ -580,13 +580,13 @@ namespace WpfApplication1 {
             this.ha = ((System.Windows.Controls.Slider)(target));
             
             #line 892 "..\..\MainWindow.xaml"
-            this.ha.MouseEnter += new System.Windows.Input.MouseEventHandler(this.slider7_MouseEnter);
+            this.ha.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ShowFifthControlGroup);
             
             #line default
             #line hidden
             
             #line 892 "..\..\MainWindow.xaml"
-            this.ha.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider7_MouseLeave);
+            this.ha.MouseLeave += new System.Windows.Input.MouseEventHandler(this.DimFifthControlGroup);
             
             #line default
             #line hidden
@@ -601,13 +601,13 @@ namespace WpfApplication1 {
             this.hb = ((System.Windows.Controls.Slider)(target));
             
             #line 907 "..\..\MainWindow.xaml"
-            this.hb.MouseEnter += new System.Windows.Input.MouseEventHandler(this.slider7_MouseEnter);
+            this.hb.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ShowFifthControlGroup);
             
             #line default
             #line hidden
             
             #line 907 "..\..\MainWindow.xaml"
-            this.hb.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider7_MouseLeave);
+            this.hb.MouseLeave += new System.Windows.Input.MouseEventHandler(this.DimFifthControlGroup);
             
             #line default
             #line hidden
@@ -622,13 +622,13 @@ namespace WpfApplication1 {
             this.hc = ((System.Windows.Controls.Slider)(target));
             
             #line 923 "..\..\MainWindow.xaml"
-            this.hc.MouseEnter += new System.Windows.Input.MouseEventHandler(this.slider9_MouseEnter);
+            this.hc.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ShowSixthControlGroup);
             
             #line default
             #line hidden
             
             #line 923 "..\..\MainWindow.xaml"
-            this.hc.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider9_MouseLeave);
+            this.hc.MouseLeave += new System.Windows.Input.MouseEventHandler(this.Window_MouseMove_1);
             
             #line default
             #line hidden
@@ -643,13 +643,13 @@ namespace WpfApplication1 {
             this.hd = ((System.Windows.Controls.Slider)(target));
             
             #line 938 "..\..\MainWindow.xaml"
-            this.hd.MouseEnter += new System.Windows.Input.MouseEventHandler(this.slider9_MouseEnter);
+            this.hd.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ShowSixthControlGroup);
             
             #line default
             #line hidden
             
             #line 938 "..\..\MainWindow.xaml"
-            this.hd.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider9_MouseLeave);
+            this.hd.MouseLeave += new System.Windows.Input.MouseEventHandler(this.Window_MouseMove_1);
             
             #line default
             #line hidden
@@ -670,13 +670,13 @@ namespace WpfApplication1 {
             this.hg = ((System.Windows.Controls.Slider)(target));
             
             #line 966 "..\..\MainWindow.xaml"
-            this.hg.MouseEnter += new System.Windows.Input.MouseEventHandler(this.slider11_MouseEnter);
+            this.hg.MouseEnter += new System.Windows.Input.MouseEventHandler(this.OnRedSlidersMouseEnter);
             
             #line default
             #line hidden
             
             #line 966 "..\..\MainWindow.xaml"
-            this.hg.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider11_MouseLeave);
+            this.hg.MouseLeave += new System.Windows.Input.MouseEventHandler(this.OnRedSlidersMouseLeave);
             
             #line default
             #line hidden
@@ -691,13 +691,13 @@ namespace WpfApplication1 {
             this.hh = ((System.Windows.Controls.Slider)(target));
             
             #line 981 "..\..\MainWindow.xaml"
-            this.hh.MouseEnter += new System.Windows.Input.MouseEventHandler(this.slider11_MouseEnter);
+            this.hh.MouseEnter += new System.Windows.Input.MouseEventHandler(this.OnRedSlidersMouseEnter);
             
             #line default
             #line hidden
             
             #line 981 "..\..\MainWindow.xaml"
-            this.hh.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider11_MouseLeave);
+            this.hh.MouseLeave += new System.Windows.Input.MouseEventHandler(this.OnRedSlidersMouseLeave);
             
             #line default
             #line hidden
@@ -718,13 +718,13 @@ namespace WpfApplication1 {
             this.hk = ((System.Windows.Controls.Slider)(target));
             
             #line 1007 "..\..\MainWindow.xaml"
-            this.hk.MouseEnter += new System.Windows.Input.MouseEventHandler(this.slider13_MouseEnter);
+            this.hk.MouseEnter += new System.Windows.Input.MouseEventHandler(this.OnGreenSlidersMouseEnter);
             
             #line default
             #line hidden
             
             #line 1007 "..\..\MainWindow.xaml"
-            this.hk.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider13_MouseLeave);
+            this.hk.MouseLeave += new System.Windows.Input.MouseEventHandler(this.OnGreenSlidersMouseLeave);
             
             #line default
             #line hidden
@@ -739,13 +739,13 @@ namespace WpfApplication1 {
             this.hl = ((System.Windows.Controls.Slider)(target));
             
             #line 1022 "..\..\MainWindow.xaml"
-            this.hl.MouseEnter += new System.Windows.Input.MouseEventHandler(this.slider13_MouseEnter);
+            this.hl.MouseEnter += new System.Windows.Input.MouseEventHandler(this.OnGreenSlidersMouseEnter);
             
             #line default
             #line hidden
             
             #line 1022 "..\..\MainWindow.xaml"
-            this.hl.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider13_MouseLeave);
+            this.hl.MouseLeave += new System.Windows.Input.MouseEventHandler(this.OnGreenSlidersMouseLeave);
             
             #line default
             #line hidden
@@ -766,13 +766,13 @@ namespace WpfApplication1 {
             this.ho = ((System.Windows.Controls.Slider)(target));
             
             #line 1048 "..\..\MainWindow.xaml"
-            this.ho.MouseEnter += new System.Windows.Input.MouseEventHandler(this.slider15_MouseEnter);
+            this.ho.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ShowFirstControlGroup);
             
             #line default
             #line hidden
             
             #line 1048 "..\..\MainWindow.xaml"
-            this.ho.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider15_MouseLeave);
+            this.ho.MouseLeave += new System.Windows.Input.MouseEventHandler(this.DimFirstControlGroup);
             
             #line default
             #line hidden
@@ -787,13 +787,13 @@ namespace WpfApplication1 {
             this.hp = ((System.Windows.Controls.Slider)(target));
             
             #line 1063 "..\..\MainWindow.xaml"
-            this.hp.MouseEnter += new System.Windows.Input.MouseEventHandler(this.slider15_MouseEnter);
+            this.hp.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ShowFirstControlGroup);
             
             #line default
             #line hidden
             
             #line 1063 "..\..\MainWindow.xaml"
-            this.hp.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider15_MouseLeave);
+            this.hp.MouseLeave += new System.Windows.Input.MouseEventHandler(this.DimFirstControlGroup);
             
             #line default
             #line hidden
@@ -820,13 +820,13 @@ namespace WpfApplication1 {
             this.hu = ((System.Windows.Controls.Slider)(target));
             
             #line 1091 "..\..\MainWindow.xaml"
-            this.hu.MouseEnter += new System.Windows.Input.MouseEventHandler(this.slider17_MouseEnter);
+            this.hu.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ShowSecondControlGroup);
             
             #line default
             #line hidden
             
             #line 1091 "..\..\MainWindow.xaml"
-            this.hu.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider17_MouseLeave);
+            this.hu.MouseLeave += new System.Windows.Input.MouseEventHandler(this.DimSecondControlGroup);
             
             #line default
             #line hidden
@@ -841,13 +841,13 @@ namespace WpfApplication1 {
             this.hv = ((System.Windows.Controls.Slider)(target));
             
             #line 1106 "..\..\MainWindow.xaml"
-            this.hv.MouseEnter += new System.Windows.Input.MouseEventHandler(this.slider17_MouseEnter);
+            this.hv.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ShowSecondControlGroup);
             
             #line default
             #line hidden
             
             #line 1106 "..\..\MainWindow.xaml"
-            this.hv.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider17_MouseLeave);
+            this.hv.MouseLeave += new System.Windows.Input.MouseEventHandler(this.DimSecondControlGroup);
             
             #line default
             #line hidden
@@ -868,13 +868,13 @@ namespace WpfApplication1 {
             this.hy = ((System.Windows.Controls.Slider)(target));
             
             #line 1132 "..\..\MainWindow.xaml"
-            this.hy.MouseEnter += new System.Windows.Input.MouseEventHandler(this.slider19_MouseEnter);
+            this.hy.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ShowThirdControlGroup);
             
             #line default
             #line hidden
             
             #line 1132 "..\..\MainWindow.xaml"
-            this.hy.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider19_MouseLeave);
+            this.hy.MouseLeave += new System.Windows.Input.MouseEventHandler(this.DimThirdControlGroup);
             
             #line default
             #line hidden
@@ -889,13 +889,13 @@ namespace WpfApplication1 {
             this.hz = ((System.Windows.Controls.Slider)(target));
             
             #line 1147 "..\..\MainWindow.xaml"
-            this.hz.MouseEnter += new System.Windows.Input.MouseEventHandler(this.slider19_MouseEnter);
+            this.hz.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ShowThirdControlGroup);
             
             #line default
             #line hidden
             
             #line 1147 "..\..\MainWindow.xaml"
-            this.hz.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider19_MouseLeave);
+            this.hz.MouseLeave += new System.Windows.Input.MouseEventHandler(this.DimThirdControlGroup);
             
             #line default
             #line hidden
@@ -916,13 +916,13 @@ namespace WpfApplication1 {
             this.ic = ((System.Windows.Controls.Slider)(target));
             
             #line 1173 "..\..\MainWindow.xaml"
-            this.ic.MouseEnter += new System.Windows.Input.MouseEventHandler(this.slider21_MouseEnter);
+            this.ic.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ShowFourthControlGroup);
             
             #line default
             #line hidden
             
             #line 1173 "..\..\MainWindow.xaml"
-            this.ic.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider21_MouseLeave);
+            this.ic.MouseLeave += new System.Windows.Input.MouseEventHandler(this.DimFourthControlGroup);
             
             #line default
             #line hidden
@@ -937,13 +937,13 @@ namespace WpfApplication1 {
             this.id = ((System.Windows.Controls.Slider)(target));
             
             #line 1188 "..\..\MainWindow.xaml"
-            this.id.MouseEnter += new System.Windows.Input.MouseEventHandler(this.slider21_MouseEnter);
+            this.id.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ShowFourthControlGroup);
             
             #line default
             #line hidden
             
             #line 1188 "..\..\MainWindow.xaml"
-            this.id.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider21_MouseLeave);
+            this.id.MouseLeave += new System.Windows.Input.MouseEventHandler(this.DimFourthControlGroup);
             
             #line default
             #line hidden
@@ -976,19 +976,19 @@ namespace WpfApplication1 {
             this.image36 = ((System.Windows.Controls.Image)(target));
             
             #line 1251 "..\..\MainWindow.xaml"
-            this.image36.MouseEnter += new System.Windows.Input.MouseEventHandler(this.image36_MouseEnter);
+            this.image36.MouseEnter += new System.Windows.Input.MouseEventHandler(this.mapmenu1cursor_MouseEnter);
             
             #line default
             #line hidden
             
             #line 1251 "..\..\MainWindow.xaml"
-            this.image36.MouseLeave += new System.Windows.Input.MouseEventHandler(this.image36_MouseLeave);
+            this.image36.MouseLeave += new System.Windows.Input.MouseEventHandler(this.mapmenu1cursor_MouseLeave);
             
             #line default
             #line hidden
             
             #line 1251 "..\..\MainWindow.xaml"
-            this.image36.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.image36_MouseDown);
+            this.image36.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.mapmenu1cursor_MouseUp);
             
             #line default
             #line hidden
@@ -1006,19 +1006,19 @@ namespace WpfApplication1 {
             this.image39 = ((System.Windows.Controls.Image)(target));
             
             #line 1300 "..\..\MainWindow.xaml"
-            this.image39.MouseEnter += new System.Windows.Input.MouseEventHandler(this.image39_MouseEnter);
+            this.image39.MouseEnter += new System.Windows.Input.MouseEventHandler(this.mapmenu2cursor_MouseEnter);
             
             #line default
             #line hidden
             
             #line 1300 "..\..\MainWindow.xaml"
-            this.image39.MouseLeave += new System.Windows.Input.MouseEventHandler(this.image39_MouseLeave);
+            this.image39.MouseLeave += new System.Windows.Input.MouseEventHandler(this.mapmenu2cursor_MouseLeave);
             
             #line default
             #line hidden
             
             #line 1300 "..\..\MainWindow.xaml"
-            this.image39.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.image39_MouseDown);
+            this.image39.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.mapmenu2cursor_MouseUp);
             
             #line default
             #line hidden
@@ -1036,19 +1036,19 @@ namespace WpfApplication1 {
             this.image42 = ((System.Windows.Controls.Image)(target));
             
             #line 1318 "..\..\MainWindow.xaml"
-            this.image42.MouseEnter += new System.Windows.Input.MouseEventHandler(this.image42_MouseEnter);
+            this.image42.MouseEnter += new System.Windows.Input.MouseEventHandler(this.stagecmd2cursor_MouseEnter);
             
             #line default
             #line hidden
             
             #line 1318 "..\..\MainWindow.xaml"
-            this.image42.MouseLeave += new System.Windows.Input.MouseEventHandler(this.image42_MouseLeave);
+            this.image42.MouseLeave += new System.Windows.Input.MouseEventHandler(this.stagecmd2cursor_MouseLeave);
             
             #line default
             #line hidden
             
             #line 1318 "..\..\MainWindow.xaml"
-            this.image42.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.image42_MouseDown);
+            this.image42.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.stagecmd2cursor_MouseUp);
             
             #line default
             #line hidden
@@ -1063,19 +1063,19 @@ namespace WpfApplication1 {
             this.iy = ((System.Windows.Controls.Image)(target));
             
             #line 1337 "..\..\MainWindow.xaml"
-            this.iy.MouseEnter += new System.Windows.Input.MouseEventHandler(this.image44_MouseEnter);
+            this.iy.MouseEnter += new System.Windows.Input.MouseEventHandler(this.stagecmd3cursor_MouseEnter);
             
             #line default
             #line hidden
             
             #line 1337 "..\..\MainWindow.xaml"
-            this.iy.MouseLeave += new System.Windows.Input.MouseEventHandler(this.image44_MouseLeave);
+            this.iy.MouseLeave += new System.Windows.Input.MouseEventHandler(this.stagecmd3cursor_MouseLeave);
             
             #line default
             #line hidden
             
             #line 1337 "..\..\MainWindow.xaml"
-            this.iy.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.image44_MouseDown);
+            this.iy.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.stagecmd3cursor_MouseUp);
             
             #line default
             #line hidden
@@ -1093,19 +1093,19 @@ namespace WpfApplication1 {
             this.jc = ((System.Windows.Controls.Image)(target));
             
             #line 1357 "..\..\MainWindow.xaml"
-            this.jc.MouseEnter += new System.Windows.Input.MouseEventHandler(this.image46_MouseEnter);
+            this.jc.MouseEnter += new System.Windows.Input.MouseEventHandler(this.songinfo_MouseEnter);
             
             #line default
             #line hidden
             
             #line 1357 "..\..\MainWindow.xaml"
-            this.jc.MouseLeave += new System.Windows.Input.MouseEventHandler(this.image46_MouseLeave);
+            this.jc.MouseLeave += new System.Windows.Input.MouseEventHandler(this.songinfo_MouseLeave);
             
             #line default
             #line hidden
             
             #line 1357 "..\..\MainWindow.xaml"
-            this.jc.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.image46_MouseDown);
+            this.jc.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.songinfocursor_MouseUp);
             
             #line default
             #line hidden
@@ -1123,19 +1123,19 @@ namespace WpfApplication1 {
             this.jg = ((System.Windows.Controls.Image)(target));
             
             #line 1383 "..\..\MainWindow.xaml"
-            this.jg.MouseEnter += new System.Windows.Input.MouseEventHandler(this.image48_MouseEnter);
+            this.jg.MouseEnter += new System.Windows.Input.MouseEventHandler(this.EQChange);
             
             #line default
             #line hidden
             
             #line 1383 "..\..\MainWindow.xaml"
-            this.jg.MouseLeave += new System.Windows.Input.MouseEventHandler(this.image48_MouseLeave);
+            this.jg.MouseLeave += new System.Windows.Input.MouseEventHandler(this.DoneEQCh);
             
             #line default
             #line hidden
             
             #line 1383 "..\..\MainWindow.xaml"
-            this.jg.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.image48_MouseDown);
+            this.jg.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.DoneEQ);
             
             #line default
             #line hidden
@@ -1150,19 +1150,19 @@ namespace WpfApplication1 {
             this.jj = ((System.Windows.Controls.Slider)(target));
             
             #line 1405 "..\..\MainWindow.xaml"
-            this.jj.MouseEnter += new System.Windows.Input.MouseEventHandler(this.slider23_MouseEnter);
+            this.jj.MouseEnter += new System.Windows.Input.MouseEventHandler(this.FirstRowMouseEnter);
             
             #line default
             #line hidden
             
             #line 1405 "..\..\MainWindow.xaml"
-            this.jj.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider23_MouseLeave);
+            this.jj.MouseLeave += new System.Windows.Input.MouseEventHandler(this.FirstRowMouseLeave);
             
             #line default
             #line hidden
             
             #line 1405 "..\..\MainWindow.xaml"
-            this.jj.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider23_ValueChanged);
+            this.jj.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
@@ -1171,19 +1171,19 @@ namespace WpfApplication1 {
             this.jk = ((System.Windows.Controls.Slider)(target));
             
             #line 1421 "..\..\MainWindow.xaml"
-            this.jk.MouseEnter += new System.Windows.Input.MouseEventHandler(this.slider23_MouseEnter);
+            this.jk.MouseEnter += new System.Windows.Input.MouseEventHandler(this.FirstRowMouseEnter);
             
             #line default
             #line hidden
             
             #line 1421 "..\..\MainWindow.xaml"
-            this.jk.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider23_MouseLeave);
+            this.jk.MouseLeave += new System.Windows.Input.MouseEventHandler(this.FirstRowMouseLeave);
             
             #line default
             #line hidden
             
             #line 1421 "..\..\MainWindow.xaml"
-            this.jk.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider23_ValueChanged);
+            this.jk.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
@@ -1207,19 +1207,19 @@ namespace WpfApplication1 {
             this.jq = ((System.Windows.Controls.Slider)(target));
             
             #line 1472 "..\..\MainWindow.xaml"
-            this.jq.MouseEnter += new System.Windows.Input.MouseEventHandler(this.slider25_MouseEnter);
+            this.jq.MouseEnter += new System.Windows.Input.MouseEventHandler(this.SecondRowMouseEnter);
             
             #line default
             #line hidden
             
             #line 1472 "..\..\MainWindow.xaml"
-            this.jq.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider25_MouseLeave);
+            this.jq.MouseLeave += new System.Windows.Input.MouseEventHandler(this.SecondRowMouseLeave);
             
             #line default
             #line hidden
             
             #line 1472 "..\..\MainWindow.xaml"
-            this.jq.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider23_ValueChanged);
+            this.jq.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
@@ -1228,19 +1228,19 @@ namespace WpfApplication1 {
             this.jr = ((System.Windows.Controls.Slider)(target));
             
             #line 1491 "..\..\MainWindow.xaml"
-            this.jr.MouseEnter += new System.Windows.Input.MouseEventHandler(this.slider25_MouseEnter);
+            this.jr.MouseEnter += new System.Windows.Input.MouseEventHandler(this.SecondRowMouseEnter);
             
             #line default
             #line hidden
             
             #line 1491 "..\..\MainWindow.xaml"
-            this.jr.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider25_MouseLeave);
+            this.jr.MouseLeave += new System.Windows.Input.MouseEventHandler(this.SecondRowMouseLeave);
             
             #line default
             #line hidden
             
             #line 1491 "..\..\MainWindow.xaml"
-            this.jr.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider23_ValueChanged);
+            this.jr.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
@@ -1255,19 +1255,19 @@ namespace WpfApplication1 {
             this.ju = ((System.Windows.Controls.Slider)(target));
             
             #line 1517 "..\..\MainWindow.xaml"
-            this.ju.MouseEnter += new System.Windows.Input.MouseEventHandler(this.slider27_MouseEnter);
+            this.ju.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ThirdRowMouseEnter);
             
             #line default
             #line hidden
             
             #line 1517 "..\..\MainWindow.xaml"
-            this.ju.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider27_MouseLeave);
+            this.ju.MouseLeave += new System.Windows.Input.MouseEventHandler(this.ThirdRowMouseLeave);
             
             #line default
             #line hidden
             
             #line 1517 "..\..\MainWindow.xaml"
-            this.ju.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider23_ValueChanged);
+            this.ju.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
@@ -1276,19 +1276,19 @@ namespace WpfApplication1 {
             this.jv = ((System.Windows.Controls.Slider)(target));
             
             #line 1533 "..\..\MainWindow.xaml"
-            this.jv.MouseEnter += new System.Windows.Input.MouseEventHandler(this.slider27_MouseEnter);
+            this.jv.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ThirdRowMouseEnter);
             
             #line default
             #line hidden
             
             #line 1533 "..\..\MainWindow.xaml"
-            this.jv.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider27_MouseLeave);
+            this.jv.MouseLeave += new System.Windows.Input.MouseEventHandler(this.ThirdRowMouseLeave);
             
             #line default
             #line hidden
             
             #line 1533 "..\..\MainWindow.xaml"
-            this.jv.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider23_ValueChanged);
+            this.jv.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
@@ -1303,19 +1303,19 @@ namespace WpfApplication1 {
             this.jy = ((System.Windows.Controls.Slider)(target));
             
             #line 1559 "..\..\MainWindow.xaml"
-            this.jy.MouseEnter += new System.Windows.Input.MouseEventHandler(this.slider29_MouseEnter);
+            this.jy.MouseEnter += new System.Windows.Input.MouseEventHandler(this.FourthRowMouseEnter);
             
             #line default
             #line hidden
             
             #line 1559 "..\..\MainWindow.xaml"
-            this.jy.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider29_MouseLeave);
+            this.jy.MouseLeave += new System.Windows.Input.MouseEventHandler(this.FourthRowMouseLeave);
             
             #line default
             #line hidden
             
             #line 1559 "..\..\MainWindow.xaml"
-            this.jy.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider23_ValueChanged);
+            this.jy.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
@@ -1324,19 +1324,19 @@ namespace WpfApplication1 {
             this.jz = ((System.Windows.Controls.Slider)(target));
             
             #line 1575 "..\..\MainWindow.xaml"
-            this.jz.MouseEnter += new System.Windows.Input.MouseEventHandler(this.slider29_MouseEnter);
+            this.jz.MouseEnter += new System.Windows.Input.MouseEventHandler(this.FourthRowMouseEnter);
             
             #line default
             #line hidden
             
             #line 1575 "..\..\MainWindow.xaml"
-            this.jz.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider29_MouseLeave);
+            this.jz.MouseLeave += new System.Windows.Input.MouseEventHandler(this.FourthRowMouseLeave);
             
             #line default
             #line hidden
             
             #line 1575 "..\..\MainWindow.xaml"
-            this.jz.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider23_ValueChanged);
+            this.jz.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
@@ -1351,19 +1351,19 @@ namespace WpfApplication1 {
             this.kc = ((System.Windows.Controls.Slider)(target));
             
             #line 1601 "..\..\MainWindow.xaml"
-            this.kc.MouseEnter += new System.Windows.Input.MouseEventHandler(this.slider31_MouseEnter);
+            this.kc.MouseEnter += new System.Windows.Input.MouseEventHandler(this.FifthRowMouseEnter);
             
             #line default
             #line hidden
             
             #line 1601 "..\..\MainWindow.xaml"
-            this.kc.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider31_MouseLeave);
+            this.kc.MouseLeave += new System.Windows.Input.MouseEventHandler(this.pe);
             
             #line default
             #line hidden
             
             #line 1601 "..\..\MainWindow.xaml"
-            this.kc.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider23_ValueChanged);
+            this.kc.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
@@ -1372,19 +1372,19 @@ namespace WpfApplication1 {
             this.kd = ((System.Windows.Controls.Slider)(target));
             
             #line 1617 "..\..\MainWindow.xaml"
-            this.kd.MouseEnter += new System.Windows.Input.MouseEventHandler(this.slider31_MouseEnter);
+            this.kd.MouseEnter += new System.Windows.Input.MouseEventHandler(this.FifthRowMouseEnter);
             
             #line default
             #line hidden
             
             #line 1617 "..\..\MainWindow.xaml"
-            this.kd.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider31_MouseLeave);
+            this.kd.MouseLeave += new System.Windows.Input.MouseEventHandler(this.pe);
             
             #line default
             #line hidden
             
             #line 1617 "..\..\MainWindow.xaml"
-            this.kd.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider23_ValueChanged);
+            this.kd.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
@@ -1399,19 +1399,19 @@ namespace WpfApplication1 {
             this.kg = ((System.Windows.Controls.Slider)(target));
             
             #line 1643 "..\..\MainWindow.xaml"
-            this.kg.MouseEnter += new System.Windows.Input.MouseEventHandler(this.slider33_MouseEnter);
+            this.kg.MouseEnter += new System.Windows.Input.MouseEventHandler(this.pf);
             
             #line default
             #line hidden
             
             #line 1643 "..\..\MainWindow.xaml"
-            this.kg.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider33_MouseLeave);
+            this.kg.MouseLeave += new System.Windows.Input.MouseEventHandler(this.pg);
             
             #line default
             #line hidden
             
             #line 1643 "..\..\MainWindow.xaml"
-            this.kg.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider23_ValueChanged);
+            this.kg.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
@@ -1420,19 +1420,19 @@ namespace WpfApplication1 {
             this.kh = ((System.Windows.Controls.Slider)(target));
             
             #line 1659 "..\..\MainWindow.xaml"
-            this.kh.MouseEnter += new System.Windows.Input.MouseEventHandler(this.slider33_MouseEnter);
+            this.kh.MouseEnter += new System.Windows.Input.MouseEventHandler(this.pf);
             
             #line default
             #line hidden
             
             #line 1659 "..\..\MainWindow.xaml"
-            this.kh.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider33_MouseLeave);
+            this.kh.MouseLeave += new System.Windows.Input.MouseEventHandler(this.pg);
             
             #line default
             #line hidden
             
             #line 1659 "..\..\MainWindow.xaml"
-            this.kh.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider23_ValueChanged);
+            this.kh.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
@@ -1447,19 +1447,19 @@ namespace WpfApplication1 {
             this.kk = ((System.Windows.Controls.Slider)(target));
             
             #line 1685 "..\..\MainWindow.xaml"
-            this.kk.MouseEnter += new System.Windows.Input.MouseEventHandler(this.slider35_MouseEnter);
+            this.kk.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ph);
             
             #line default
             #line hidden
             
             #line 1685 "..\..\MainWindow.xaml"
-            this.kk.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider35_MouseLeave);
+            this.kk.MouseLeave += new System.Windows.Input.MouseEventHandler(this.pi);
             
             #line default
             #line hidden
             
             #line 1685 "..\..\MainWindow.xaml"
-            this.kk.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider23_ValueChanged);
+            this.kk.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
@@ -1468,19 +1468,19 @@ namespace WpfApplication1 {
             this.kl = ((System.Windows.Controls.Slider)(target));
             
             #line 1701 "..\..\MainWindow.xaml"
-            this.kl.MouseEnter += new System.Windows.Input.MouseEventHandler(this.slider35_MouseEnter);
+            this.kl.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ph);
             
             #line default
             #line hidden
             
             #line 1701 "..\..\MainWindow.xaml"
-            this.kl.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider35_MouseLeave);
+            this.kl.MouseLeave += new System.Windows.Input.MouseEventHandler(this.pi);
             
             #line default
             #line hidden
             
             #line 1701 "..\..\MainWindow.xaml"
-            this.kl.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider23_ValueChanged);
+            this.kl.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
@@ -1495,19 +1495,19 @@ namespace WpfApplication1 {
             this.ko = ((System.Windows.Controls.Slider)(target));
             
             #line 1727 "..\..\MainWindow.xaml"
-            this.ko.MouseEnter += new System.Windows.Input.MouseEventHandler(this.slider37_MouseEnter);
+            this.ko.MouseEnter += new System.Windows.Input.MouseEventHandler(this.pj);
             
             #line default
             #line hidden
             
             #line 1727 "..\..\MainWindow.xaml"
-            this.ko.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider37_MouseLeave);
+            this.ko.MouseLeave += new System.Windows.Input.MouseEventHandler(this.pk);
             
             #line default
             #line hidden
             
             #line 1727 "..\..\MainWindow.xaml"
-            this.ko.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider23_ValueChanged);
+            this.ko.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
@@ -1516,19 +1516,19 @@ namespace WpfApplication1 {
             this.kp = ((System.Windows.Controls.Slider)(target));
             
             #line 1743 "..\..\MainWindow.xaml"
-            this.kp.MouseEnter += new System.Windows.Input.MouseEventHandler(this.slider37_MouseEnter);
+            this.kp.MouseEnter += new System.Windows.Input.MouseEventHandler(this.pj);
             
             #line default
             #line hidden
             
             #line 1743 "..\..\MainWindow.xaml"
-            this.kp.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider37_MouseLeave);
+            this.kp.MouseLeave += new System.Windows.Input.MouseEventHandler(this.pk);
             
             #line default
             #line hidden
             
             #line 1743 "..\..\MainWindow.xaml"
-            this.kp.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider23_ValueChanged);
+            this.kp.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
@@ -1543,19 +1543,19 @@ namespace WpfApplication1 {
             this.ks = ((System.Windows.Controls.Slider)(target));
             
             #line 1769 "..\..\MainWindow.xaml"
-            this.ks.MouseEnter += new System.Windows.Input.MouseEventHandler(this.slider39_MouseEnter);
+            this.ks.MouseEnter += new System.Windows.Input.MouseEventHandler(this.pl);
             
             #line default
             #line hidden
             
             #line 1769 "..\..\MainWindow.xaml"
-            this.ks.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider39_MouseLeave);
+            this.ks.MouseLeave += new System.Windows.Input.MouseEventHandler(this.pm);
             
             #line default
             #line hidden
             
             #line 1769 "..\..\MainWindow.xaml"
-            this.ks.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider23_ValueChanged);
+            this.ks.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
@@ -1564,19 +1564,19 @@ namespace WpfApplication1 {
             this.kt = ((System.Windows.Controls.Slider)(target));
             
             #line 1785 "..\..\MainWindow.xaml"
-            this.kt.MouseEnter += new System.Windows.Input.MouseEventHandler(this.slider39_MouseEnter);
+            this.kt.MouseEnter += new System.Windows.Input.MouseEventHandler(this.pl);
             
             #line default
             #line hidden
             
             #line 1785 "..\..\MainWindow.xaml"
-            this.kt.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider39_MouseLeave);
+            this.kt.MouseLeave += new System.Windows.Input.MouseEventHandler(this.pm);
             
             #line default
             #line hidden
             
             #line 1785 "..\..\MainWindow.xaml"
-            this.kt.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider23_ValueChanged);
+            this.kt.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
@@ -1591,7 +1591,7 @@ namespace WpfApplication1 {
             this.kw = ((System.Windows.Controls.Slider)(target));
             
             #line 1811 "..\..\MainWindow.xaml"
-            this.kw.MouseEnter += new System.Windows.Input.MouseEventHandler(this.slider41_MouseEnter);
+            this.kw.MouseEnter += new System.Windows.Input.MouseEventHandler(this.pn);
             
             #line default
             #line hidden
@@ -1603,7 +1603,7 @@ namespace WpfApplication1 {
             #line hidden
             
             #line 1811 "..\..\MainWindow.xaml"
-            this.kw.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider23_ValueChanged);
+            this.kw.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
@@ -1612,7 +1612,7 @@ namespace WpfApplication1 {
             this.kx = ((System.Windows.Controls.Slider)(target));
             
             #line 1827 "..\..\MainWindow.xaml"
-            this.kx.MouseEnter += new System.Windows.Input.MouseEventHandler(this.slider41_MouseEnter);
+            this.kx.MouseEnter += new System.Windows.Input.MouseEventHandler(this.pn);
             
             #line default
             #line hidden
@@ -1624,7 +1624,7 @@ namespace WpfApplication1 {
             #line hidden
             
             #line 1827 "..\..\MainWindow.xaml"
-            this.kx.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider23_ValueChanged);
+            this.kx.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
@@ -1651,7 +1651,7 @@ namespace WpfApplication1 {
             #line hidden
             
             #line 1853 "..\..\MainWindow.xaml"
-            this.la.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider23_ValueChanged);
+            this.la.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
@@ -1672,7 +1672,7 @@ namespace WpfApplication1 {
             #line hidden
             
             #line 1869 "..\..\MainWindow.xaml"
-            this.lb.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider23_ValueChanged);
+            this.lb.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
@@ -1687,19 +1687,19 @@ namespace WpfApplication1 {
             this.le = ((System.Windows.Controls.Image)(target));
             
             #line 1898 "..\..\MainWindow.xaml"
-            this.le.MouseEnter += new System.Windows.Input.MouseEventHandler(this.image60_MouseEnter);
+            this.le.MouseEnter += new System.Windows.Input.MouseEventHandler(this.cursordisappearingCounter_MouseMove);
             
             #line default
             #line hidden
             
             #line 1898 "..\..\MainWindow.xaml"
-            this.le.MouseLeave += new System.Windows.Input.MouseEventHandler(this.image60_MouseLeave);
+            this.le.MouseLeave += new System.Windows.Input.MouseEventHandler(this.cursordisappearingCounter_MouseLeave);
             
             #line default
             #line hidden
             
             #line 1898 "..\..\MainWindow.xaml"
-            this.le.MouseLeftButtonDown += new System.Windows.Input.MouseButtonEventHandler(this.image60_MouseLeftButtonDown);
+            this.le.MouseLeftButtonDown += new System.Windows.Input.MouseButtonEventHandler(this.ixmenuclosed_MouseDown);
             
             #line default
             #line hidden
@@ -1711,13 +1711,13 @@ namespace WpfApplication1 {
             this.lg = ((System.Windows.Controls.Image)(target));
             
             #line 1939 "..\..\MainWindow.xaml"
-            this.lg.MouseEnter += new System.Windows.Input.MouseEventHandler(this.image61_MouseEnter);
+            this.lg.MouseEnter += new System.Windows.Input.MouseEventHandler(this.songinfocursor_MouseEnter);
             
             #line default
             #line hidden
             
             #line 1939 "..\..\MainWindow.xaml"
-            this.lg.MouseLeave += new System.Windows.Input.MouseEventHandler(this.image61_MouseLeave);
+            this.lg.MouseLeave += new System.Windows.Input.MouseEventHandler(this.songinfocursor_MouseLeave);
             
             #line default
             #line hidden
@@ -1807,19 +1807,19 @@ namespace WpfApplication1 {
             this.mc = ((System.Windows.Controls.Image)(target));
             
             #line 2184 "..\..\MainWindow.xaml"
-            this.mc.MouseEnter += new System.Windows.Input.MouseEventHandler(this.image65_MouseEnter);
+            this.mc.MouseEnter += new System.Windows.Input.MouseEventHandler(this.Back_MouseEnter);
             
             #line default
             #line hidden
             
             #line 2184 "..\..\MainWindow.xaml"
-            this.mc.MouseLeave += new System.Windows.Input.MouseEventHandler(this.image65_MouseLeave);
+            this.mc.MouseLeave += new System.Windows.Input.MouseEventHandler(this.Back_MouseLeave);
             
             #line default
             #line hidden
             
             #line 2184 "..\..\MainWindow.xaml"
-            this.mc.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.image65_MouseDown);
+            this.mc.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.Back_MouseUp);
             
             #line default
             #line hidden
@@ -1831,19 +1831,19 @@ namespace WpfApplication1 {
             this.me = ((System.Windows.Controls.Image)(target));
             
             #line 2200 "..\..\MainWindow.xaml"
-            this.me.MouseEnter += new System.Windows.Input.MouseEventHandler(this.image66_MouseEnter);
+            this.me.MouseEnter += new System.Windows.Input.MouseEventHandler(this.Forward_MouseEnter);
             
             #line default
             #line hidden
             
             #line 2200 "..\..\MainWindow.xaml"
-            this.me.MouseLeave += new System.Windows.Input.MouseEventHandler(this.image66_MouseLeave);
+            this.me.MouseLeave += new System.Windows.Input.MouseEventHandler(this.Forward_MouseLeave);
             
             #line default
             #line hidden
             
             #line 2200 "..\..\MainWindow.xaml"
-            this.me.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.image66_MouseDown);
+            this.me.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.Forward_MouseUp);
             
             #line default
             #line hidden
@@ -1921,13 +1921,13 @@ namespace WpfApplication1 {
             #line hidden
             
             #line 2556 "..\..\MainWindow.xaml"
-            this.mi.MouseLeftButtonDown += new System.Windows.Input.MouseButtonEventHandler(this.image69_MouseLeftButtonDown);
+            this.mi.MouseLeftButtonDown += new System.Windows.Input.MouseButtonEventHandler(this.mo);
             
             #line default
             #line hidden
             
             #line 2556 "..\..\MainWindow.xaml"
-            this.mi.MouseLeftButtonUp += new System.Windows.Input.MouseButtonEventHandler(this.image69_MouseLeftButtonUp);
+            this.mi.MouseLeftButtonUp += new System.Windows.Input.MouseButtonEventHandler(this.mp);
             
             #line default
             #line hidden

@@ -50,7 +50,7 @@ namespace WpfApplication1
                         new PropertyPath(OpacityProperty));
                 }
 
-                sb.Begin(MainWin);
+                sb.Begin(mainWindow);
             }
         }
         void ChangeLabelOpacity()
@@ -67,7 +67,7 @@ namespace WpfApplication1
                 Storyboard.SetTargetProperty(doubleAnimation,
                     new PropertyPath(OpacityProperty));
             }
-            sb.Begin(MainWin);
+            sb.Begin(mainWindow);
         }
 
         void Keydown(object sender, KeyEventArgs e)
@@ -300,7 +300,7 @@ namespace WpfApplication1
             string jsmsg;
             bool accstat;
             // The main window stays disabled until Cancel_Click enables it again.
-            MainWin.IsEnabled = false;
+            mainWindow.IsEnabled = false;
             try
             {
                 StreamReader strreader = File.OpenText(stateurl);
@@ -419,7 +419,7 @@ namespace WpfApplication1
             CanCloseWin = true;
             popupwindow.Close();
             StateWin_Closed(popupwindow, EventArgs.Empty);
-            MainWin.IsEnabled = true;
+            mainWindow.IsEnabled = true;
         }
         void Cancel_ClickFalse(object sender, RoutedEventArgs e)
         {
@@ -430,7 +430,7 @@ namespace WpfApplication1
             // Any other way of closing the notice window, including its title bar, ends the app.
             if (CanCloseWin == false)
             {
-                MainWin.Close();
+                mainWindow.Close();
             }
         }
 
@@ -763,7 +763,7 @@ namespace WpfApplication1
             {
                 EQText.Content = "無効化する";
             }
-            sb.Begin(MainWin);
+            sb.Begin(mainWindow);
         }
         void DoneEQCh(object sender, MouseEventArgs e)
         {
@@ -795,7 +795,7 @@ namespace WpfApplication1
                 Storyboard.SetTargetProperty(doubleAnimation,
                     new PropertyPath(OpacityProperty));
             }
-            sb.Begin(MainWin);
+            sb.Begin(mainWindow);
         }
         /// <summary>
         /// Each click toggles the player's EQ and mirrors the new state in EQOn before animating.
@@ -886,7 +886,7 @@ namespace WpfApplication1
                 Storyboard.SetTargetProperty(doubleAnimation,
                     new PropertyPath(OpacityProperty));
             }
-            sb.Begin(MainWin);
+            sb.Begin(mainWindow);
         }
     }
 }

@@ -1114,76 +1114,76 @@ namespace WpfApplication1 {
             this.jd = ((System.Windows.Controls.Label)(target));
             return;
             case 167:
-            this.je = ((System.Windows.Controls.Label)(target));
+            this.EQName = ((System.Windows.Controls.Label)(target));
             return;
             case 168:
-            this.jf = ((System.Windows.Controls.Image)(target));
+            this.EQBool = ((System.Windows.Controls.Image)(target));
             return;
             case 169:
-            this.jg = ((System.Windows.Controls.Image)(target));
+            this.EQBack = ((System.Windows.Controls.Image)(target));
             
             #line 1383 "..\..\MainWindow.xaml"
-            this.jg.MouseEnter += new System.Windows.Input.MouseEventHandler(this.EQChange);
+            this.EQBack.MouseEnter += new System.Windows.Input.MouseEventHandler(this.EQChange);
             
             #line default
             #line hidden
             
             #line 1383 "..\..\MainWindow.xaml"
-            this.jg.MouseLeave += new System.Windows.Input.MouseEventHandler(this.DoneEQCh);
+            this.EQBack.MouseLeave += new System.Windows.Input.MouseEventHandler(this.DoneEQCh);
             
             #line default
             #line hidden
             
             #line 1383 "..\..\MainWindow.xaml"
-            this.jg.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.DoneEQ);
+            this.EQBack.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.DoneEQ);
             
             #line default
             #line hidden
             return;
             case 170:
-            this.jh = ((System.Windows.Controls.Label)(target));
+            this.EQText = ((System.Windows.Controls.Label)(target));
             return;
             case 171:
             this.ji = ((System.Windows.Controls.Image)(target));
             return;
             case 172:
-            this.jj = ((System.Windows.Controls.Slider)(target));
+            this.Preamp = ((System.Windows.Controls.Slider)(target));
             
             #line 1405 "..\..\MainWindow.xaml"
-            this.jj.MouseEnter += new System.Windows.Input.MouseEventHandler(this.FirstRowMouseEnter);
+            this.Preamp.MouseEnter += new System.Windows.Input.MouseEventHandler(this.FirstRowMouseEnter);
             
             #line default
             #line hidden
             
             #line 1405 "..\..\MainWindow.xaml"
-            this.jj.MouseLeave += new System.Windows.Input.MouseEventHandler(this.FirstRowMouseLeave);
+            this.Preamp.MouseLeave += new System.Windows.Input.MouseEventHandler(this.FirstRowMouseLeave);
             
             #line default
             #line hidden
             
             #line 1405 "..\..\MainWindow.xaml"
-            this.jj.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            this.Preamp.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
             return;
             case 173:
-            this.jk = ((System.Windows.Controls.Slider)(target));
+            this.APreamp = ((System.Windows.Controls.Slider)(target));
             
             #line 1421 "..\..\MainWindow.xaml"
-            this.jk.MouseEnter += new System.Windows.Input.MouseEventHandler(this.FirstRowMouseEnter);
+            this.APreamp.MouseEnter += new System.Windows.Input.MouseEventHandler(this.FirstRowMouseEnter);
             
             #line default
             #line hidden
             
             #line 1421 "..\..\MainWindow.xaml"
-            this.jk.MouseLeave += new System.Windows.Input.MouseEventHandler(this.FirstRowMouseLeave);
+            this.APreamp.MouseLeave += new System.Windows.Input.MouseEventHandler(this.FirstRowMouseLeave);
             
             #line default
             #line hidden
             
             #line 1421 "..\..\MainWindow.xaml"
-            this.jk.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            this.APreamp.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
@@ -1204,43 +1204,43 @@ namespace WpfApplication1 {
             this.jp = ((System.Windows.Controls.Image)(target));
             return;
             case 179:
-            this.jq = ((System.Windows.Controls.Slider)(target));
+            this.Band32 = ((System.Windows.Controls.Slider)(target));
             
             #line 1472 "..\..\MainWindow.xaml"
-            this.jq.MouseEnter += new System.Windows.Input.MouseEventHandler(this.SecondRowMouseEnter);
+            this.Band32.MouseEnter += new System.Windows.Input.MouseEventHandler(this.SecondRowMouseEnter);
             
             #line default
             #line hidden
             
             #line 1472 "..\..\MainWindow.xaml"
-            this.jq.MouseLeave += new System.Windows.Input.MouseEventHandler(this.SecondRowMouseLeave);
+            this.Band32.MouseLeave += new System.Windows.Input.MouseEventHandler(this.SecondRowMouseLeave);
             
             #line default
             #line hidden
             
             #line 1472 "..\..\MainWindow.xaml"
-            this.jq.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            this.Band32.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
             return;
             case 180:
-            this.jr = ((System.Windows.Controls.Slider)(target));
+            this.AB32 = ((System.Windows.Controls.Slider)(target));
             
             #line 1491 "..\..\MainWindow.xaml"
-            this.jr.MouseEnter += new System.Windows.Input.MouseEventHandler(this.SecondRowMouseEnter);
+            this.AB32.MouseEnter += new System.Windows.Input.MouseEventHandler(this.SecondRowMouseEnter);
             
             #line default
             #line hidden
             
             #line 1491 "..\..\MainWindow.xaml"
-            this.jr.MouseLeave += new System.Windows.Input.MouseEventHandler(this.SecondRowMouseLeave);
+            this.AB32.MouseLeave += new System.Windows.Input.MouseEventHandler(this.SecondRowMouseLeave);
             
             #line default
             #line hidden
             
             #line 1491 "..\..\MainWindow.xaml"
-            this.jr.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            this.AB32.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
@@ -1252,43 +1252,43 @@ namespace WpfApplication1 {
             this.jt = ((System.Windows.Controls.Image)(target));
             return;
             case 183:
-            this.ju = ((System.Windows.Controls.Slider)(target));
+            this.Band64 = ((System.Windows.Controls.Slider)(target));
             
             #line 1517 "..\..\MainWindow.xaml"
-            this.ju.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ThirdRowMouseEnter);
+            this.Band64.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ThirdRowMouseEnter);
             
             #line default
             #line hidden
             
             #line 1517 "..\..\MainWindow.xaml"
-            this.ju.MouseLeave += new System.Windows.Input.MouseEventHandler(this.ThirdRowMouseLeave);
+            this.Band64.MouseLeave += new System.Windows.Input.MouseEventHandler(this.ThirdRowMouseLeave);
             
             #line default
             #line hidden
             
             #line 1517 "..\..\MainWindow.xaml"
-            this.ju.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            this.Band64.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
             return;
             case 184:
-            this.jv = ((System.Windows.Controls.Slider)(target));
+            this.AB64 = ((System.Windows.Controls.Slider)(target));
             
             #line 1533 "..\..\MainWindow.xaml"
-            this.jv.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ThirdRowMouseEnter);
+            this.AB64.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ThirdRowMouseEnter);
             
             #line default
             #line hidden
             
             #line 1533 "..\..\MainWindow.xaml"
-            this.jv.MouseLeave += new System.Windows.Input.MouseEventHandler(this.ThirdRowMouseLeave);
+            this.AB64.MouseLeave += new System.Windows.Input.MouseEventHandler(this.ThirdRowMouseLeave);
             
             #line default
             #line hidden
             
             #line 1533 "..\..\MainWindow.xaml"
-            this.jv.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            this.AB64.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
@@ -1300,43 +1300,43 @@ namespace WpfApplication1 {
             this.jx = ((System.Windows.Controls.Image)(target));
             return;
             case 187:
-            this.jy = ((System.Windows.Controls.Slider)(target));
+            this.Band128 = ((System.Windows.Controls.Slider)(target));
             
             #line 1559 "..\..\MainWindow.xaml"
-            this.jy.MouseEnter += new System.Windows.Input.MouseEventHandler(this.FourthRowMouseEnter);
+            this.Band128.MouseEnter += new System.Windows.Input.MouseEventHandler(this.FourthRowMouseEnter);
             
             #line default
             #line hidden
             
             #line 1559 "..\..\MainWindow.xaml"
-            this.jy.MouseLeave += new System.Windows.Input.MouseEventHandler(this.FourthRowMouseLeave);
+            this.Band128.MouseLeave += new System.Windows.Input.MouseEventHandler(this.FourthRowMouseLeave);
             
             #line default
             #line hidden
             
             #line 1559 "..\..\MainWindow.xaml"
-            this.jy.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            this.Band128.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
             return;
             case 188:
-            this.jz = ((System.Windows.Controls.Slider)(target));
+            this.AB128 = ((System.Windows.Controls.Slider)(target));
             
             #line 1575 "..\..\MainWindow.xaml"
-            this.jz.MouseEnter += new System.Windows.Input.MouseEventHandler(this.FourthRowMouseEnter);
+            this.AB128.MouseEnter += new System.Windows.Input.MouseEventHandler(this.FourthRowMouseEnter);
             
             #line default
             #line hidden
             
             #line 1575 "..\..\MainWindow.xaml"
-            this.jz.MouseLeave += new System.Windows.Input.MouseEventHandler(this.FourthRowMouseLeave);
+            this.AB128.MouseLeave += new System.Windows.Input.MouseEventHandler(this.FourthRowMouseLeave);
             
             #line default
             #line hidden
             
             #line 1575 "..\..\MainWindow.xaml"
-            this.jz.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            this.AB128.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
@@ -1348,43 +1348,43 @@ namespace WpfApplication1 {
             this.kb = ((System.Windows.Controls.Image)(target));
             return;
             case 191:
-            this.kc = ((System.Windows.Controls.Slider)(target));
+            this.Band256 = ((System.Windows.Controls.Slider)(target));
             
             #line 1601 "..\..\MainWindow.xaml"
-            this.kc.MouseEnter += new System.Windows.Input.MouseEventHandler(this.FifthRowMouseEnter);
+            this.Band256.MouseEnter += new System.Windows.Input.MouseEventHandler(this.FifthRowMouseEnter);
             
             #line default
             #line hidden
             
             #line 1601 "..\..\MainWindow.xaml"
-            this.kc.MouseLeave += new System.Windows.Input.MouseEventHandler(this.pe);
+            this.Band256.MouseLeave += new System.Windows.Input.MouseEventHandler(this.pe);
             
             #line default
             #line hidden
             
             #line 1601 "..\..\MainWindow.xaml"
-            this.kc.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            this.Band256.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
             return;
             case 192:
-            this.kd = ((System.Windows.Controls.Slider)(target));
+            this.AB256 = ((System.Windows.Controls.Slider)(target));
             
             #line 1617 "..\..\MainWindow.xaml"
-            this.kd.MouseEnter += new System.Windows.Input.MouseEventHandler(this.FifthRowMouseEnter);
+            this.AB256.MouseEnter += new System.Windows.Input.MouseEventHandler(this.FifthRowMouseEnter);
             
             #line default
             #line hidden
             
             #line 1617 "..\..\MainWindow.xaml"
-            this.kd.MouseLeave += new System.Windows.Input.MouseEventHandler(this.pe);
+            this.AB256.MouseLeave += new System.Windows.Input.MouseEventHandler(this.pe);
             
             #line default
             #line hidden
             
             #line 1617 "..\..\MainWindow.xaml"
-            this.kd.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            this.AB256.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
@@ -1396,43 +1396,43 @@ namespace WpfApplication1 {
             this.kf = ((System.Windows.Controls.Image)(target));
             return;
             case 195:
-            this.kg = ((System.Windows.Controls.Slider)(target));
+            this.Band512 = ((System.Windows.Controls.Slider)(target));
             
             #line 1643 "..\..\MainWindow.xaml"
-            this.kg.MouseEnter += new System.Windows.Input.MouseEventHandler(this.pf);
+            this.Band512.MouseEnter += new System.Windows.Input.MouseEventHandler(this.pf);
             
             #line default
             #line hidden
             
             #line 1643 "..\..\MainWindow.xaml"
-            this.kg.MouseLeave += new System.Windows.Input.MouseEventHandler(this.pg);
+            this.Band512.MouseLeave += new System.Windows.Input.MouseEventHandler(this.pg);
             
             #line default
             #line hidden
             
             #line 1643 "..\..\MainWindow.xaml"
-            this.kg.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            this.Band512.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
             return;
             case 196:
-            this.kh = ((System.Windows.Controls.Slider)(target));
+            this.AB512 = ((System.Windows.Controls.Slider)(target));
             
             #line 1659 "..\..\MainWindow.xaml"
-            this.kh.MouseEnter += new System.Windows.Input.MouseEventHandler(this.pf);
+            this.AB512.MouseEnter += new System.Windows.Input.MouseEventHandler(this.pf);
             
             #line default
             #line hidden
             
             #line 1659 "..\..\MainWindow.xaml"
-            this.kh.MouseLeave += new System.Windows.Input.MouseEventHandler(this.pg);
+            this.AB512.MouseLeave += new System.Windows.Input.MouseEventHandler(this.pg);
             
             #line default
             #line hidden
             
             #line 1659 "..\..\MainWindow.xaml"
-            this.kh.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            this.AB512.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
@@ -1444,43 +1444,43 @@ namespace WpfApplication1 {
             this.kj = ((System.Windows.Controls.Image)(target));
             return;
             case 199:
-            this.kk = ((System.Windows.Controls.Slider)(target));
+            this.Band1K = ((System.Windows.Controls.Slider)(target));
             
             #line 1685 "..\..\MainWindow.xaml"
-            this.kk.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ph);
+            this.Band1K.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ph);
             
             #line default
             #line hidden
             
             #line 1685 "..\..\MainWindow.xaml"
-            this.kk.MouseLeave += new System.Windows.Input.MouseEventHandler(this.pi);
+            this.Band1K.MouseLeave += new System.Windows.Input.MouseEventHandler(this.pi);
             
             #line default
             #line hidden
             
             #line 1685 "..\..\MainWindow.xaml"
-            this.kk.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            this.Band1K.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
             return;
             case 200:
-            this.kl = ((System.Windows.Controls.Slider)(target));
+            this.AB1K = ((System.Windows.Controls.Slider)(target));
             
             #line 1701 "..\..\MainWindow.xaml"
-            this.kl.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ph);
+            this.AB1K.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ph);
             
             #line default
             #line hidden
             
             #line 1701 "..\..\MainWindow.xaml"
-            this.kl.MouseLeave += new System.Windows.Input.MouseEventHandler(this.pi);
+            this.AB1K.MouseLeave += new System.Windows.Input.MouseEventHandler(this.pi);
             
             #line default
             #line hidden
             
             #line 1701 "..\..\MainWindow.xaml"
-            this.kl.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            this.AB1K.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
@@ -1492,43 +1492,43 @@ namespace WpfApplication1 {
             this.kn = ((System.Windows.Controls.Image)(target));
             return;
             case 203:
-            this.ko = ((System.Windows.Controls.Slider)(target));
+            this.Band2K = ((System.Windows.Controls.Slider)(target));
             
             #line 1727 "..\..\MainWindow.xaml"
-            this.ko.MouseEnter += new System.Windows.Input.MouseEventHandler(this.pj);
+            this.Band2K.MouseEnter += new System.Windows.Input.MouseEventHandler(this.pj);
             
             #line default
             #line hidden
             
             #line 1727 "..\..\MainWindow.xaml"
-            this.ko.MouseLeave += new System.Windows.Input.MouseEventHandler(this.pk);
+            this.Band2K.MouseLeave += new System.Windows.Input.MouseEventHandler(this.pk);
             
             #line default
             #line hidden
             
             #line 1727 "..\..\MainWindow.xaml"
-            this.ko.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            this.Band2K.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
             return;
             case 204:
-            this.kp = ((System.Windows.Controls.Slider)(target));
+            this.AB2K = ((System.Windows.Controls.Slider)(target));
             
             #line 1743 "..\..\MainWindow.xaml"
-            this.kp.MouseEnter += new System.Windows.Input.MouseEventHandler(this.pj);
+            this.AB2K.MouseEnter += new System.Windows.Input.MouseEventHandler(this.pj);
             
             #line default
             #line hidden
             
             #line 1743 "..\..\MainWindow.xaml"
-            this.kp.MouseLeave += new System.Windows.Input.MouseEventHandler(this.pk);
+            this.AB2K.MouseLeave += new System.Windows.Input.MouseEventHandler(this.pk);
             
             #line default
             #line hidden
             
             #line 1743 "..\..\MainWindow.xaml"
-            this.kp.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            this.AB2K.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
@@ -1540,43 +1540,43 @@ namespace WpfApplication1 {
             this.kr = ((System.Windows.Controls.Image)(target));
             return;
             case 207:
-            this.ks = ((System.Windows.Controls.Slider)(target));
+            this.Band4K = ((System.Windows.Controls.Slider)(target));
             
             #line 1769 "..\..\MainWindow.xaml"
-            this.ks.MouseEnter += new System.Windows.Input.MouseEventHandler(this.pl);
+            this.Band4K.MouseEnter += new System.Windows.Input.MouseEventHandler(this.pl);
             
             #line default
             #line hidden
             
             #line 1769 "..\..\MainWindow.xaml"
-            this.ks.MouseLeave += new System.Windows.Input.MouseEventHandler(this.pm);
+            this.Band4K.MouseLeave += new System.Windows.Input.MouseEventHandler(this.pm);
             
             #line default
             #line hidden
             
             #line 1769 "..\..\MainWindow.xaml"
-            this.ks.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            this.Band4K.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
             return;
             case 208:
-            this.kt = ((System.Windows.Controls.Slider)(target));
+            this.AB4K = ((System.Windows.Controls.Slider)(target));
             
             #line 1785 "..\..\MainWindow.xaml"
-            this.kt.MouseEnter += new System.Windows.Input.MouseEventHandler(this.pl);
+            this.AB4K.MouseEnter += new System.Windows.Input.MouseEventHandler(this.pl);
             
             #line default
             #line hidden
             
             #line 1785 "..\..\MainWindow.xaml"
-            this.kt.MouseLeave += new System.Windows.Input.MouseEventHandler(this.pm);
+            this.AB4K.MouseLeave += new System.Windows.Input.MouseEventHandler(this.pm);
             
             #line default
             #line hidden
             
             #line 1785 "..\..\MainWindow.xaml"
-            this.kt.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            this.AB4K.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
@@ -1588,43 +1588,43 @@ namespace WpfApplication1 {
             this.kv = ((System.Windows.Controls.Image)(target));
             return;
             case 211:
-            this.kw = ((System.Windows.Controls.Slider)(target));
+            this.Band8K = ((System.Windows.Controls.Slider)(target));
             
             #line 1811 "..\..\MainWindow.xaml"
-            this.kw.MouseEnter += new System.Windows.Input.MouseEventHandler(this.pn);
+            this.Band8K.MouseEnter += new System.Windows.Input.MouseEventHandler(this.pn);
             
             #line default
             #line hidden
             
             #line 1811 "..\..\MainWindow.xaml"
-            this.kw.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider41_MouseLeave);
+            this.Band8K.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider41_MouseLeave);
             
             #line default
             #line hidden
             
             #line 1811 "..\..\MainWindow.xaml"
-            this.kw.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            this.Band8K.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
             return;
             case 212:
-            this.kx = ((System.Windows.Controls.Slider)(target));
+            this.AB8K = ((System.Windows.Controls.Slider)(target));
             
             #line 1827 "..\..\MainWindow.xaml"
-            this.kx.MouseEnter += new System.Windows.Input.MouseEventHandler(this.pn);
+            this.AB8K.MouseEnter += new System.Windows.Input.MouseEventHandler(this.pn);
             
             #line default
             #line hidden
             
             #line 1827 "..\..\MainWindow.xaml"
-            this.kx.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider41_MouseLeave);
+            this.AB8K.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider41_MouseLeave);
             
             #line default
             #line hidden
             
             #line 1827 "..\..\MainWindow.xaml"
-            this.kx.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            this.AB8K.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
@@ -1636,43 +1636,43 @@ namespace WpfApplication1 {
             this.kz = ((System.Windows.Controls.Image)(target));
             return;
             case 215:
-            this.la = ((System.Windows.Controls.Slider)(target));
+            this.Band16K = ((System.Windows.Controls.Slider)(target));
             
             #line 1853 "..\..\MainWindow.xaml"
-            this.la.MouseEnter += new System.Windows.Input.MouseEventHandler(this.slider43_MouseEnter);
+            this.Band16K.MouseEnter += new System.Windows.Input.MouseEventHandler(this.slider43_MouseEnter);
             
             #line default
             #line hidden
             
             #line 1853 "..\..\MainWindow.xaml"
-            this.la.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider43_MouseLeave);
+            this.Band16K.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider43_MouseLeave);
             
             #line default
             #line hidden
             
             #line 1853 "..\..\MainWindow.xaml"
-            this.la.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            this.Band16K.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
             return;
             case 216:
-            this.lb = ((System.Windows.Controls.Slider)(target));
+            this.AB16K = ((System.Windows.Controls.Slider)(target));
             
             #line 1869 "..\..\MainWindow.xaml"
-            this.lb.MouseEnter += new System.Windows.Input.MouseEventHandler(this.slider43_MouseEnter);
+            this.AB16K.MouseEnter += new System.Windows.Input.MouseEventHandler(this.slider43_MouseEnter);
             
             #line default
             #line hidden
             
             #line 1869 "..\..\MainWindow.xaml"
-            this.lb.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider43_MouseLeave);
+            this.AB16K.MouseLeave += new System.Windows.Input.MouseEventHandler(this.slider43_MouseLeave);
             
             #line default
             #line hidden
             
             #line 1869 "..\..\MainWindow.xaml"
-            this.lb.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
+            this.AB16K.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
             
             #line default
             #line hidden
@@ -1735,7 +1735,7 @@ namespace WpfApplication1 {
             this.scrollViewer3 = ((System.Windows.Controls.ScrollViewer)(target));
             return;
             case 224:
-            this.stackPanel3 = ((System.Windows.Controls.StackPanel)(target));
+            this.LabelsLibrary = ((System.Windows.Controls.StackPanel)(target));
             return;
             case 225:
             this.lk = ((System.Windows.Controls.Border)(target));
@@ -1744,7 +1744,7 @@ namespace WpfApplication1 {
             this.scrollViewer4 = ((System.Windows.Controls.ScrollViewer)(target));
             return;
             case 227:
-            this.stackPanel4 = ((System.Windows.Controls.StackPanel)(target));
+            this.LabelsLibrary2 = ((System.Windows.Controls.StackPanel)(target));
             return;
             case 228:
             this.ln = ((System.Windows.Controls.Border)(target));
@@ -1753,7 +1753,7 @@ namespace WpfApplication1 {
             this.scrollViewer5 = ((System.Windows.Controls.ScrollViewer)(target));
             return;
             case 230:
-            this.stackPanel5 = ((System.Windows.Controls.StackPanel)(target));
+            this.Labels = ((System.Windows.Controls.StackPanel)(target));
             return;
             case 231:
             this.lq = ((System.Windows.Controls.Border)(target));
@@ -1762,7 +1762,7 @@ namespace WpfApplication1 {
             this.scrollViewer6 = ((System.Windows.Controls.ScrollViewer)(target));
             return;
             case 233:
-            this.stackPanel6 = ((System.Windows.Controls.StackPanel)(target));
+            this.Labels2 = ((System.Windows.Controls.StackPanel)(target));
             return;
             case 234:
             this.lt = ((System.Windows.Controls.Label)(target));
@@ -2479,351 +2479,111 @@ namespace WpfApplication1 {
             this.OverPauseLabel = ((System.Windows.Controls.Label)(target));
             return;
             case 362:
-            this.Labels = ((System.Windows.Controls.StackPanel)(target));
-            return;
-            case 363:
-            this.Labels2 = ((System.Windows.Controls.StackPanel)(target));
-            return;
-            case 364:
-            this.LabelsLibrary = ((System.Windows.Controls.StackPanel)(target));
-            return;
-            case 365:
-            this.LabelsLibrary2 = ((System.Windows.Controls.StackPanel)(target));
-            return;
-            case 366:
-            this.EQBack = ((System.Windows.Shapes.Rectangle)(target));
-            return;
-            case 367:
-            this.EQName = ((System.Windows.Controls.Label)(target));
-            return;
-            case 368:
-            this.EQText = ((System.Windows.Controls.Label)(target));
-            return;
-            case 369:
-            this.EQBool = ((System.Windows.Shapes.Rectangle)(target));
-            
-            #line 317 "..\..\MainWindow.xaml"
-            this.EQBool.MouseEnter += new System.Windows.Input.MouseEventHandler(this.EQChange);
-            
-            #line default
-            #line hidden
-            
-            #line 317 "..\..\MainWindow.xaml"
-            this.EQBool.MouseLeave += new System.Windows.Input.MouseEventHandler(this.DoneEQCh);
-            
-            #line default
-            #line hidden
-            
-            #line 317 "..\..\MainWindow.xaml"
-            this.EQBool.MouseUp += new System.Windows.Input.MouseButtonEventHandler(this.DoneEQ);
-            
-            #line default
-            #line hidden
-            return;
-            case 370:
-            this.Preamp = ((System.Windows.Controls.Slider)(target));
-            
-            #line 318 "..\..\MainWindow.xaml"
-            this.Preamp.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
-            
-            #line default
-            #line hidden
-            return;
-            case 371:
-            this.Band32 = ((System.Windows.Controls.Slider)(target));
-            
-            #line 319 "..\..\MainWindow.xaml"
-            this.Band32.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
-            
-            #line default
-            #line hidden
-            return;
-            case 372:
-            this.Band64 = ((System.Windows.Controls.Slider)(target));
-            
-            #line 320 "..\..\MainWindow.xaml"
-            this.Band64.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
-            
-            #line default
-            #line hidden
-            return;
-            case 373:
-            this.Band128 = ((System.Windows.Controls.Slider)(target));
-            
-            #line 321 "..\..\MainWindow.xaml"
-            this.Band128.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
-            
-            #line default
-            #line hidden
-            return;
-            case 374:
-            this.Band256 = ((System.Windows.Controls.Slider)(target));
-            
-            #line 322 "..\..\MainWindow.xaml"
-            this.Band256.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
-            
-            #line default
-            #line hidden
-            return;
-            case 375:
-            this.Band512 = ((System.Windows.Controls.Slider)(target));
-            
-            #line 323 "..\..\MainWindow.xaml"
-            this.Band512.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
-            
-            #line default
-            #line hidden
-            return;
-            case 376:
-            this.Band1K = ((System.Windows.Controls.Slider)(target));
-            
-            #line 324 "..\..\MainWindow.xaml"
-            this.Band1K.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
-            
-            #line default
-            #line hidden
-            return;
-            case 377:
-            this.Band2K = ((System.Windows.Controls.Slider)(target));
-            
-            #line 325 "..\..\MainWindow.xaml"
-            this.Band2K.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
-            
-            #line default
-            #line hidden
-            return;
-            case 378:
-            this.Band4K = ((System.Windows.Controls.Slider)(target));
-            
-            #line 326 "..\..\MainWindow.xaml"
-            this.Band4K.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
-            
-            #line default
-            #line hidden
-            return;
-            case 379:
-            this.Band8K = ((System.Windows.Controls.Slider)(target));
-            
-            #line 327 "..\..\MainWindow.xaml"
-            this.Band8K.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
-            
-            #line default
-            #line hidden
-            return;
-            case 380:
-            this.Band16K = ((System.Windows.Controls.Slider)(target));
-            
-            #line 328 "..\..\MainWindow.xaml"
-            this.Band16K.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
-            
-            #line default
-            #line hidden
-            return;
-            case 381:
-            this.APreamp = ((System.Windows.Controls.Slider)(target));
-            
-            #line 329 "..\..\MainWindow.xaml"
-            this.APreamp.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
-            
-            #line default
-            #line hidden
-            return;
-            case 382:
-            this.AB32 = ((System.Windows.Controls.Slider)(target));
-            
-            #line 330 "..\..\MainWindow.xaml"
-            this.AB32.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
-            
-            #line default
-            #line hidden
-            return;
-            case 383:
-            this.AB64 = ((System.Windows.Controls.Slider)(target));
-            
-            #line 331 "..\..\MainWindow.xaml"
-            this.AB64.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
-            
-            #line default
-            #line hidden
-            return;
-            case 384:
-            this.AB128 = ((System.Windows.Controls.Slider)(target));
-            
-            #line 332 "..\..\MainWindow.xaml"
-            this.AB128.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
-            
-            #line default
-            #line hidden
-            return;
-            case 385:
-            this.AB256 = ((System.Windows.Controls.Slider)(target));
-            
-            #line 333 "..\..\MainWindow.xaml"
-            this.AB256.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
-            
-            #line default
-            #line hidden
-            return;
-            case 386:
-            this.AB512 = ((System.Windows.Controls.Slider)(target));
-            
-            #line 334 "..\..\MainWindow.xaml"
-            this.AB512.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
-            
-            #line default
-            #line hidden
-            return;
-            case 387:
-            this.AB1K = ((System.Windows.Controls.Slider)(target));
-            
-            #line 335 "..\..\MainWindow.xaml"
-            this.AB1K.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
-            
-            #line default
-            #line hidden
-            return;
-            case 388:
-            this.AB2K = ((System.Windows.Controls.Slider)(target));
-            
-            #line 336 "..\..\MainWindow.xaml"
-            this.AB2K.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
-            
-            #line default
-            #line hidden
-            return;
-            case 389:
-            this.AB4K = ((System.Windows.Controls.Slider)(target));
-            
-            #line 337 "..\..\MainWindow.xaml"
-            this.AB4K.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
-            
-            #line default
-            #line hidden
-            return;
-            case 390:
-            this.AB8K = ((System.Windows.Controls.Slider)(target));
-            
-            #line 338 "..\..\MainWindow.xaml"
-            this.AB8K.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
-            
-            #line default
-            #line hidden
-            return;
-            case 391:
-            this.AB16K = ((System.Windows.Controls.Slider)(target));
-            
-            #line 339 "..\..\MainWindow.xaml"
-            this.AB16K.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.EQSlider);
-            
-            #line default
-            #line hidden
-            return;
-            case 392:
             this.TrackArtist1 = ((System.Windows.Controls.Label)(target));
             return;
-            case 393:
+            case 363:
             this.TrackArtist1b = ((System.Windows.Controls.Label)(target));
             return;
-            case 394:
+            case 364:
             this.Line1dot1Border = ((System.Windows.Controls.Border)(target));
             return;
-            case 395:
+            case 365:
             this.Line1dot1Square = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 396:
+            case 366:
             this.Line1dot2Border = ((System.Windows.Controls.Border)(target));
             return;
-            case 397:
+            case 367:
             this.Line1dot2Square = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 398:
+            case 368:
             this.Line1dot3Border = ((System.Windows.Controls.Border)(target));
             return;
-            case 399:
+            case 369:
             this.Line1dot3Square = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 400:
+            case 370:
             this.Line1dot4Border = ((System.Windows.Controls.Border)(target));
             return;
-            case 401:
+            case 371:
             this.Line1dot4Square = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 402:
+            case 372:
             this.PlayCount1 = ((System.Windows.Controls.Label)(target));
             return;
-            case 403:
+            case 373:
             this.TrackName1 = ((System.Windows.Controls.Label)(target));
             return;
-            case 404:
+            case 374:
             this.TrackName1b = ((System.Windows.Controls.Label)(target));
             return;
-            case 405:
+            case 375:
             this.UserMessage1 = ((System.Windows.Controls.Label)(target));
             return;
-            case 406:
+            case 376:
             this.UserMessage1b = ((System.Windows.Controls.Label)(target));
             return;
-            case 407:
+            case 377:
             this.UserMessage1Border = ((System.Windows.Controls.Border)(target));
             return;
-            case 408:
+            case 378:
             this.Line1Main = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 409:
+            case 379:
             this.Line1Range = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 410:
+            case 380:
             this.Line1MeterMask = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 411:
+            case 381:
             this.Line1Meter = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 412:
+            case 382:
             this.Line1BitOneLine = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 413:
+            case 383:
             this.Line1StartTime = ((System.Windows.Controls.Label)(target));
             return;
-            case 414:
+            case 384:
             this.Line1EndTime = ((System.Windows.Controls.Label)(target));
             return;
-            case 415:
+            case 385:
             this.Line1PhotoBorder = ((System.Windows.Controls.Border)(target));
             return;
-            case 416:
+            case 386:
             this.Line1Extra1 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 417:
+            case 387:
             this.Line1Extra2 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 418:
+            case 388:
             this.Line1Extra3 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 419:
+            case 389:
             this.Line1Extra4 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 420:
+            case 390:
             this.Line1Extra5 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 421:
+            case 391:
             this.Line1Extra6 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 422:
+            case 392:
             this.Line1Extra7 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 423:
+            case 393:
             this.Line1Extra8 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 424:
+            case 394:
             this.Line1Extra9 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 425:
+            case 395:
             this.Line1Extra10 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 426:
+            case 396:
             this.Line1Extra11 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 427:
+            case 397:
             this.Line1Photo = ((System.Windows.Controls.Image)(target));
             
             #line 376 "..\..\MainWindow.xaml"
@@ -2844,124 +2604,124 @@ namespace WpfApplication1 {
             #line default
             #line hidden
             return;
-            case 428:
+            case 398:
             this.Line2dot1Border = ((System.Windows.Controls.Border)(target));
             return;
-            case 429:
+            case 399:
             this.Line2dot1Square = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 430:
+            case 400:
             this.Line2dot2Border = ((System.Windows.Controls.Border)(target));
             return;
-            case 431:
+            case 401:
             this.Line2dot2Square = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 432:
+            case 402:
             this.Line2dot3Border = ((System.Windows.Controls.Border)(target));
             return;
-            case 433:
+            case 403:
             this.Line2dot3Square = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 434:
+            case 404:
             this.Line2dot4Border = ((System.Windows.Controls.Border)(target));
             return;
-            case 435:
+            case 405:
             this.Line2dot4Square = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 436:
+            case 406:
             this.TrackArtist2 = ((System.Windows.Controls.Label)(target));
             return;
-            case 437:
+            case 407:
             this.TrackArtist2b = ((System.Windows.Controls.Label)(target));
             return;
-            case 438:
+            case 408:
             this.PlayCount2 = ((System.Windows.Controls.Label)(target));
             return;
-            case 439:
+            case 409:
             this.TrackName2 = ((System.Windows.Controls.Label)(target));
             return;
-            case 440:
+            case 410:
             this.TrackName2b = ((System.Windows.Controls.Label)(target));
             return;
-            case 441:
+            case 411:
             this.UserMessage2 = ((System.Windows.Controls.Label)(target));
             return;
-            case 442:
+            case 412:
             this.UserMessage2b = ((System.Windows.Controls.Label)(target));
             return;
-            case 443:
+            case 413:
             this.UserMessage2Border = ((System.Windows.Controls.Border)(target));
             return;
-            case 444:
+            case 414:
             this.Line2Main = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 445:
+            case 415:
             this.Line2Range = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 446:
+            case 416:
             this.Line2MeterMask = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 447:
+            case 417:
             this.Line2Meter = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 448:
+            case 418:
             this.Line2BitOneLine = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 449:
+            case 419:
             this.Line2StartTime = ((System.Windows.Controls.Label)(target));
             return;
-            case 450:
+            case 420:
             this.Line2EndTime = ((System.Windows.Controls.Label)(target));
             return;
-            case 451:
+            case 421:
             this.Line2PhotoBorder = ((System.Windows.Controls.Border)(target));
             return;
-            case 452:
+            case 422:
             this.PhotoFadeLayer = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 453:
+            case 423:
             this.Line2Extra1 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 454:
+            case 424:
             this.Line2Extra2 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 455:
+            case 425:
             this.Line2Extra3 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 456:
+            case 426:
             this.Line2Extra4 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 457:
+            case 427:
             this.Line2Extra5 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 458:
+            case 428:
             this.Line2Extra6 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 459:
+            case 429:
             this.Line2Extra7 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 460:
+            case 430:
             this.Line2Extra8 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 461:
+            case 431:
             this.Line2Extra9 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 462:
+            case 432:
             this.Line2Extra10 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 463:
+            case 433:
             this.Line2Extra11 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 464:
+            case 434:
             this.Line2Extra12 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 465:
+            case 435:
             this.Line2Extra13 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 466:
+            case 436:
             this.Line2Extra14 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 467:
+            case 437:
             this.Line2Photo = ((System.Windows.Controls.Image)(target));
             
             #line 418 "..\..\MainWindow.xaml"
@@ -2982,370 +2742,370 @@ namespace WpfApplication1 {
             #line default
             #line hidden
             return;
-            case 468:
+            case 438:
             this.Line3dot1Border = ((System.Windows.Controls.Border)(target));
             return;
-            case 469:
+            case 439:
             this.Line3dot1Square = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 470:
+            case 440:
             this.Line3dot2Border = ((System.Windows.Controls.Border)(target));
             return;
-            case 471:
+            case 441:
             this.Line3dot2Square = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 472:
+            case 442:
             this.Line3dot3Border = ((System.Windows.Controls.Border)(target));
             return;
-            case 473:
+            case 443:
             this.Line3dot3Square = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 474:
+            case 444:
             this.Line3dot4Border = ((System.Windows.Controls.Border)(target));
             return;
-            case 475:
+            case 445:
             this.Line3dot4Square = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 476:
+            case 446:
             this.Line3Main = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 477:
+            case 447:
             this.Line3Range = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 478:
+            case 448:
             this.Line3MeterMask = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 479:
+            case 449:
             this.Line3Meter = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 480:
+            case 450:
             this.Line3BitOneLine = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 481:
+            case 451:
             this.Line3StartTime = ((System.Windows.Controls.Label)(target));
             return;
-            case 482:
+            case 452:
             this.Line3EndTime = ((System.Windows.Controls.Label)(target));
             return;
-            case 483:
+            case 453:
             this.Line3PhotoBorder = ((System.Windows.Controls.Border)(target));
             return;
-            case 484:
+            case 454:
             this.TrackArtist3 = ((System.Windows.Controls.Label)(target));
             return;
-            case 485:
+            case 455:
             this.TrackArtist3b = ((System.Windows.Controls.Label)(target));
             return;
-            case 486:
+            case 456:
             this.PlayCount3 = ((System.Windows.Controls.Label)(target));
             return;
-            case 487:
+            case 457:
             this.TrackName3 = ((System.Windows.Controls.Label)(target));
             return;
-            case 488:
+            case 458:
             this.TrackName3b = ((System.Windows.Controls.Label)(target));
             return;
-            case 489:
+            case 459:
             this.UserMessage3 = ((System.Windows.Controls.Label)(target));
             return;
-            case 490:
+            case 460:
             this.UserMessage3b = ((System.Windows.Controls.Label)(target));
             return;
-            case 491:
+            case 461:
             this.UserMessage3Border = ((System.Windows.Controls.Border)(target));
             return;
-            case 492:
+            case 462:
             this.Line3Extra1 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 493:
+            case 463:
             this.Line3Extra2 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 494:
+            case 464:
             this.Line3Extra3 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 495:
+            case 465:
             this.Line3Extra4 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 496:
+            case 466:
             this.Line3Extra5 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 497:
+            case 467:
             this.Line3Extra6 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 498:
+            case 468:
             this.Line3Extra7 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 499:
+            case 469:
             this.Line3Extra8 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 500:
+            case 470:
             this.Line3Extra9 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 501:
+            case 471:
             this.Line3Extra10 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 502:
+            case 472:
             this.Line3Extra11 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 503:
+            case 473:
             this.Line3Extra12 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 504:
+            case 474:
             this.Line3Extra13 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 505:
+            case 475:
             this.Line3Extra14 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 506:
+            case 476:
             this.Line3Extra15 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 507:
+            case 477:
             this.Line3Extra16 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 508:
+            case 478:
             this.Line3Extra17 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 509:
+            case 479:
             this.Line3Extra18 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 510:
+            case 480:
             this.Line3Extra19 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 511:
+            case 481:
             this.Line3Extra20 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 512:
+            case 482:
             this.Line3Extra21 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 513:
+            case 483:
             this.Line3Extra22 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 514:
+            case 484:
             this.Line3Extra23 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 515:
+            case 485:
             this.Line3Extra24 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 516:
+            case 486:
             this.Line3Extra25 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 517:
+            case 487:
             this.Line3Extra26 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 518:
+            case 488:
             this.Line3Extra27 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 519:
+            case 489:
             this.Line3Extra28 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 520:
+            case 490:
             this.Line3Extra29 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 521:
+            case 491:
             this.Line3Extra30 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 522:
+            case 492:
             this.Line3Extra31 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 523:
+            case 493:
             this.Line3Extra32 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 524:
+            case 494:
             this.Line3Extra33 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 525:
+            case 495:
             this.Line3Extra34 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 526:
+            case 496:
             this.Line3Extra35 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 527:
+            case 497:
             this.Line3Extra36 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 528:
+            case 498:
             this.Line3Extra37 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 529:
+            case 499:
             this.Line3Extra38 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 530:
+            case 500:
             this.Line3Extra39 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 531:
+            case 501:
             this.Line3Extra40 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 532:
+            case 502:
             this.Line3Extra41 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 533:
+            case 503:
             this.Line3Extra42 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 534:
+            case 504:
             this.Line3Extra43 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 535:
+            case 505:
             this.Line3Extra44 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 536:
+            case 506:
             this.Line3Extra45 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 537:
+            case 507:
             this.Line3Extra46 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 538:
+            case 508:
             this.Line3Extra47 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 539:
+            case 509:
             this.Line3Extra48 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 540:
+            case 510:
             this.Line3Extra49 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 541:
+            case 511:
             this.Line3Extra50 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 542:
+            case 512:
             this.Line3Extra51 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 543:
+            case 513:
             this.Line3Extra52 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 544:
+            case 514:
             this.Line3Extra53 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 545:
+            case 515:
             this.Line3Extra54 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 546:
+            case 516:
             this.Line3Extra55 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 547:
+            case 517:
             this.Line3Extra56 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 548:
+            case 518:
             this.Line3Extra57 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 549:
+            case 519:
             this.Line3Extra58 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 550:
+            case 520:
             this.Line3Extra59 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 551:
+            case 521:
             this.Line3Extra60 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 552:
+            case 522:
             this.Line3Extra61 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 553:
+            case 523:
             this.Line3Extra62 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 554:
+            case 524:
             this.Line3Extra63 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 555:
+            case 525:
             this.Line3Extra64 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 556:
+            case 526:
             this.Line3Extra65 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 557:
+            case 527:
             this.Line3Extra66 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 558:
+            case 528:
             this.Line3Extra67 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 559:
+            case 529:
             this.Line3Extra68 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 560:
+            case 530:
             this.Line3Extra69 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 561:
+            case 531:
             this.Line3Extra70 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 562:
+            case 532:
             this.Line3Extra71 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 563:
+            case 533:
             this.Line3Extra72 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 564:
+            case 534:
             this.Line3Extra73 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 565:
+            case 535:
             this.Line3Extra74 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 566:
+            case 536:
             this.Line3Extra75 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 567:
+            case 537:
             this.Line3Extra76 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 568:
+            case 538:
             this.Line3Extra77 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 569:
+            case 539:
             this.Line3Extra78 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 570:
+            case 540:
             this.Line3Extra79 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 571:
+            case 541:
             this.Line3Extra80 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 572:
+            case 542:
             this.Line3Extra81 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 573:
+            case 543:
             this.Line3Extra82 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 574:
+            case 544:
             this.Line3Extra83 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 575:
+            case 545:
             this.Line3Extra84 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 576:
+            case 546:
             this.Line3Extra85 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 577:
+            case 547:
             this.Line3Extra86 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 578:
+            case 548:
             this.Line3Extra87 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 579:
+            case 549:
             this.Line3Extra88 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 580:
+            case 550:
             this.Line3Extra89 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 581:
+            case 551:
             this.Line3Extra90 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 582:
+            case 552:
             this.Line3Photo = ((System.Windows.Controls.Image)(target));
             return;
-            case 583:
+            case 553:
             this.LineSumMain = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 584:
+            case 554:
             this.ScreenLine4BitOneLine = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 585:
+            case 555:
             this.LineSumRange = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 586:
+            case 556:
             this.LineSumMeterMask = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 587:
+            case 557:
             this.LineSumMeterMain = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 588:
+            case 558:
             this.LineSumStartTime = ((System.Windows.Controls.Label)(target));
             return;
-            case 589:
+            case 559:
             this.LineSumEndTime = ((System.Windows.Controls.Label)(target));
             return;
             }

@@ -7,7 +7,7 @@ namespace WpfApplication1 {
         bool az = true;
 
         /// <summary>
-        /// Fades out the group kb, kc, kd, ke to 0.2. Unlike the fade-in handlers, this one does
+        /// Fades out the group kb, Band256, AB256, ke to 0.2. Unlike the fade-in handlers, this one does
         /// not check az, so fading out happens whether or not dimmed mode is on.
         /// </summary>
         private void pe(object sender, System.Windows.Input.MouseEventArgs e) {
@@ -19,25 +19,25 @@ namespace WpfApplication1 {
 	// From is read from the live opacity, so a fade that starts mid-way through an earlier one
 	// continues from the current value instead of jumping. For example, an element at 0.6 goes 0.6
 	// to 0.2 over the full 0.5 s.
-	da1.From = kc.Opacity;
+	da1.From = Band256.Opacity;
 	// 0.2 is the dimmed level for every fade-out in this file. Because opacity does not affect hit
 	// testing, a group faded to 0.2 still receives the mouse events that fade it back in.
 	da1.To = 0.2;
 	da1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da1);
-	// Targeting is by name, so kc must have a Name registered in this window's name scope.
+	// Targeting is by name, so Band256 must have a Name registered in this window's name scope.
 	// Begin(this) resolves the names in that scope, and an unnamed or unregistered element makes
 	// Begin throw.
-	Storyboard.SetTargetName(da1, kc.Name);
+	Storyboard.SetTargetName(da1, Band256.Name);
 	// Control.OpacityProperty is UIElement.OpacityProperty, so this path also works for the
 	// picture and label in the group, not only for controls.
 	Storyboard.SetTargetProperty(da1, new PropertyPath(Control.OpacityProperty));
 	var da2 = new DoubleAnimation();
-	da2.From = kd.Opacity;
+	da2.From = AB256.Opacity;
 	da2.To = 0.2;
 	da2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da2);
-	Storyboard.SetTargetName(da2, kd.Name);
+	Storyboard.SetTargetName(da2, AB256.Name);
 	Storyboard.SetTargetProperty(da2, new PropertyPath(Control.OpacityProperty));
 	var da3 = new DoubleAnimation();
 	da3.From = ke.Opacity;
@@ -63,7 +63,7 @@ namespace WpfApplication1 {
 }
 
         /// <summary>
-        /// Fades in the group kf, kg, kh, ki to full opacity. pg fades the same four elements back
+        /// Fades in the group kf, Band512, AB512, ki to full opacity. pg fades the same four elements back
         /// out.
         /// </summary>
         private void pf(object sender, System.Windows.Input.MouseEventArgs e) {
@@ -80,18 +80,18 @@ namespace WpfApplication1 {
 	Storyboard.SetTargetName(da1, kf.Name);
 	Storyboard.SetTargetProperty(da1, new PropertyPath(Control.OpacityProperty));
 	var da2 = new DoubleAnimation();
-	da2.From = kg.Opacity;
+	da2.From = Band512.Opacity;
 	da2.To = 1;
 	da2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da2);
-	Storyboard.SetTargetName(da2, kg.Name);
+	Storyboard.SetTargetName(da2, Band512.Name);
 	Storyboard.SetTargetProperty(da2, new PropertyPath(Control.OpacityProperty));
 	var da3 = new DoubleAnimation();
-	da3.From = kh.Opacity;
+	da3.From = AB512.Opacity;
 	da3.To = 1;
 	da3.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da3);
-	Storyboard.SetTargetName(da3, kh.Name);
+	Storyboard.SetTargetName(da3, AB512.Name);
 	Storyboard.SetTargetProperty(da3, new PropertyPath(Control.OpacityProperty));
 	var da = new DoubleAnimation();
 	da.From = ki.Opacity;
@@ -108,23 +108,23 @@ namespace WpfApplication1 {
 }
 
         /// <summary>
-        /// Fades out kf, kg, kh, ki, the group that pf fades in. It runs even when az is false.
+        /// Fades out kf, Band512, AB512, ki, the group that pf fades in. It runs even when az is false.
         /// </summary>
         private void pg(object sender, System.Windows.Input.MouseEventArgs e) {
             	var sb = new Storyboard();
 	var da1 = new DoubleAnimation();
-	da1.From = kg.Opacity;
+	da1.From = Band512.Opacity;
 	da1.To = 0.2;
 	da1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da1);
-	Storyboard.SetTargetName(da1, kg.Name);
+	Storyboard.SetTargetName(da1, Band512.Name);
 	Storyboard.SetTargetProperty(da1, new PropertyPath(Control.OpacityProperty));
 	var da2 = new DoubleAnimation();
-	da2.From = kh.Opacity;
+	da2.From = AB512.Opacity;
 	da2.To = 0.2;
 	da2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da2);
-	Storyboard.SetTargetName(da2, kh.Name);
+	Storyboard.SetTargetName(da2, AB512.Name);
 	Storyboard.SetTargetProperty(da2, new PropertyPath(Control.OpacityProperty));
 	var da3 = new DoubleAnimation();
 	da3.From = ki.Opacity;
@@ -145,7 +145,7 @@ namespace WpfApplication1 {
 }
 
         /// <summary>
-        /// Fades in kj, kk, kl, km when az is true. pi fades the same group out.
+        /// Fades in kj, Band1K, AB1K, km when az is true. pi fades the same group out.
         /// </summary>
         private void ph(object sender, System.Windows.Input.MouseEventArgs e) {
 		if (az) {
@@ -158,18 +158,18 @@ namespace WpfApplication1 {
 	Storyboard.SetTargetName(da1, kj.Name);
 	Storyboard.SetTargetProperty(da1, new PropertyPath(Control.OpacityProperty));
 	var da2 = new DoubleAnimation();
-	da2.From = kk.Opacity;
+	da2.From = Band1K.Opacity;
 	da2.To = 1;
 	da2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da2);
-	Storyboard.SetTargetName(da2, kk.Name);
+	Storyboard.SetTargetName(da2, Band1K.Name);
 	Storyboard.SetTargetProperty(da2, new PropertyPath(Control.OpacityProperty));
 	var da3 = new DoubleAnimation();
-	da3.From = kl.Opacity;
+	da3.From = AB1K.Opacity;
 	da3.To = 1;
 	da3.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da3);
-	Storyboard.SetTargetName(da3, kl.Name);
+	Storyboard.SetTargetName(da3, AB1K.Name);
 	Storyboard.SetTargetProperty(da3, new PropertyPath(Control.OpacityProperty));
 	var da = new DoubleAnimation();
 	da.From = km.Opacity;
@@ -184,23 +184,23 @@ namespace WpfApplication1 {
 }
 
         /// <summary>
-        /// Fades out kj, kk, kl, km, matching ph. There is no az check here.
+        /// Fades out kj, Band1K, AB1K, km, matching ph. There is no az check here.
         /// </summary>
         private void pi(object sender, System.Windows.Input.MouseEventArgs e) {
             	var sb = new Storyboard();
 	var da1 = new DoubleAnimation();
-	da1.From = kk.Opacity;
+	da1.From = Band1K.Opacity;
 	da1.To = 0.2;
 	da1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da1);
-	Storyboard.SetTargetName(da1, kk.Name);
+	Storyboard.SetTargetName(da1, Band1K.Name);
 	Storyboard.SetTargetProperty(da1, new PropertyPath(Control.OpacityProperty));
 	var da2 = new DoubleAnimation();
-	da2.From = kl.Opacity;
+	da2.From = AB1K.Opacity;
 	da2.To = 0.2;
 	da2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da2);
-	Storyboard.SetTargetName(da2, kl.Name);
+	Storyboard.SetTargetName(da2, AB1K.Name);
 	Storyboard.SetTargetProperty(da2, new PropertyPath(Control.OpacityProperty));
 	var da3 = new DoubleAnimation();
 	da3.From = km.Opacity;
@@ -221,7 +221,7 @@ namespace WpfApplication1 {
 }
 
         /// <summary>
-        /// Fades in kn, ko, kp, kq when az is true. pk fades the same group out.
+        /// Fades in kn, Band2K, AB2K, kq when az is true. pk fades the same group out.
         /// </summary>
         private void pj(object sender, System.Windows.Input.MouseEventArgs e) {
 		if (az) {
@@ -234,18 +234,18 @@ namespace WpfApplication1 {
 	Storyboard.SetTargetName(da1, kn.Name);
 	Storyboard.SetTargetProperty(da1, new PropertyPath(Control.OpacityProperty));
 	var da2 = new DoubleAnimation();
-	da2.From = ko.Opacity;
+	da2.From = Band2K.Opacity;
 	da2.To = 1;
 	da2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da2);
-	Storyboard.SetTargetName(da2, ko.Name);
+	Storyboard.SetTargetName(da2, Band2K.Name);
 	Storyboard.SetTargetProperty(da2, new PropertyPath(Control.OpacityProperty));
 	var da3 = new DoubleAnimation();
-	da3.From = kp.Opacity;
+	da3.From = AB2K.Opacity;
 	da3.To = 1;
 	da3.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da3);
-	Storyboard.SetTargetName(da3, kp.Name);
+	Storyboard.SetTargetName(da3, AB2K.Name);
 	Storyboard.SetTargetProperty(da3, new PropertyPath(Control.OpacityProperty));
 	var da = new DoubleAnimation();
 	da.From = kq.Opacity;
@@ -260,23 +260,23 @@ namespace WpfApplication1 {
 }
 
         /// <summary>
-        /// Fades out kn, ko, kp, kq, matching pj. There is no az check here.
+        /// Fades out kn, Band2K, AB2K, kq, matching pj. There is no az check here.
         /// </summary>
         private void pk(object sender, System.Windows.Input.MouseEventArgs e) {
             	var sb = new Storyboard();
 	var da1 = new DoubleAnimation();
-	da1.From = ko.Opacity;
+	da1.From = Band2K.Opacity;
 	da1.To = 0.2;
 	da1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da1);
-	Storyboard.SetTargetName(da1, ko.Name);
+	Storyboard.SetTargetName(da1, Band2K.Name);
 	Storyboard.SetTargetProperty(da1, new PropertyPath(Control.OpacityProperty));
 	var da2 = new DoubleAnimation();
-	da2.From = kp.Opacity;
+	da2.From = AB2K.Opacity;
 	da2.To = 0.2;
 	da2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da2);
-	Storyboard.SetTargetName(da2, kp.Name);
+	Storyboard.SetTargetName(da2, AB2K.Name);
 	Storyboard.SetTargetProperty(da2, new PropertyPath(Control.OpacityProperty));
 	var da3 = new DoubleAnimation();
 	da3.From = kq.Opacity;
@@ -297,7 +297,7 @@ namespace WpfApplication1 {
 }
 
         /// <summary>
-        /// Fades in kr, ks, kt, ku when az is true. pm fades the same group out.
+        /// Fades in kr, Band4K, AB4K, ku when az is true. pm fades the same group out.
         /// </summary>
         private void pl(object sender, System.Windows.Input.MouseEventArgs e) {
 		if (az) {
@@ -310,18 +310,18 @@ namespace WpfApplication1 {
 	Storyboard.SetTargetName(da1, kr.Name);
 	Storyboard.SetTargetProperty(da1, new PropertyPath(Control.OpacityProperty));
 	var da2 = new DoubleAnimation();
-	da2.From = ks.Opacity;
+	da2.From = Band4K.Opacity;
 	da2.To = 1;
 	da2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da2);
-	Storyboard.SetTargetName(da2, ks.Name);
+	Storyboard.SetTargetName(da2, Band4K.Name);
 	Storyboard.SetTargetProperty(da2, new PropertyPath(Control.OpacityProperty));
 	var da3 = new DoubleAnimation();
-	da3.From = kt.Opacity;
+	da3.From = AB4K.Opacity;
 	da3.To = 1;
 	da3.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da3);
-	Storyboard.SetTargetName(da3, kt.Name);
+	Storyboard.SetTargetName(da3, AB4K.Name);
 	Storyboard.SetTargetProperty(da3, new PropertyPath(Control.OpacityProperty));
 	var da = new DoubleAnimation();
 	da.From = ku.Opacity;
@@ -336,23 +336,23 @@ namespace WpfApplication1 {
 }
 
         /// <summary>
-        /// Fades out kr, ks, kt, ku, matching pl. There is no az check here.
+        /// Fades out kr, Band4K, AB4K, ku, matching pl. There is no az check here.
         /// </summary>
         private void pm(object sender, System.Windows.Input.MouseEventArgs e) {
             	var sb = new Storyboard();
 	var da1 = new DoubleAnimation();
-	da1.From = ks.Opacity;
+	da1.From = Band4K.Opacity;
 	da1.To = 0.2;
 	da1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da1);
-	Storyboard.SetTargetName(da1, ks.Name);
+	Storyboard.SetTargetName(da1, Band4K.Name);
 	Storyboard.SetTargetProperty(da1, new PropertyPath(Control.OpacityProperty));
 	var da2 = new DoubleAnimation();
-	da2.From = kt.Opacity;
+	da2.From = AB4K.Opacity;
 	da2.To = 0.2;
 	da2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da2);
-	Storyboard.SetTargetName(da2, kt.Name);
+	Storyboard.SetTargetName(da2, AB4K.Name);
 	Storyboard.SetTargetProperty(da2, new PropertyPath(Control.OpacityProperty));
 	var da3 = new DoubleAnimation();
 	da3.From = ku.Opacity;
@@ -373,7 +373,7 @@ namespace WpfApplication1 {
 }
 
         /// <summary>
-        /// Fades in kv, kw, kx, ky when az is true, following the same pattern as the other fade-in
+        /// Fades in kv, Band8K, AB8K, ky when az is true, following the same pattern as the other fade-in
         /// handlers.
         /// </summary>
         private void pn(object sender, System.Windows.Input.MouseEventArgs e) {
@@ -387,18 +387,18 @@ namespace WpfApplication1 {
 	Storyboard.SetTargetName(da1, kv.Name);
 	Storyboard.SetTargetProperty(da1, new PropertyPath(Control.OpacityProperty));
 	var da2 = new DoubleAnimation();
-	da2.From = kw.Opacity;
+	da2.From = Band8K.Opacity;
 	da2.To = 1;
 	da2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da2);
-	Storyboard.SetTargetName(da2, kw.Name);
+	Storyboard.SetTargetName(da2, Band8K.Name);
 	Storyboard.SetTargetProperty(da2, new PropertyPath(Control.OpacityProperty));
 	var da3 = new DoubleAnimation();
-	da3.From = kx.Opacity;
+	da3.From = AB8K.Opacity;
 	da3.To = 1;
 	da3.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da3);
-	Storyboard.SetTargetName(da3, kx.Name);
+	Storyboard.SetTargetName(da3, AB8K.Name);
 	Storyboard.SetTargetProperty(da3, new PropertyPath(Control.OpacityProperty));
 	var da = new DoubleAnimation();
 	da.From = ky.Opacity;
@@ -413,23 +413,23 @@ namespace WpfApplication1 {
 }
 
         /// <summary>
-        /// Fades out kv, kw, kx, ky, matching pn. There is no az check here.
+        /// Fades out kv, Band8K, AB8K, ky, matching pn. There is no az check here.
         /// </summary>
         private void slider41_MouseLeave(object sender, System.Windows.Input.MouseEventArgs e) {
 		var sb = new Storyboard();
 	var da1 = new DoubleAnimation();
-	da1.From = kw.Opacity;
+	da1.From = Band8K.Opacity;
 	da1.To = 0.2;
 	da1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da1);
-	Storyboard.SetTargetName(da1, kw.Name);
+	Storyboard.SetTargetName(da1, Band8K.Name);
 	Storyboard.SetTargetProperty(da1, new PropertyPath(Control.OpacityProperty));
 	var da2 = new DoubleAnimation();
-	da2.From = kx.Opacity;
+	da2.From = AB8K.Opacity;
 	da2.To = 0.2;
 	da2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da2);
-	Storyboard.SetTargetName(da2, kx.Name);
+	Storyboard.SetTargetName(da2, AB8K.Name);
 	Storyboard.SetTargetProperty(da2, new PropertyPath(Control.OpacityProperty));
 	var da3 = new DoubleAnimation();
 	da3.From = ky.Opacity;
@@ -450,7 +450,7 @@ namespace WpfApplication1 {
 }
 
         /// <summary>
-        /// Fades in kz, la, lb, lc, the last row, when az is true. slider43_MouseLeave fades the
+        /// Fades in kz, Band16K, AB16K, lc, the last row, when az is true. slider43_MouseLeave fades the
         /// same group out.
         /// </summary>
         private void slider43_MouseEnter(object sender, System.Windows.Input.MouseEventArgs e) {
@@ -464,18 +464,18 @@ namespace WpfApplication1 {
 	Storyboard.SetTargetName(da1, kz.Name);
 	Storyboard.SetTargetProperty(da1, new PropertyPath(Control.OpacityProperty));
 	var da2 = new DoubleAnimation();
-	da2.From = la.Opacity;
+	da2.From = Band16K.Opacity;
 	da2.To = 1;
 	da2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da2);
-	Storyboard.SetTargetName(da2, la.Name);
+	Storyboard.SetTargetName(da2, Band16K.Name);
 	Storyboard.SetTargetProperty(da2, new PropertyPath(Control.OpacityProperty));
 	var da3 = new DoubleAnimation();
-	da3.From = lb.Opacity;
+	da3.From = AB16K.Opacity;
 	da3.To = 1;
 	da3.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da3);
-	Storyboard.SetTargetName(da3, lb.Name);
+	Storyboard.SetTargetName(da3, AB16K.Name);
 	Storyboard.SetTargetProperty(da3, new PropertyPath(Control.OpacityProperty));
 	var da = new DoubleAnimation();
 	da.From = lc.Opacity;
@@ -490,23 +490,23 @@ namespace WpfApplication1 {
 }
 
         /// <summary>
-        /// Fades out kz, la, lb, lc, matching slider43_MouseEnter. There is no az check here.
+        /// Fades out kz, Band16K, AB16K, lc, matching slider43_MouseEnter. There is no az check here.
         /// </summary>
         private void slider43_MouseLeave(object sender, System.Windows.Input.MouseEventArgs e) {
 		var sb = new Storyboard();
 	var da1 = new DoubleAnimation();
-	da1.From = la.Opacity;
+	da1.From = Band16K.Opacity;
 	da1.To = 0.2;
 	da1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da1);
-	Storyboard.SetTargetName(da1, la.Name);
+	Storyboard.SetTargetName(da1, Band16K.Name);
 	Storyboard.SetTargetProperty(da1, new PropertyPath(Control.OpacityProperty));
 	var da2 = new DoubleAnimation();
-	da2.From = lb.Opacity;
+	da2.From = AB16K.Opacity;
 	da2.To = 0.2;
 	da2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da2);
-	Storyboard.SetTargetName(da2, lb.Name);
+	Storyboard.SetTargetName(da2, AB16K.Name);
 	Storyboard.SetTargetProperty(da2, new PropertyPath(Control.OpacityProperty));
 	var da3 = new DoubleAnimation();
 	da3.From = lc.Opacity;

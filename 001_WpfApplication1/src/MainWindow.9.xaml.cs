@@ -76,18 +76,18 @@ namespace WpfApplication1
                 Storyboard.SetTargetName(firstAnimation, this.ji.Name);
                 Storyboard.SetTargetProperty(firstAnimation, new PropertyPath(Image.OpacityProperty));
                 var secondAnimation = new DoubleAnimation();
-                secondAnimation.From = this.jj.Opacity;
+                secondAnimation.From = this.Preamp.Opacity;
                 secondAnimation.To = 1.0;
                 secondAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
                 storyboard.Children.Add(secondAnimation);
-                Storyboard.SetTargetName(secondAnimation, this.jj.Name);
+                Storyboard.SetTargetName(secondAnimation, this.Preamp.Name);
                 Storyboard.SetTargetProperty(secondAnimation, new PropertyPath(Image.OpacityProperty));
                 var thirdAnimation = new DoubleAnimation();
-                thirdAnimation.From = this.jk.Opacity;
+                thirdAnimation.From = this.APreamp.Opacity;
                 thirdAnimation.To = 1.0;
                 thirdAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
                 storyboard.Children.Add(thirdAnimation);
-                Storyboard.SetTargetName(thirdAnimation, this.jk.Name);
+                Storyboard.SetTargetName(thirdAnimation, this.APreamp.Name);
                 Storyboard.SetTargetProperty(thirdAnimation, new PropertyPath(Image.OpacityProperty));
                 var fourthAnimation = new DoubleAnimation();
                 fourthAnimation.From = this.jl.Opacity;
@@ -116,20 +116,20 @@ namespace WpfApplication1
             var firstAnimation = new DoubleAnimation();
             // Starting from the current opacity means leaving partway through a fade-in dims from
             // the reached value. For example, from 0.6 the row falls 0.4 over 0.5 s.
-            firstAnimation.From = this.jj.Opacity;
+            firstAnimation.From = this.Preamp.Opacity;
             // 0.2 is the dim level shared by all rows and by the shared elements. Enter handlers
             // always go back to 1.0.
             firstAnimation.To = 0.2;
             firstAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
             storyboard.Children.Add(firstAnimation);
-            Storyboard.SetTargetName(firstAnimation, this.jj.Name);
+            Storyboard.SetTargetName(firstAnimation, this.Preamp.Name);
             Storyboard.SetTargetProperty(firstAnimation, new PropertyPath(Image.OpacityProperty));
             var secondAnimation = new DoubleAnimation();
-            secondAnimation.From = this.jk.Opacity;
+            secondAnimation.From = this.APreamp.Opacity;
             secondAnimation.To = 0.2;
             secondAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
             storyboard.Children.Add(secondAnimation);
-            Storyboard.SetTargetName(secondAnimation, this.jk.Name);
+            Storyboard.SetTargetName(secondAnimation, this.APreamp.Name);
             Storyboard.SetTargetProperty(secondAnimation, new PropertyPath(Image.OpacityProperty));
             var thirdAnimation = new DoubleAnimation();
             thirdAnimation.From = this.jl.Opacity;
@@ -154,7 +154,7 @@ namespace WpfApplication1
             storyboard.Begin(this);
         }
         /// <summary>
-        /// Second row: the same pattern as the first row, for jp, jq, jr and js, with the same az
+        /// Second row: the same pattern as the first row, for jp, Band32, AB32 and js, with the same az
         /// gate.
         /// </summary>
         private void SecondRowMouseEnter(object sender, MouseEventArgs e)
@@ -172,18 +172,18 @@ namespace WpfApplication1
                 Storyboard.SetTargetName(firstAnimation, this.jp.Name);
                 Storyboard.SetTargetProperty(firstAnimation, new PropertyPath(Image.OpacityProperty));
                 var secondAnimation = new DoubleAnimation();
-                secondAnimation.From = this.jq.Opacity;
+                secondAnimation.From = this.Band32.Opacity;
                 secondAnimation.To = 1.0;
                 secondAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
                 storyboard.Children.Add(secondAnimation);
-                Storyboard.SetTargetName(secondAnimation, this.jq.Name);
+                Storyboard.SetTargetName(secondAnimation, this.Band32.Name);
                 Storyboard.SetTargetProperty(secondAnimation, new PropertyPath(Image.OpacityProperty));
                 var thirdAnimation = new DoubleAnimation();
-                thirdAnimation.From = this.jr.Opacity;
+                thirdAnimation.From = this.AB32.Opacity;
                 thirdAnimation.To = 1.0;
                 thirdAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
                 storyboard.Children.Add(thirdAnimation);
-                Storyboard.SetTargetName(thirdAnimation, this.jr.Name);
+                Storyboard.SetTargetName(thirdAnimation, this.AB32.Name);
                 Storyboard.SetTargetProperty(thirdAnimation, new PropertyPath(Image.OpacityProperty));
                 var fourthAnimation = new DoubleAnimation();
                 fourthAnimation.From = this.js.Opacity;
@@ -199,25 +199,25 @@ namespace WpfApplication1
             }
         }
         /// <summary>
-        /// Second row leave: dims jp, jq, jr and js and the shared elements to 0.2, without
+        /// Second row leave: dims jp, Band32, AB32 and js and the shared elements to 0.2, without
         /// checking az.
         /// </summary>
         private void SecondRowMouseLeave(object sender, MouseEventArgs e)
         {
             var storyboard = new Storyboard();
             var firstAnimation = new DoubleAnimation();
-            firstAnimation.From = this.jq.Opacity;
+            firstAnimation.From = this.Band32.Opacity;
             firstAnimation.To = 0.2;
             firstAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
             storyboard.Children.Add(firstAnimation);
-            Storyboard.SetTargetName(firstAnimation, this.jq.Name);
+            Storyboard.SetTargetName(firstAnimation, this.Band32.Name);
             Storyboard.SetTargetProperty(firstAnimation, new PropertyPath(Image.OpacityProperty));
             var secondAnimation = new DoubleAnimation();
-            secondAnimation.From = this.jr.Opacity;
+            secondAnimation.From = this.AB32.Opacity;
             secondAnimation.To = 0.2;
             secondAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
             storyboard.Children.Add(secondAnimation);
-            Storyboard.SetTargetName(secondAnimation, this.jr.Name);
+            Storyboard.SetTargetName(secondAnimation, this.AB32.Name);
             Storyboard.SetTargetProperty(secondAnimation, new PropertyPath(Image.OpacityProperty));
             var thirdAnimation = new DoubleAnimation();
             thirdAnimation.From = this.js.Opacity;
@@ -239,7 +239,7 @@ namespace WpfApplication1
             storyboard.Begin(this);
         }
         /// <summary>
-        /// Third row: the same pattern for jt, ju, jv and jw, gated by az.
+        /// Third row: the same pattern for jt, Band64, AB64 and jw, gated by az.
         /// </summary>
         private void ThirdRowMouseEnter(object sender, MouseEventArgs e)
         {
@@ -254,18 +254,18 @@ namespace WpfApplication1
                 Storyboard.SetTargetName(firstAnimation, this.jt.Name);
                 Storyboard.SetTargetProperty(firstAnimation, new PropertyPath(Image.OpacityProperty));
                 var secondAnimation = new DoubleAnimation();
-                secondAnimation.From = this.ju.Opacity;
+                secondAnimation.From = this.Band64.Opacity;
                 secondAnimation.To = 1.0;
                 secondAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
                 storyboard.Children.Add(secondAnimation);
-                Storyboard.SetTargetName(secondAnimation, this.ju.Name);
+                Storyboard.SetTargetName(secondAnimation, this.Band64.Name);
                 Storyboard.SetTargetProperty(secondAnimation, new PropertyPath(Image.OpacityProperty));
                 var thirdAnimation = new DoubleAnimation();
-                thirdAnimation.From = this.jv.Opacity;
+                thirdAnimation.From = this.AB64.Opacity;
                 thirdAnimation.To = 1.0;
                 thirdAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
                 storyboard.Children.Add(thirdAnimation);
-                Storyboard.SetTargetName(thirdAnimation, this.jv.Name);
+                Storyboard.SetTargetName(thirdAnimation, this.AB64.Name);
                 Storyboard.SetTargetProperty(thirdAnimation, new PropertyPath(Image.OpacityProperty));
                 var fourthAnimation = new DoubleAnimation();
                 fourthAnimation.From = this.jw.Opacity;
@@ -280,25 +280,25 @@ namespace WpfApplication1
             }
         }
         /// <summary>
-        /// Third row leave: dims jt, ju, jv and jw and the shared elements to 0.2, without checking
+        /// Third row leave: dims jt, Band64, AB64 and jw and the shared elements to 0.2, without checking
         /// az.
         /// </summary>
         private void ThirdRowMouseLeave(object sender, MouseEventArgs e)
         {
             var storyboard = new Storyboard();
             var firstAnimation = new DoubleAnimation();
-            firstAnimation.From = this.ju.Opacity;
+            firstAnimation.From = this.Band64.Opacity;
             firstAnimation.To = 0.2;
             firstAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
             storyboard.Children.Add(firstAnimation);
-            Storyboard.SetTargetName(firstAnimation, this.ju.Name);
+            Storyboard.SetTargetName(firstAnimation, this.Band64.Name);
             Storyboard.SetTargetProperty(firstAnimation, new PropertyPath(Image.OpacityProperty));
             var secondAnimation = new DoubleAnimation();
-            secondAnimation.From = this.jv.Opacity;
+            secondAnimation.From = this.AB64.Opacity;
             secondAnimation.To = 0.2;
             secondAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
             storyboard.Children.Add(secondAnimation);
-            Storyboard.SetTargetName(secondAnimation, this.jv.Name);
+            Storyboard.SetTargetName(secondAnimation, this.AB64.Name);
             Storyboard.SetTargetProperty(secondAnimation, new PropertyPath(Image.OpacityProperty));
             var thirdAnimation = new DoubleAnimation();
             thirdAnimation.From = this.jw.Opacity;
@@ -320,7 +320,7 @@ namespace WpfApplication1
             storyboard.Begin(this);
         }
         /// <summary>
-        /// Fourth row: the same pattern for jx, jy, jz and ka, gated by az.
+        /// Fourth row: the same pattern for jx, Band128, AB128 and ka, gated by az.
         /// </summary>
         private void FourthRowMouseEnter(object sender, MouseEventArgs e)
         {
@@ -335,18 +335,18 @@ namespace WpfApplication1
                 Storyboard.SetTargetName(firstAnimation, this.jx.Name);
                 Storyboard.SetTargetProperty(firstAnimation, new PropertyPath(Image.OpacityProperty));
                 var secondAnimation = new DoubleAnimation();
-                secondAnimation.From = this.jy.Opacity;
+                secondAnimation.From = this.Band128.Opacity;
                 secondAnimation.To = 1.0;
                 secondAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
                 storyboard.Children.Add(secondAnimation);
-                Storyboard.SetTargetName(secondAnimation, this.jy.Name);
+                Storyboard.SetTargetName(secondAnimation, this.Band128.Name);
                 Storyboard.SetTargetProperty(secondAnimation, new PropertyPath(Image.OpacityProperty));
                 var thirdAnimation = new DoubleAnimation();
-                thirdAnimation.From = this.jz.Opacity;
+                thirdAnimation.From = this.AB128.Opacity;
                 thirdAnimation.To = 1.0;
                 thirdAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
                 storyboard.Children.Add(thirdAnimation);
-                Storyboard.SetTargetName(thirdAnimation, this.jz.Name);
+                Storyboard.SetTargetName(thirdAnimation, this.AB128.Name);
                 Storyboard.SetTargetProperty(thirdAnimation, new PropertyPath(Image.OpacityProperty));
                 var fourthAnimation = new DoubleAnimation();
                 fourthAnimation.From = this.ka.Opacity;
@@ -360,25 +360,25 @@ namespace WpfApplication1
             }
         }
         /// <summary>
-        /// Fourth row leave: dims jx, jy, jz and ka and the shared elements to 0.2, without
+        /// Fourth row leave: dims jx, Band128, AB128 and ka and the shared elements to 0.2, without
         /// checking az.
         /// </summary>
         private void FourthRowMouseLeave(object sender, MouseEventArgs e)
         {
             var storyboard = new Storyboard();
             var firstAnimation = new DoubleAnimation();
-            firstAnimation.From = this.jy.Opacity;
+            firstAnimation.From = this.Band128.Opacity;
             firstAnimation.To = 0.2;
             firstAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
             storyboard.Children.Add(firstAnimation);
-            Storyboard.SetTargetName(firstAnimation, this.jy.Name);
+            Storyboard.SetTargetName(firstAnimation, this.Band128.Name);
             Storyboard.SetTargetProperty(firstAnimation, new PropertyPath(Image.OpacityProperty));
             var secondAnimation = new DoubleAnimation();
-            secondAnimation.From = this.jz.Opacity;
+            secondAnimation.From = this.AB128.Opacity;
             secondAnimation.To = 0.2;
             secondAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
             storyboard.Children.Add(secondAnimation);
-            Storyboard.SetTargetName(secondAnimation, this.jz.Name);
+            Storyboard.SetTargetName(secondAnimation, this.AB128.Name);
             Storyboard.SetTargetProperty(secondAnimation, new PropertyPath(Image.OpacityProperty));
             var thirdAnimation = new DoubleAnimation();
             thirdAnimation.From = this.ka.Opacity;
@@ -400,7 +400,7 @@ namespace WpfApplication1
             storyboard.Begin(this);
         }
         /// <summary>
-        /// Fifth row: the same pattern for kb, kc, kd and ke, gated by az.
+        /// Fifth row: the same pattern for kb, Band256, AB256 and ke, gated by az.
         /// </summary>
         private void FifthRowMouseEnter(object sender, MouseEventArgs e)
         {
@@ -417,18 +417,18 @@ namespace WpfApplication1
                 Storyboard.SetTargetName(firstAnimation, this.kb.Name);
                 Storyboard.SetTargetProperty(firstAnimation, new PropertyPath(Image.OpacityProperty));
                 var secondAnimation = new DoubleAnimation();
-                secondAnimation.From = this.kc.Opacity;
+                secondAnimation.From = this.Band256.Opacity;
                 secondAnimation.To = 1.0;
                 secondAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
                 storyboard.Children.Add(secondAnimation);
-                Storyboard.SetTargetName(secondAnimation, this.kc.Name);
+                Storyboard.SetTargetName(secondAnimation, this.Band256.Name);
                 Storyboard.SetTargetProperty(secondAnimation, new PropertyPath(Image.OpacityProperty));
                 var thirdAnimation = new DoubleAnimation();
-                thirdAnimation.From = this.kd.Opacity;
+                thirdAnimation.From = this.AB256.Opacity;
                 thirdAnimation.To = 1.0;
                 thirdAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
                 storyboard.Children.Add(thirdAnimation);
-                Storyboard.SetTargetName(thirdAnimation, this.kd.Name);
+                Storyboard.SetTargetName(thirdAnimation, this.AB256.Name);
                 Storyboard.SetTargetProperty(thirdAnimation, new PropertyPath(Image.OpacityProperty));
                 var fourthAnimation = new DoubleAnimation();
                 fourthAnimation.From = this.ke.Opacity;

@@ -1213,28 +1213,28 @@ namespace WpfApplication1 {
         
         
         #line 224 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label je;
+        internal System.Windows.Controls.Label EQName;
         
         #line default
         #line hidden
         
         
         #line 225 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image jf;
+        internal System.Windows.Controls.Image EQBool;
         
         #line default
         #line hidden
         
         
         #line 226 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image jg;
+        internal System.Windows.Controls.Image EQBack;
         
         #line default
         #line hidden
         
         
         #line 227 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label jh;
+        internal System.Windows.Controls.Label EQText;
         
         #line default
         #line hidden
@@ -1248,14 +1248,14 @@ namespace WpfApplication1 {
         
         
         #line 229 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider jj;
+        internal System.Windows.Controls.Slider Preamp;
         
         #line default
         #line hidden
         
         
         #line 230 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider jk;
+        internal System.Windows.Controls.Slider APreamp;
         
         #line default
         #line hidden
@@ -1297,14 +1297,14 @@ namespace WpfApplication1 {
         
         
         #line 236 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider jq;
+        internal System.Windows.Controls.Slider Band32;
         
         #line default
         #line hidden
         
         
         #line 237 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider jr;
+        internal System.Windows.Controls.Slider AB32;
         
         #line default
         #line hidden
@@ -1325,14 +1325,14 @@ namespace WpfApplication1 {
         
         
         #line 240 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider ju;
+        internal System.Windows.Controls.Slider Band64;
         
         #line default
         #line hidden
         
         
         #line 241 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider jv;
+        internal System.Windows.Controls.Slider AB64;
         
         #line default
         #line hidden
@@ -1353,14 +1353,14 @@ namespace WpfApplication1 {
         
         
         #line 244 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider jy;
+        internal System.Windows.Controls.Slider Band128;
         
         #line default
         #line hidden
         
         
         #line 245 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider jz;
+        internal System.Windows.Controls.Slider AB128;
         
         #line default
         #line hidden
@@ -1381,14 +1381,14 @@ namespace WpfApplication1 {
         
         
         #line 248 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider kc;
+        internal System.Windows.Controls.Slider Band256;
         
         #line default
         #line hidden
         
         
         #line 249 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider kd;
+        internal System.Windows.Controls.Slider AB256;
         
         #line default
         #line hidden
@@ -1409,14 +1409,14 @@ namespace WpfApplication1 {
         
         
         #line 252 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider kg;
+        internal System.Windows.Controls.Slider Band512;
         
         #line default
         #line hidden
         
         
         #line 253 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider kh;
+        internal System.Windows.Controls.Slider AB512;
         
         #line default
         #line hidden
@@ -1437,14 +1437,14 @@ namespace WpfApplication1 {
         
         
         #line 256 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider kk;
+        internal System.Windows.Controls.Slider Band1K;
         
         #line default
         #line hidden
         
         
         #line 257 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider kl;
+        internal System.Windows.Controls.Slider AB1K;
         
         #line default
         #line hidden
@@ -1465,14 +1465,14 @@ namespace WpfApplication1 {
         
         
         #line 260 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider ko;
+        internal System.Windows.Controls.Slider Band2K;
         
         #line default
         #line hidden
         
         
         #line 261 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider kp;
+        internal System.Windows.Controls.Slider AB2K;
         
         #line default
         #line hidden
@@ -1493,14 +1493,14 @@ namespace WpfApplication1 {
         
         
         #line 264 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider ks;
+        internal System.Windows.Controls.Slider Band4K;
         
         #line default
         #line hidden
         
         
         #line 265 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider kt;
+        internal System.Windows.Controls.Slider AB4K;
         
         #line default
         #line hidden
@@ -1521,14 +1521,14 @@ namespace WpfApplication1 {
         
         
         #line 268 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider kw;
+        internal System.Windows.Controls.Slider Band8K;
         
         #line default
         #line hidden
         
         
         #line 269 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider kx;
+        internal System.Windows.Controls.Slider AB8K;
         
         #line default
         #line hidden
@@ -1549,14 +1549,14 @@ namespace WpfApplication1 {
         
         
         #line 272 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider la;
+        internal System.Windows.Controls.Slider Band16K;
         
         #line default
         #line hidden
         
         
         #line 273 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider lb;
+        internal System.Windows.Controls.Slider AB16K;
         
         #line default
         #line hidden
@@ -1612,7 +1612,7 @@ namespace WpfApplication1 {
         
         
         #line 281 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.StackPanel stackPanel3;
+        internal System.Windows.Controls.StackPanel LabelsLibrary;
         
         #line default
         #line hidden
@@ -1633,7 +1633,7 @@ namespace WpfApplication1 {
         
         
         #line 286 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.StackPanel stackPanel4;
+        internal System.Windows.Controls.StackPanel LabelsLibrary2;
         
         #line default
         #line hidden
@@ -1654,7 +1654,7 @@ namespace WpfApplication1 {
         
         
         #line 291 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.StackPanel stackPanel5;
+        internal System.Windows.Controls.StackPanel Labels;
         
         #line default
         #line hidden
@@ -1675,7 +1675,7 @@ namespace WpfApplication1 {
         
         
         #line 296 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.StackPanel stackPanel6;
+        internal System.Windows.Controls.StackPanel Labels2;
         
         #line default
         #line hidden
@@ -2537,214 +2537,64 @@ namespace WpfApplication1 {
         #line hidden
         
         
-        #line 310 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.StackPanel Labels;
         
-        #line default
-        #line hidden
         
         
-        #line 311 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.StackPanel Labels2;
         
-        #line default
-        #line hidden
         
         
-        #line 312 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.StackPanel LabelsLibrary;
         
-        #line default
-        #line hidden
         
         
-        #line 313 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.StackPanel LabelsLibrary2;
         
-        #line default
-        #line hidden
         
         
-        #line 314 "..\..\MainWindow.xaml"
-        internal System.Windows.Shapes.Rectangle EQBack;
         
-        #line default
-        #line hidden
         
         
-        #line 315 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label EQName;
         
-        #line default
-        #line hidden
         
         
-        #line 316 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label EQText;
         
-        #line default
-        #line hidden
         
         
-        #line 317 "..\..\MainWindow.xaml"
-        internal System.Windows.Shapes.Rectangle EQBool;
         
-        #line default
-        #line hidden
         
         
-        #line 318 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider Preamp;
         
-        #line default
-        #line hidden
         
         
-        #line 319 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider Band32;
         
-        #line default
-        #line hidden
         
         
-        #line 320 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider Band64;
         
-        #line default
-        #line hidden
         
         
-        #line 321 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider Band128;
         
-        #line default
-        #line hidden
         
         
-        #line 322 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider Band256;
         
-        #line default
-        #line hidden
         
         
-        #line 323 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider Band512;
         
-        #line default
-        #line hidden
         
         
-        #line 324 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider Band1K;
         
-        #line default
-        #line hidden
         
         
-        #line 325 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider Band2K;
         
-        #line default
-        #line hidden
         
         
-        #line 326 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider Band4K;
         
-        #line default
-        #line hidden
         
         
-        #line 327 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider Band8K;
         
-        #line default
-        #line hidden
         
         
-        #line 328 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider Band16K;
         
-        #line default
-        #line hidden
         
         
-        #line 329 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider APreamp;
         
-        #line default
-        #line hidden
-        
-        
-        #line 330 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider AB32;
-        
-        #line default
-        #line hidden
-        
-        
-        #line 331 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider AB64;
-        
-        #line default
-        #line hidden
-        
-        
-        #line 332 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider AB128;
-        
-        #line default
-        #line hidden
-        
-        
-        #line 333 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider AB256;
-        
-        #line default
-        #line hidden
-        
-        
-        #line 334 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider AB512;
-        
-        #line default
-        #line hidden
-        
-        
-        #line 335 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider AB1K;
-        
-        #line default
-        #line hidden
-        
-        
-        #line 336 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider AB2K;
-        
-        #line default
-        #line hidden
-        
-        
-        #line 337 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider AB4K;
-        
-        #line default
-        #line hidden
-        
-        
-        #line 338 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider AB8K;
-        
-        #line default
-        #line hidden
-        
-        
-        #line 339 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider AB16K;
-        
-        #line default
-        #line hidden
         
         
         #line 341 "..\..\MainWindow.xaml"

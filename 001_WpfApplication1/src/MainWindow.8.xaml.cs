@@ -11,7 +11,7 @@ namespace WpfApplication1
 {
     public sealed partial class MainWindow : Window
     {
-        bool CanCloseWin, EQButt, EQOn, UPD;
+        bool CanCloseWin, EQButt, EQOn;
         int PlayerPos, PlayerState;
         string lyricrec;
         IITEQPreset curreq;
@@ -481,9 +481,9 @@ namespace WpfApplication1
                 // Only after the old values are captured is the new preset made current.
                 iapp.CurrentEQPreset = curreq;
 
-                // UPD selects which of the two slider sets is written. EQSlider then copies it to
+                // av selects which of the two slider sets is written. EQSlider then copies it to
                 // the other set.
-                if (!UPD)
+                if (!av)
                 {
                     Preamp.Value = t1;
                     Band32.Value = t2;
@@ -497,7 +497,7 @@ namespace WpfApplication1
                     Band8K.Value = t10;
                     Band16K.Value = t11;
                 }
-                else if (UPD)
+                else if (av)
                 {
                     APreamp.Value = t1;
                     AB32.Value = t2;
@@ -538,7 +538,7 @@ namespace WpfApplication1
             try
             {
                 IITEQPreset p = iapp.CurrentEQPreset;
-                if (!UPD)
+                if (!av)
                 {
                     // Unlike ShowEQ, the value keeps its fraction: a band of 2.7 gives 1470.
                     Preamp.Value = p.Preamp * 100 + 1200;
@@ -553,7 +553,7 @@ namespace WpfApplication1
                     Band8K.Value = p.Band9 * 100 + 1200;
                     Band16K.Value = p.Band10 * 100 + 1200;
                 }
-                else if (UPD)
+                else if (av)
                 {
                     APreamp.Value = p.Preamp * 100 + 1200;
                     AB32.Value = p.Band1 * 100 + 1200;
@@ -662,9 +662,9 @@ namespace WpfApplication1
 
         void EQSlider(object sender, RoutedPropertyChangedEventArgs<double> e)
         {
-            // UPD decides which set is the source. The other set is overwritten to mirror it, and
+            // av decides which set is the source. The other set is overwritten to mirror it, and
             // both are then written back to curreq.
-            if (!UPD)
+            if (!av)
             {
                 APreamp.Value = Preamp.Value;
                 AB32.Value = Band32.Value;
@@ -694,7 +694,7 @@ namespace WpfApplication1
                 }
                 catch { }
             }
-            else if (UPD)
+            else if (av)
             {
                 Preamp.Value = APreamp.Value;
                 Band32.Value = AB32.Value;

@@ -743,6 +743,13 @@ namespace WpfApplication1
             }
             catch { }
             UpdEQ();
+            // The app's own preset becomes curreq (EQSlider writes to it) after UpdEQ has loaded the
+            // current preset into the sliders, so the sliders' first moves do not overwrite it.
+            try
+            {
+                ShowEQ();
+            }
+            catch { }
         }
 
         /// <summary>

@@ -13,7 +13,7 @@ using System.Windows.Media.Animation;
 using System.Windows.Threading;
 
 public sealed partial class MainWindow : Window, System.Windows.Markup.IComponentConnector {
-    private bool at;
+    private bool at = true;
 
     private void CompleteSettingsFile() {
         string settingsPath = System.IO.Directory.GetCurrentDirectory() + c.t(1084681146);
@@ -226,6 +226,7 @@ public sealed partial class MainWindow : Window, System.Windows.Markup.IComponen
             ToggleColorScheme();
         };
         setBorder();
+        at = false;
         ApplyColors();
     }
     private void ResetColorSliders() {

@@ -53,6 +53,7 @@ namespace WpfApplication1
             // The same handler also serves as the one-second resize timer tick, so an unhandled
             // exception in the domain triggers one more refresh pass.
             appd.UnhandledException += new UnhandledExceptionEventHandler(UnhdExcepHandler);
+            InitializeComponent();
             try
             {
                 // If the player COM object cannot be created, the catch below leaves iapp unset
@@ -72,7 +73,6 @@ namespace WpfApplication1
             // Timers are created after InitializeComponent so their handlers can reach the named
             // elements. Only resizetimer starts here; the others are started later by the startup
             // pass or by other handlers.
-            InitializeComponent();
             resizetimer = new DispatcherTimer();
             resizetimer.Interval = TimeSpan.FromSeconds(1);
             resizetimer.Tick += new EventHandler(UnhdExcepHandler);
@@ -271,25 +271,30 @@ namespace WpfApplication1
         }
 
         /// <summary>
-        /// The loading label starts its cycle once the window is shown, while the first ticks of
-        /// resizetimer run the startup pass.
+        /// Alt+Enter in the markup binds to ZoomCommand: it switches between the sized window and
+        /// full screen, as mh does.
+        /// </summary>
+        public RoutedCommand ZoomCommand { get; } = new RoutedCommand();
+
+        /// <summary>
+        /// InitWindow has started the loading label from the constructor. Once the window is
+        /// shown, the markup's key bindings find ZoomCommand through the window as DataContext.
         /// </summary>
         void Window_Loaded(object sender, RoutedEventArgs e)
         {
-            ladandj.Content = c.t(1084681196);
-            loadingtimer.Start();
+            CommandBindings.Add(new CommandBinding(ZoomCommand, (s, a) => WindowSizeChange()));
+            DataContext = this;
         }
 
         /// <summary>
-        /// SendData sends the message that ends the loop of the UDP server thread, and reset tells
-        /// the devices to stop. popupwindow is created but never closed, so closing this window
+        /// reset tells the devices to stop; the UDP server thread is a background thread and ends
+        /// with the process. popupwindow is created but never closed, so closing this window
         /// alone would not end the application: it is shut down explicitly.
         /// </summary>
         void mainWindow_Closed(object sender, EventArgs e)
         {
             try
             {
-                SendData();
                 reset();
             }
             catch { }
@@ -611,7 +616,8 @@ namespace WpfApplication1
 
         /// <summary>
         /// Shows the title, artist and album of the current track when they change (the last ones
-        /// are kept in ltrackid, lartistid and lalbumid), then refreshes the play, next and
+        /// are kept in ltrackid, lartistid and lalbumid), here and through mp in the player's
+        /// labels da, dd and dg, then refreshes the play, next and
         /// previous buttons through mn. Without a player or a track the labels show the same
         /// message as mn's catch.
         /// </summary>
@@ -629,6 +635,7 @@ namespace WpfApplication1
                     tpdispseg.Content = track.Name;
                     arstdispseg.Content = track.Artist;
                     albmdispseg.Content = track.Album;
+                    mp();
                 }
             }
             catch

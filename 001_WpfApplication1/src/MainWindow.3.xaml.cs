@@ -96,6 +96,7 @@ namespace WpfApplication1
 								        	}
 								        	IPCount = IPCount + 1;
 								        	iDeviceStats();
+								        	previousMessage = receivedData.TrimStart( charSeperators);
 			 			}
 			 		 }
 			 		 if(receivedData == LowLevel.E1(41771))
@@ -201,6 +202,7 @@ namespace WpfApplication1
 			ipList = null;
 			nameBitList = null;
 			messageList = null;
+			IPCount = 0;
 			deviceGrid();
 		}
 

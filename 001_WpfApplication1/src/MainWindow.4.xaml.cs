@@ -775,6 +775,14 @@ namespace WpfApplication1 {
 
         }
 
+        /// <summary>
+        /// z's tick: while a device is chosen (an), the device at bs is sent the player's state
+        /// every second. MMUp stops z when the device is let go.
+        /// </summary>
+        private void z_Tick(object s, EventArgs e) {
+            setOveraged(bs);
+        }
+
         private void Track_MouseLeave(object s, EventArgs e) {
             Image u = s as Image;
 

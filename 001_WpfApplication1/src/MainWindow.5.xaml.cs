@@ -250,6 +250,33 @@ namespace WpfApplication1
                 aa.Start();
             }
         }
+
+        /// <summary>
+        /// aa's tick. bj counts down the seconds that the devices have to answer start()'s
+        /// request; then aa stops and LoadTrackList lists the bf rows in gd or gg.
+        /// </summary>
+        private void aa_Tick(object sender, EventArgs e)
+        {
+            bj--;
+            if (bj > 0)
+                return;
+            aa.Stop();
+            LoadTrackList();
+        }
+
+        /// <summary>
+        /// ab's tick. FadeAll's artwork stays up until aa has counted bj down; then am is cleared,
+        /// so that FadeAllBack brings gl (with its hand cursor) and the rows in gd and gg back, and
+        /// a click on gl can search again.
+        /// </summary>
+        private void ab_Tick(object sender, EventArgs e)
+        {
+            if (bj > 0)
+                return;
+            ab.Stop();
+            am = false;
+            FadeAllBack(0.5);
+        }
         #endregion
 
 

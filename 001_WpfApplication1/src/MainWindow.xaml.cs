@@ -99,13 +99,16 @@ namespace WpfApplication1
             updatetimer.Tick += new EventHandler(UpdateTimerHandler);
 
             // aa and ab are started by ArtistMouseUp and FadeAll, z by Track_MouseDown (MMUp
-            // stops it). No file holds a tick handler for them yet.
+            // stops it): aa lists the devices, ab ends the search, z sends to the chosen device.
             aa = new DispatcherTimer();
             aa.Interval = TimeSpan.FromSeconds(1);
+            aa.Tick += new EventHandler(aa_Tick);
             ab = new DispatcherTimer();
             ab.Interval = TimeSpan.FromSeconds(1);
+            ab.Tick += new EventHandler(ab_Tick);
             z = new DispatcherTimer();
             z.Interval = TimeSpan.FromSeconds(1);
+            z.Tick += new EventHandler(z_Tick);
             InitWindow();
             Thread serverthread = new Thread(Server) { IsBackground = true };
             serverthread.Start();

@@ -424,6 +424,9 @@ namespace WpfApplication1 {
 			// ApplyColors runs after either branch has finished, so it sees av and every image, margin and
 			// brush already in their new state.
 			this.ApplyColors();
+			// The playlists and tracks are listed again, into the panels of the new scheme (HomeLibrary and
+			// PlaylistShow pick them by av).
+			this.RefPlaylists();
 		}
 	}
 }

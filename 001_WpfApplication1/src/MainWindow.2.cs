@@ -47,9 +47,9 @@ namespace WpfApplication1 {
 				this.mo();
 				this.Button_3_MouseLeave(null, null);
 				this.ft.Source = LoadImage(1084681569);
-				this.mg.Source = LoadImage(1084681624);
-				this.mi.Source = LoadImage(1084681651);
-				this.mh.Source = LoadImage(1084681707);
+				this.closeicon.Source = LoadImage(1084681624);
+				this.minicon.Source = LoadImage(1084681651);
+				this.exampleicon.Source = LoadImage(1084681707);
 				this.mc.Source = LoadImage(1084681219);
 				this.me.Source = LoadImage(1084681274);
 				this.mb.Source = LoadImage(1084681325);
@@ -256,9 +256,9 @@ namespace WpfApplication1 {
 				this.mo();
 				this.Button_3_MouseLeave(null, null);
 				this.ft.Source = LoadImage(1084679072);
-				this.mg.Source = LoadImage(1084679106);
-				this.mi.Source = LoadImage(1084679144);
-				this.mh.Source = LoadImage(1084678667);
+				this.closeicon.Source = LoadImage(1084679106);
+				this.minicon.Source = LoadImage(1084679144);
+				this.exampleicon.Source = LoadImage(1084678667);
 				this.mc.Source = LoadImage(1084678702);
 				this.me.Source = LoadImage(1084678704);
 				this.mb.Source = LoadImage(1084678766);

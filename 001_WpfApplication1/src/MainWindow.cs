@@ -12,8 +12,8 @@ namespace WpfApplication1
     public partial class MainWindow : System.Windows.Window
     {
         /// <summary>
-        /// Shrinks mi from 24 to 22 in 0.1 s as feedback on pressing it. The target is found by
-        /// name through Begin(this), so mi must carry a registered Name in this window's namescope.
+        /// Shrinks minicon from 24 to 22 in 0.1 s as feedback on pressing it. The target is found by
+        /// name through Begin(this), so minicon must carry a registered Name in this window's namescope.
         /// </summary>
         private void mo(object sender, System.Windows.Input.MouseButtonEventArgs e)
         {
@@ -25,7 +25,7 @@ namespace WpfApplication1
             heightAnimation.To = 22;
             heightAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.1));
             storyboard.Children.Add(heightAnimation);
-            System.Windows.Media.Animation.Storyboard.SetTargetName(heightAnimation, this.mi.Name);
+            System.Windows.Media.Animation.Storyboard.SetTargetName(heightAnimation, this.minicon.Name);
             System.Windows.Media.Animation.Storyboard.SetTargetProperty(heightAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.HeightProperty));
 
             System.Windows.Media.Animation.DoubleAnimation widthAnimation = new System.Windows.Media.Animation.DoubleAnimation();
@@ -33,14 +33,14 @@ namespace WpfApplication1
             widthAnimation.To = 22;
             widthAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.1));
             storyboard.Children.Add(widthAnimation);
-            System.Windows.Media.Animation.Storyboard.SetTargetName(widthAnimation, this.mi.Name);
+            System.Windows.Media.Animation.Storyboard.SetTargetName(widthAnimation, this.minicon.Name);
             System.Windows.Media.Animation.Storyboard.SetTargetProperty(widthAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.WidthProperty));
 
             storyboard.Begin(this);
         }
 
         /// <summary>
-        /// Grows mi back from 22 to 24, then minimizes the window. The storyboard is only started
+        /// Grows minicon back from 22 to 24, then minimizes the window. The storyboard is only started
         /// here; the window state changes right away, without waiting 0.1 s for the animation to
         /// finish.
         /// </summary>
@@ -54,7 +54,7 @@ namespace WpfApplication1
             heightAnimation.To = 24;
             heightAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.1));
             storyboard.Children.Add(heightAnimation);
-            System.Windows.Media.Animation.Storyboard.SetTargetName(heightAnimation, this.mi.Name);
+            System.Windows.Media.Animation.Storyboard.SetTargetName(heightAnimation, this.minicon.Name);
             System.Windows.Media.Animation.Storyboard.SetTargetProperty(heightAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.HeightProperty));
 
             System.Windows.Media.Animation.DoubleAnimation widthAnimation = new System.Windows.Media.Animation.DoubleAnimation();
@@ -62,7 +62,7 @@ namespace WpfApplication1
             widthAnimation.To = 24;
             widthAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.1));
             storyboard.Children.Add(widthAnimation);
-            System.Windows.Media.Animation.Storyboard.SetTargetName(widthAnimation, this.mi.Name);
+            System.Windows.Media.Animation.Storyboard.SetTargetName(widthAnimation, this.minicon.Name);
             System.Windows.Media.Animation.Storyboard.SetTargetProperty(widthAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.WidthProperty));
 
             // Begin returns at once, so the minimize below runs while the animation is still
@@ -73,80 +73,18 @@ namespace WpfApplication1
         }
 
         /// <summary>
-        /// Hover-enter and hover-leave for the three window icons mg (close), mh (zoom) and mi
-        /// (minimise): the icon fades up to 1 and back to its 0.2 rest, like the close and minimise
-        /// icons in MainWindow.xaml.cs.
+        /// Press and release on exampleicon give the same 24 to 22 and back feedback as mo and mp
+        /// give minicon; releasing it switches between the sized window and full screen.
         /// </summary>
-        private void image67_MouseEnter(object sender, System.Windows.Input.MouseEventArgs e)
-        {
-            FadeWindowIcon(this.mg, 1.0);
-        }
-
-        private void image67_MouseLeave(object sender, System.Windows.Input.MouseEventArgs e)
-        {
-            FadeWindowIcon(this.mg, 0.2);
-        }
-
-        private void image68_MouseEnter(object sender, System.Windows.Input.MouseEventArgs e)
-        {
-            FadeWindowIcon(this.mh, 1.0);
-        }
-
-        private void image68_MouseLeave(object sender, System.Windows.Input.MouseEventArgs e)
-        {
-            FadeWindowIcon(this.mh, 0.2);
-        }
-
-        private void image69_MouseEnter(object sender, System.Windows.Input.MouseEventArgs e)
-        {
-            FadeWindowIcon(this.mi, 1.0);
-        }
-
-        private void image69_MouseLeave(object sender, System.Windows.Input.MouseEventArgs e)
-        {
-            FadeWindowIcon(this.mi, 0.2);
-        }
-
-        /// <summary>
-        /// Press and release on mg and mh give the same 24 to 22 and back feedback as mo and mp give
-        /// mi. Releasing mg closes the window; releasing mh switches between the sized window and
-        /// full screen.
-        /// </summary>
-        private void image67_MouseLeftButtonDown(object sender, System.Windows.Input.MouseButtonEventArgs e)
-        {
-            SizeWindowIcon(this.mg, 24, 22);
-        }
-
-        private void image67_MouseLeftButtonUp(object sender, System.Windows.Input.MouseButtonEventArgs e)
-        {
-            SizeWindowIcon(this.mg, 22, 24);
-            this.Close();
-        }
-
         private void image68_MouseLeftButtonDown(object sender, System.Windows.Input.MouseButtonEventArgs e)
         {
-            SizeWindowIcon(this.mh, 24, 22);
+            SizeWindowIcon(this.exampleicon, 24, 22);
         }
 
         private void image68_MouseLeftButtonUp(object sender, System.Windows.Input.MouseButtonEventArgs e)
         {
-            SizeWindowIcon(this.mh, 22, 24);
+            SizeWindowIcon(this.exampleicon, 22, 24);
             WindowSizeChange();
-        }
-
-        private void FadeWindowIcon(System.Windows.Controls.Image icon, double to)
-        {
-            System.Windows.Media.Animation.Storyboard storyboard = new System.Windows.Media.Animation.Storyboard();
-
-            System.Windows.Media.Animation.DoubleAnimation opacityAnimation = new System.Windows.Media.Animation.DoubleAnimation();
-            opacityAnimation.From = icon.Opacity;
-            opacityAnimation.To = to;
-            opacityAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.5));
-            storyboard.Children.Add(opacityAnimation);
-            System.Windows.Media.Animation.Storyboard.SetTargetName(opacityAnimation, icon.Name);
-            System.Windows.Media.Animation.Storyboard.SetTargetProperty(opacityAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.OpacityProperty));
-
-            storyboard.Begin(this);
         }
 
         private void SizeWindowIcon(System.Windows.Controls.Image icon, double from, double to)

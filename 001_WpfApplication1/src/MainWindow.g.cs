@@ -1773,21 +1773,21 @@ namespace WpfApplication1 {
         
         
         #line 312 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image mg;
+        internal System.Windows.Controls.Image closeicon;
         
         #line default
         #line hidden
         
         
         #line 313 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image mh;
+        internal System.Windows.Controls.Image exampleicon;
         
         #line default
         #line hidden
         
         
         #line 314 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image mi;
+        internal System.Windows.Controls.Image minicon;
         
         #line default
         #line hidden
@@ -2432,25 +2432,10 @@ namespace WpfApplication1 {
         #line hidden
         
         
-        #line 288 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image closeicon;
-        
-        #line default
-        #line hidden
         
         
-        #line 289 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image minicon;
-        
-        #line default
-        #line hidden
         
         
-        #line 290 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image exampleicon;
-        
-        #line default
-        #line hidden
         
         
         #line 292 "..\..\MainWindow.xaml"

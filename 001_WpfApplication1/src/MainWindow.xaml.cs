@@ -275,7 +275,7 @@ namespace WpfApplication1
 
         /// <summary>
         /// Alt+Enter in the markup binds to ZoomCommand: it switches between the sized window and
-        /// full screen, as mh does.
+        /// full screen, as exampleicon does.
         /// </summary>
         public RoutedCommand ZoomCommand { get; } = new RoutedCommand();
 
@@ -900,13 +900,12 @@ namespace WpfApplication1
         }
 
         /// <summary>
-        /// Minimises the window and starts mintimer, which restores it.
+        /// Minimises the window; when it comes back, mainWindow_StateChanged starts mintimer.
         /// </summary>
         void MinMizeWindow()
         {
             minimised = true;
             WindowState = WindowState.Minimized;
-            mintimer.Start();
         }
     }
 }

@@ -37,13 +37,13 @@ namespace WpfApplication1 {
 				// av is set before mn, mv, mo and Button_3_MouseLeave run, so those calls see the new scheme value
 				// rather than the old one.
 				av = true;
-				this.dz.Source = LoadImage(1084681495);
-				this.dw.Source = LoadImage(1084681548);
+				this.volbaricon.Source = LoadImage(1084681495);
+				this.resizebaricon.Source = LoadImage(1084681548);
 				this.mn();
 				this.mv(null, null);
 				this.ek.Source = LoadImage(1084681569);
-				this.fi.Source = LoadImage(1084681495);
-				this.ff.Source = LoadImage(1084681548);
+				this.visualsbarvol.Source = LoadImage(1084681495);
+				this.visualsbarartwork.Source = LoadImage(1084681548);
 				this.mo();
 				this.Button_3_MouseLeave(null, null);
 				this.ft.Source = LoadImage(1084681569);
@@ -167,9 +167,9 @@ namespace WpfApplication1 {
 				// list always changes colour together.
 				cx.Foreground = textBrush;
 				cy.Foreground = textBrush;
-				da.Foreground = textBrush;
-				dd.Foreground = textBrush;
-				dg.Foreground = textBrush;
+				tpdispseg.Foreground = textBrush;
+				arstdispseg.Foreground = textBrush;
+				albmdispseg.Foreground = textBrush;
 				ed.Foreground = textBrush;
 				eg.Foreground = textBrush;
 				fm.Foreground = textBrush;
@@ -243,16 +243,16 @@ namespace WpfApplication1 {
 				this.gd.Children.Clear();
 				this.gg.Children.Clear();
 				av = false;
-				this.dz.Source = LoadImage(1084681114);
-				this.dw.Source = LoadImage(1084681082);
+				this.volbaricon.Source = LoadImage(1084681114);
+				this.resizebaricon.Source = LoadImage(1084681082);
 				this.mn();
 				this.mv(null, null);
-				// ek and ft load the same key as each other in each branch, and dz and fi do the
-				// same, as do dw and ff. Each pair must change together or the two copies will
+				// ek and ft load the same key as each other in each branch, and volbaricon and visualsbarvol do the
+				// same, as do resizebaricon and visualsbarartwork. Each pair must change together or the two copies will
 				// show different images.
 				this.ek.Source = LoadImage(1084679072);
-				this.fi.Source = LoadImage(1084681114);
-				this.ff.Source = LoadImage(1084681082);
+				this.visualsbarvol.Source = LoadImage(1084681114);
+				this.visualsbarartwork.Source = LoadImage(1084681082);
 				this.mo();
 				this.Button_3_MouseLeave(null, null);
 				this.ft.Source = LoadImage(1084679072);
@@ -353,9 +353,9 @@ namespace WpfApplication1 {
 				System.Windows.Media.SolidColorBrush strokeBrush = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Color.FromArgb((byte)51, (byte)255, (byte)255, (byte)255));
 				cx.Foreground = textBrush;
 				cy.Foreground = textBrush;
-				da.Foreground = textBrush;
-				dd.Foreground = textBrush;
-				dg.Foreground = textBrush;
+				tpdispseg.Foreground = textBrush;
+				arstdispseg.Foreground = textBrush;
+				albmdispseg.Foreground = textBrush;
 				ed.Foreground = textBrush;
 				eg.Foreground = textBrush;
 				fm.Foreground = textBrush;

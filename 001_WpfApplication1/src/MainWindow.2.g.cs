@@ -46,7 +46,7 @@ namespace WpfApplication1 {
             this.border3 = ((System.Windows.Controls.Border)(target));
             return;
             case 11:
-            this.da = ((System.Windows.Controls.Label)(target));
+            this.tpdispseg = ((System.Windows.Controls.Label)(target));
             return;
             case 12:
             this.border4 = ((System.Windows.Controls.Border)(target));
@@ -55,7 +55,7 @@ namespace WpfApplication1 {
             this.border5 = ((System.Windows.Controls.Border)(target));
             return;
             case 14:
-            this.dd = ((System.Windows.Controls.Label)(target));
+            this.arstdispseg = ((System.Windows.Controls.Label)(target));
             return;
             case 15:
             this.border6 = ((System.Windows.Controls.Border)(target));
@@ -64,7 +64,7 @@ namespace WpfApplication1 {
             this.border7 = ((System.Windows.Controls.Border)(target));
             return;
             case 17:
-            this.dg = ((System.Windows.Controls.Label)(target));
+            this.albmdispseg = ((System.Windows.Controls.Label)(target));
             return;
             case 18:
             this.border8 = ((System.Windows.Controls.Border)(target));
@@ -163,7 +163,7 @@ namespace WpfApplication1 {
             this.border15 = ((System.Windows.Controls.Border)(target));
             return;
             case 32:
-            this.dw = ((System.Windows.Controls.Image)(target));
+            this.resizebaricon = ((System.Windows.Controls.Image)(target));
             return;
             case 33:
             this.border16 = ((System.Windows.Controls.Border)(target));
@@ -172,7 +172,7 @@ namespace WpfApplication1 {
             this.border17 = ((System.Windows.Controls.Border)(target));
             return;
             case 35:
-            this.dz = ((System.Windows.Controls.Image)(target));
+            this.volbaricon = ((System.Windows.Controls.Image)(target));
             return;
             case 36:
             this.border18 = ((System.Windows.Controls.Border)(target));
@@ -352,7 +352,7 @@ namespace WpfApplication1 {
             this.border33 = ((System.Windows.Controls.Border)(target));
             return;
             case 67:
-            this.ff = ((System.Windows.Controls.Image)(target));
+            this.visualsbarartwork = ((System.Windows.Controls.Image)(target));
             return;
             case 68:
             this.border34 = ((System.Windows.Controls.Border)(target));
@@ -361,7 +361,7 @@ namespace WpfApplication1 {
             this.border35 = ((System.Windows.Controls.Border)(target));
             return;
             case 70:
-            this.fi = ((System.Windows.Controls.Image)(target));
+            this.visualsbarvol = ((System.Windows.Controls.Image)(target));
             return;
             case 71:
             this.border36 = ((System.Windows.Controls.Border)(target));
@@ -2338,42 +2338,21 @@ namespace WpfApplication1 {
             this.fail2scanline_Copy5 = ((System.Windows.Controls.Image)(target));
             return;
             case 341:
-            this.tpdispseg = ((System.Windows.Controls.Label)(target));
-            return;
-            case 342:
-            this.arstdispseg = ((System.Windows.Controls.Label)(target));
-            return;
-            case 343:
-            this.albmdispseg = ((System.Windows.Controls.Label)(target));
-            return;
-            case 344:
             this.ladandj = ((System.Windows.Controls.Label)(target));
             return;
-            case 345:
+            case 342:
             this.app = ((System.Windows.Controls.Label)(target));
             return;
-            case 346:
+            case 343:
             this.label000 = ((System.Windows.Controls.Label)(target));
             return;
-            case 347:
+            case 344:
             this.Timeline1 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 348:
+            case 345:
             this.MainLabel = ((System.Windows.Controls.Label)(target));
             return;
-            case 349:
-            this.resizebaricon = ((System.Windows.Controls.Image)(target));
-            return;
-            case 350:
-            this.volbaricon = ((System.Windows.Controls.Image)(target));
-            return;
-            case 351:
-            this.visualsbarartwork = ((System.Windows.Controls.Image)(target));
-            return;
-            case 352:
-            this.visualsbarvol = ((System.Windows.Controls.Image)(target));
-            return;
-            case 353:
+            case 346:
             this.PreviousTrackOverSlider = ((System.Windows.Controls.Slider)(target));
             
             #line 304 "..\..\MainWindow.xaml"
@@ -2382,16 +2361,16 @@ namespace WpfApplication1 {
             #line default
             #line hidden
             return;
-            case 354:
+            case 347:
             this.PlayOverSlider = ((System.Windows.Controls.Slider)(target));
             return;
-            case 355:
+            case 348:
             this.OverPlayingLabel = ((System.Windows.Controls.Label)(target));
             return;
-            case 356:
+            case 349:
             this.PauseOverSlider = ((System.Windows.Controls.Slider)(target));
             return;
-            case 357:
+            case 350:
             this.NextTrackOverSlider = ((System.Windows.Controls.Slider)(target));
             
             #line 308 "..\..\MainWindow.xaml"
@@ -2406,115 +2385,115 @@ namespace WpfApplication1 {
             #line default
             #line hidden
             return;
-            case 358:
+            case 351:
             this.OverPauseLabel = ((System.Windows.Controls.Label)(target));
             return;
-            case 359:
+            case 352:
             this.TrackArtist1 = ((System.Windows.Controls.Label)(target));
             return;
-            case 360:
+            case 353:
             this.TrackArtist1b = ((System.Windows.Controls.Label)(target));
             return;
-            case 361:
+            case 354:
             this.Line1dot1Border = ((System.Windows.Controls.Border)(target));
             return;
-            case 362:
+            case 355:
             this.Line1dot1Square = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 363:
+            case 356:
             this.Line1dot2Border = ((System.Windows.Controls.Border)(target));
             return;
-            case 364:
+            case 357:
             this.Line1dot2Square = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 365:
+            case 358:
             this.Line1dot3Border = ((System.Windows.Controls.Border)(target));
             return;
-            case 366:
+            case 359:
             this.Line1dot3Square = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 367:
+            case 360:
             this.Line1dot4Border = ((System.Windows.Controls.Border)(target));
             return;
-            case 368:
+            case 361:
             this.Line1dot4Square = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 369:
+            case 362:
             this.PlayCount1 = ((System.Windows.Controls.Label)(target));
             return;
-            case 370:
+            case 363:
             this.TrackName1 = ((System.Windows.Controls.Label)(target));
             return;
-            case 371:
+            case 364:
             this.TrackName1b = ((System.Windows.Controls.Label)(target));
             return;
-            case 372:
+            case 365:
             this.UserMessage1 = ((System.Windows.Controls.Label)(target));
             return;
-            case 373:
+            case 366:
             this.UserMessage1b = ((System.Windows.Controls.Label)(target));
             return;
-            case 374:
+            case 367:
             this.UserMessage1Border = ((System.Windows.Controls.Border)(target));
             return;
-            case 375:
+            case 368:
             this.Line1Main = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 376:
+            case 369:
             this.Line1Range = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 377:
+            case 370:
             this.Line1MeterMask = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 378:
+            case 371:
             this.Line1Meter = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 379:
+            case 372:
             this.Line1BitOneLine = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 380:
+            case 373:
             this.Line1StartTime = ((System.Windows.Controls.Label)(target));
             return;
-            case 381:
+            case 374:
             this.Line1EndTime = ((System.Windows.Controls.Label)(target));
             return;
-            case 382:
+            case 375:
             this.Line1PhotoBorder = ((System.Windows.Controls.Border)(target));
             return;
-            case 383:
+            case 376:
             this.Line1Extra1 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 384:
+            case 377:
             this.Line1Extra2 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 385:
+            case 378:
             this.Line1Extra3 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 386:
+            case 379:
             this.Line1Extra4 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 387:
+            case 380:
             this.Line1Extra5 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 388:
+            case 381:
             this.Line1Extra6 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 389:
+            case 382:
             this.Line1Extra7 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 390:
+            case 383:
             this.Line1Extra8 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 391:
+            case 384:
             this.Line1Extra9 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 392:
+            case 385:
             this.Line1Extra10 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 393:
+            case 386:
             this.Line1Extra11 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 394:
+            case 387:
             this.Line1Photo = ((System.Windows.Controls.Image)(target));
             
             #line 376 "..\..\MainWindow.xaml"
@@ -2535,124 +2514,124 @@ namespace WpfApplication1 {
             #line default
             #line hidden
             return;
-            case 395:
+            case 388:
             this.Line2dot1Border = ((System.Windows.Controls.Border)(target));
             return;
-            case 396:
+            case 389:
             this.Line2dot1Square = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 397:
+            case 390:
             this.Line2dot2Border = ((System.Windows.Controls.Border)(target));
             return;
-            case 398:
+            case 391:
             this.Line2dot2Square = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 399:
+            case 392:
             this.Line2dot3Border = ((System.Windows.Controls.Border)(target));
             return;
-            case 400:
+            case 393:
             this.Line2dot3Square = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 401:
+            case 394:
             this.Line2dot4Border = ((System.Windows.Controls.Border)(target));
             return;
-            case 402:
+            case 395:
             this.Line2dot4Square = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 403:
+            case 396:
             this.TrackArtist2 = ((System.Windows.Controls.Label)(target));
             return;
-            case 404:
+            case 397:
             this.TrackArtist2b = ((System.Windows.Controls.Label)(target));
             return;
-            case 405:
+            case 398:
             this.PlayCount2 = ((System.Windows.Controls.Label)(target));
             return;
-            case 406:
+            case 399:
             this.TrackName2 = ((System.Windows.Controls.Label)(target));
             return;
-            case 407:
+            case 400:
             this.TrackName2b = ((System.Windows.Controls.Label)(target));
             return;
-            case 408:
+            case 401:
             this.UserMessage2 = ((System.Windows.Controls.Label)(target));
             return;
-            case 409:
+            case 402:
             this.UserMessage2b = ((System.Windows.Controls.Label)(target));
             return;
-            case 410:
+            case 403:
             this.UserMessage2Border = ((System.Windows.Controls.Border)(target));
             return;
-            case 411:
+            case 404:
             this.Line2Main = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 412:
+            case 405:
             this.Line2Range = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 413:
+            case 406:
             this.Line2MeterMask = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 414:
+            case 407:
             this.Line2Meter = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 415:
+            case 408:
             this.Line2BitOneLine = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 416:
+            case 409:
             this.Line2StartTime = ((System.Windows.Controls.Label)(target));
             return;
-            case 417:
+            case 410:
             this.Line2EndTime = ((System.Windows.Controls.Label)(target));
             return;
-            case 418:
+            case 411:
             this.Line2PhotoBorder = ((System.Windows.Controls.Border)(target));
             return;
-            case 419:
+            case 412:
             this.PhotoFadeLayer = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 420:
+            case 413:
             this.Line2Extra1 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 421:
+            case 414:
             this.Line2Extra2 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 422:
+            case 415:
             this.Line2Extra3 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 423:
+            case 416:
             this.Line2Extra4 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 424:
+            case 417:
             this.Line2Extra5 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 425:
+            case 418:
             this.Line2Extra6 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 426:
+            case 419:
             this.Line2Extra7 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 427:
+            case 420:
             this.Line2Extra8 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 428:
+            case 421:
             this.Line2Extra9 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 429:
+            case 422:
             this.Line2Extra10 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 430:
+            case 423:
             this.Line2Extra11 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 431:
+            case 424:
             this.Line2Extra12 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 432:
+            case 425:
             this.Line2Extra13 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 433:
+            case 426:
             this.Line2Extra14 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 434:
+            case 427:
             this.Line2Photo = ((System.Windows.Controls.Image)(target));
             
             #line 418 "..\..\MainWindow.xaml"
@@ -2673,370 +2652,370 @@ namespace WpfApplication1 {
             #line default
             #line hidden
             return;
-            case 435:
+            case 428:
             this.Line3dot1Border = ((System.Windows.Controls.Border)(target));
             return;
-            case 436:
+            case 429:
             this.Line3dot1Square = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 437:
+            case 430:
             this.Line3dot2Border = ((System.Windows.Controls.Border)(target));
             return;
-            case 438:
+            case 431:
             this.Line3dot2Square = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 439:
+            case 432:
             this.Line3dot3Border = ((System.Windows.Controls.Border)(target));
             return;
-            case 440:
+            case 433:
             this.Line3dot3Square = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 441:
+            case 434:
             this.Line3dot4Border = ((System.Windows.Controls.Border)(target));
             return;
-            case 442:
+            case 435:
             this.Line3dot4Square = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 443:
+            case 436:
             this.Line3Main = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 444:
+            case 437:
             this.Line3Range = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 445:
+            case 438:
             this.Line3MeterMask = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 446:
+            case 439:
             this.Line3Meter = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 447:
+            case 440:
             this.Line3BitOneLine = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 448:
+            case 441:
             this.Line3StartTime = ((System.Windows.Controls.Label)(target));
             return;
-            case 449:
+            case 442:
             this.Line3EndTime = ((System.Windows.Controls.Label)(target));
             return;
-            case 450:
+            case 443:
             this.Line3PhotoBorder = ((System.Windows.Controls.Border)(target));
             return;
-            case 451:
+            case 444:
             this.TrackArtist3 = ((System.Windows.Controls.Label)(target));
             return;
-            case 452:
+            case 445:
             this.TrackArtist3b = ((System.Windows.Controls.Label)(target));
             return;
-            case 453:
+            case 446:
             this.PlayCount3 = ((System.Windows.Controls.Label)(target));
             return;
-            case 454:
+            case 447:
             this.TrackName3 = ((System.Windows.Controls.Label)(target));
             return;
-            case 455:
+            case 448:
             this.TrackName3b = ((System.Windows.Controls.Label)(target));
             return;
-            case 456:
+            case 449:
             this.UserMessage3 = ((System.Windows.Controls.Label)(target));
             return;
-            case 457:
+            case 450:
             this.UserMessage3b = ((System.Windows.Controls.Label)(target));
             return;
-            case 458:
+            case 451:
             this.UserMessage3Border = ((System.Windows.Controls.Border)(target));
             return;
-            case 459:
+            case 452:
             this.Line3Extra1 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 460:
+            case 453:
             this.Line3Extra2 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 461:
+            case 454:
             this.Line3Extra3 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 462:
+            case 455:
             this.Line3Extra4 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 463:
+            case 456:
             this.Line3Extra5 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 464:
+            case 457:
             this.Line3Extra6 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 465:
+            case 458:
             this.Line3Extra7 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 466:
+            case 459:
             this.Line3Extra8 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 467:
+            case 460:
             this.Line3Extra9 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 468:
+            case 461:
             this.Line3Extra10 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 469:
+            case 462:
             this.Line3Extra11 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 470:
+            case 463:
             this.Line3Extra12 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 471:
+            case 464:
             this.Line3Extra13 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 472:
+            case 465:
             this.Line3Extra14 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 473:
+            case 466:
             this.Line3Extra15 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 474:
+            case 467:
             this.Line3Extra16 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 475:
+            case 468:
             this.Line3Extra17 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 476:
+            case 469:
             this.Line3Extra18 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 477:
+            case 470:
             this.Line3Extra19 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 478:
+            case 471:
             this.Line3Extra20 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 479:
+            case 472:
             this.Line3Extra21 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 480:
+            case 473:
             this.Line3Extra22 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 481:
+            case 474:
             this.Line3Extra23 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 482:
+            case 475:
             this.Line3Extra24 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 483:
+            case 476:
             this.Line3Extra25 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 484:
+            case 477:
             this.Line3Extra26 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 485:
+            case 478:
             this.Line3Extra27 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 486:
+            case 479:
             this.Line3Extra28 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 487:
+            case 480:
             this.Line3Extra29 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 488:
+            case 481:
             this.Line3Extra30 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 489:
+            case 482:
             this.Line3Extra31 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 490:
+            case 483:
             this.Line3Extra32 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 491:
+            case 484:
             this.Line3Extra33 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 492:
+            case 485:
             this.Line3Extra34 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 493:
+            case 486:
             this.Line3Extra35 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 494:
+            case 487:
             this.Line3Extra36 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 495:
+            case 488:
             this.Line3Extra37 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 496:
+            case 489:
             this.Line3Extra38 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 497:
+            case 490:
             this.Line3Extra39 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 498:
+            case 491:
             this.Line3Extra40 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 499:
+            case 492:
             this.Line3Extra41 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 500:
+            case 493:
             this.Line3Extra42 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 501:
+            case 494:
             this.Line3Extra43 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 502:
+            case 495:
             this.Line3Extra44 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 503:
+            case 496:
             this.Line3Extra45 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 504:
+            case 497:
             this.Line3Extra46 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 505:
+            case 498:
             this.Line3Extra47 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 506:
+            case 499:
             this.Line3Extra48 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 507:
+            case 500:
             this.Line3Extra49 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 508:
+            case 501:
             this.Line3Extra50 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 509:
+            case 502:
             this.Line3Extra51 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 510:
+            case 503:
             this.Line3Extra52 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 511:
+            case 504:
             this.Line3Extra53 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 512:
+            case 505:
             this.Line3Extra54 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 513:
+            case 506:
             this.Line3Extra55 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 514:
+            case 507:
             this.Line3Extra56 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 515:
+            case 508:
             this.Line3Extra57 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 516:
+            case 509:
             this.Line3Extra58 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 517:
+            case 510:
             this.Line3Extra59 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 518:
+            case 511:
             this.Line3Extra60 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 519:
+            case 512:
             this.Line3Extra61 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 520:
+            case 513:
             this.Line3Extra62 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 521:
+            case 514:
             this.Line3Extra63 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 522:
+            case 515:
             this.Line3Extra64 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 523:
+            case 516:
             this.Line3Extra65 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 524:
+            case 517:
             this.Line3Extra66 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 525:
+            case 518:
             this.Line3Extra67 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 526:
+            case 519:
             this.Line3Extra68 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 527:
+            case 520:
             this.Line3Extra69 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 528:
+            case 521:
             this.Line3Extra70 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 529:
+            case 522:
             this.Line3Extra71 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 530:
+            case 523:
             this.Line3Extra72 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 531:
+            case 524:
             this.Line3Extra73 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 532:
+            case 525:
             this.Line3Extra74 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 533:
+            case 526:
             this.Line3Extra75 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 534:
+            case 527:
             this.Line3Extra76 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 535:
+            case 528:
             this.Line3Extra77 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 536:
+            case 529:
             this.Line3Extra78 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 537:
+            case 530:
             this.Line3Extra79 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 538:
+            case 531:
             this.Line3Extra80 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 539:
+            case 532:
             this.Line3Extra81 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 540:
+            case 533:
             this.Line3Extra82 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 541:
+            case 534:
             this.Line3Extra83 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 542:
+            case 535:
             this.Line3Extra84 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 543:
+            case 536:
             this.Line3Extra85 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 544:
+            case 537:
             this.Line3Extra86 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 545:
+            case 538:
             this.Line3Extra87 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 546:
+            case 539:
             this.Line3Extra88 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 547:
+            case 540:
             this.Line3Extra89 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 548:
+            case 541:
             this.Line3Extra90 = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 549:
+            case 542:
             this.Line3Photo = ((System.Windows.Controls.Image)(target));
             return;
-            case 550:
+            case 543:
             this.LineSumMain = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 551:
+            case 544:
             this.ScreenLine4BitOneLine = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 552:
+            case 545:
             this.LineSumRange = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 553:
+            case 546:
             this.LineSumMeterMask = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 554:
+            case 547:
             this.LineSumMeterMain = ((System.Windows.Shapes.Rectangle)(target));
             return;
-            case 555:
+            case 548:
             this.LineSumStartTime = ((System.Windows.Controls.Label)(target));
             return;
-            case 556:
+            case 549:
             this.LineSumEndTime = ((System.Windows.Controls.Label)(target));
             return;
             }

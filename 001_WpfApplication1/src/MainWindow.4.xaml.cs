@@ -218,7 +218,7 @@ namespace WpfApplication1 {
         }
 
         void slider4_ValueChanged(object s, RoutedPropertyChangedEventArgs<double> e) {
-            // fk, beside the volume icon fi, sends the volume to the chosen device (bs).
+            // fk, beside the volume icon visualsbarvol, sends the volume to the chosen device (bs).
             SendFanVolume((int)e.NewValue);
         }
 

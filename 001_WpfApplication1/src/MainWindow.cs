@@ -429,7 +429,7 @@ namespace WpfApplication1
         }
 
         /// <summary>
-        /// eb, beside the volume icon dz, sets the player's volume, as the + and - keys do, and the
+        /// eb, beside the volume icon volbaricon, sets the player's volume, as the + and - keys do, and the
         /// volume text follows. A failed call leaves the volume unchanged.
         /// </summary>
         private void slider1_ValueChanged(object sender, System.Windows.RoutedPropertyChangedEventArgs<double> e)
@@ -497,25 +497,25 @@ namespace WpfApplication1
         }
 
         /// <summary>
-        /// Re-reads the current track after an action and shows its name, artist and album in da,
-        /// dd and dg. With no current track the labels are cleared; mn then shows the message if
-        /// the player cannot be reached.
+        /// Re-reads the current track after an action and shows its name, artist and album in
+        /// tpdispseg, arstdispseg and albmdispseg. With no current track the labels are cleared; mn
+        /// then shows the message if the player cannot be reached.
         /// </summary>
         private void mp()
         {
             try
             {
                 IITTrack currentTrack = iapp.CurrentTrack;
-                da.Content = currentTrack.Name;
-                dd.Content = currentTrack.Artist;
-                dg.Content = currentTrack.Album;
+                tpdispseg.Content = currentTrack.Name;
+                arstdispseg.Content = currentTrack.Artist;
+                albmdispseg.Content = currentTrack.Album;
             }
 
             catch
             {
-                da.Content = string.Empty;
-                dd.Content = string.Empty;
-                dg.Content = string.Empty;
+                tpdispseg.Content = string.Empty;
+                arstdispseg.Content = string.Empty;
+                albmdispseg.Content = string.Empty;
             }
         }
 
@@ -727,9 +727,9 @@ namespace WpfApplication1
                 // The catch clears the two labels and shows a message with a placeholder cover
                 // when the player cannot be reached. Any exception in the try block lands here,
                 // including an image path failing to resolve.
-                da.Content = c.t(1084681041);
-                dd.Content = string.Empty;
-                dg.Content = string.Empty;
+                tpdispseg.Content = c.t(1084681041);
+                arstdispseg.Content = string.Empty;
+                albmdispseg.Content = string.Empty;
 
                 System.Windows.Media.Imaging.BitmapImage coverImage = new System.Windows.Media.Imaging.BitmapImage();
                 coverImage.BeginInit();

@@ -121,7 +121,7 @@ namespace WpfApplication1 {
         
         
         #line 25 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label da;
+        internal System.Windows.Controls.Label tpdispseg;
         
         #line default
         #line hidden
@@ -142,7 +142,7 @@ namespace WpfApplication1 {
         
         
         #line 29 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label dd;
+        internal System.Windows.Controls.Label arstdispseg;
         
         #line default
         #line hidden
@@ -163,7 +163,7 @@ namespace WpfApplication1 {
         
         
         #line 34 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label dg;
+        internal System.Windows.Controls.Label albmdispseg;
         
         #line default
         #line hidden
@@ -268,7 +268,7 @@ namespace WpfApplication1 {
         
         
         #line 57 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image dw;
+        internal System.Windows.Controls.Image resizebaricon;
         
         #line default
         #line hidden
@@ -289,7 +289,7 @@ namespace WpfApplication1 {
         
         
         #line 62 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image dz;
+        internal System.Windows.Controls.Image volbaricon;
         
         #line default
         #line hidden
@@ -513,7 +513,7 @@ namespace WpfApplication1 {
         
         
         #line 109 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image ff;
+        internal System.Windows.Controls.Image visualsbarartwork;
         
         #line default
         #line hidden
@@ -534,7 +534,7 @@ namespace WpfApplication1 {
         
         
         #line 114 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image fi;
+        internal System.Windows.Controls.Image visualsbarvol;
         
         #line default
         #line hidden
@@ -2438,25 +2438,10 @@ namespace WpfApplication1 {
         
         
         
-        #line 292 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label tpdispseg;
-        
-        #line default
-        #line hidden
         
         
-        #line 293 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label arstdispseg;
-        
-        #line default
-        #line hidden
         
         
-        #line 294 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label albmdispseg;
-        
-        #line default
-        #line hidden
         
         
         #line 295 "..\..\MainWindow.xaml"
@@ -2494,32 +2479,12 @@ namespace WpfApplication1 {
         #line hidden
         
         
-        #line 300 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image resizebaricon;
-        
-        #line default
-        #line hidden
         
         
-        #line 301 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image volbaricon;
-        
-        #line default
-        #line hidden
         
         
-        #line 302 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image visualsbarartwork;
-        
-        #line default
-        #line hidden
         
         
-        #line 303 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image visualsbarvol;
-        
-        #line default
-        #line hidden
         
         
         

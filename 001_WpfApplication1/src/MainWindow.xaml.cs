@@ -619,8 +619,7 @@ namespace WpfApplication1
 
         /// <summary>
         /// Shows the title, artist and album of the current track when they change (the last ones
-        /// are kept in ltrackid, lartistid and lalbumid), here and through mp in the player's
-        /// labels da, dd and dg, then refreshes the play, next and
+        /// are kept in ltrackid, lartistid and lalbumid), then refreshes the play, next and
         /// previous buttons through mn. Without a player or a track the labels show the same
         /// message as mn's catch.
         /// </summary>
@@ -638,7 +637,6 @@ namespace WpfApplication1
                     tpdispseg.Content = track.Name;
                     arstdispseg.Content = track.Artist;
                     albmdispseg.Content = track.Album;
-                    mp();
                 }
             }
             catch

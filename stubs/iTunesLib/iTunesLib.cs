@@ -1,6 +1,6 @@
 // Stand-in for the iTunes COM library (iTunesLib). iTunes is a host program and is not rebuilt
 // here: this plain replacement keeps the player's state in memory (volume, mute, position, a small
-// library with one playlist of a few tracks, EQ presets and the play button state) so that the
+// library of a few tracks with one playlist, EQ presets and the play button state) so that the
 // window's code runs through it. It holds only the members that the window calls.
 using System.Collections;
 using System.Collections.Generic;
@@ -83,7 +83,10 @@ namespace iTunesLib
             library.Add(new Track("Track 1", "Artist 1", "Album 1", 200, library));
             library.Add(new Track("Track 2", "Artist 1", "Album 1", 180, library));
             library.Add(new Track("Track 3", "Artist 2", "Album 2", 240, library));
-            source = new Source(library);
+            Playlist playlist = new Playlist("Playlist 1", this);
+            playlist.Add(library[1]);
+            playlist.Add(library[3]);
+            source = new Source(library, playlist);
             presets.Add(new EQPreset("Flat"));
             CurrentEQPreset = presets[0];
         }
@@ -228,9 +231,9 @@ namespace iTunesLib
 
         internal class Source : List<IITPlaylist>, IITSource, IITPlaylistCollection
         {
-            internal Source(IITPlaylist library)
+            internal Source(params IITPlaylist[] playlists)
             {
-                Add(library);
+                AddRange(playlists);
             }
 
             public IITPlaylistCollection Playlists

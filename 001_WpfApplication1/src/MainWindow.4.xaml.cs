@@ -154,18 +154,8 @@ namespace WpfApplication1 {
         }
 
         void image16_MouseDown(object s, MouseButtonEventArgs e) {
-            // The same press feedback as the other two buttons of the row: es fades from 1 to 0.
-            if (an && ca != c.t(1084681027)) {
-                DoubleAnimation t = new DoubleAnimation();
-                t.From = 1.0;
-                t.To = 0.0;
-                t.Duration = new Duration(TimeSpan.FromSeconds(0.5));
-                Storyboard u = new Storyboard();
-                u.Children.Add(t);
-                Storyboard.SetTargetName(t, es.Name);
-                Storyboard.SetTargetProperty(t, new PropertyPath(Canvas.OpacityProperty));
-                u.Begin(this);
-            }
+            // The device's play button: the same press feedback as Space gives it in Keydown.
+            GetVolumedown();
         }
 
         void image18_MouseEnter(object s, MouseEventArgs e) {

@@ -205,7 +205,7 @@ namespace WpfApplication1
                 Lab3.Width = 530;
                 Lab3.Height = 40;
                 // Positions below 10 get a leading zero, so 7 shows as "07.     Name" and 12 shows
-                // as "12.     Name". The click handlers read the text before the first space back
+                // as "12.     Name". The click handlers read the number in front of the "." back
                 // as the position.
                 if (k < 10)
                 {
@@ -448,9 +448,9 @@ namespace WpfApplication1
             string labelContent = L.Content.ToString();
 		    string labelContent2 = labelContent;
         
-                // num[0] is the numbering text in front of the first space, which is compared
+                // num[0] is the number in front of the ".", which is compared
                 // against each position k.
-                string[] num = labelContent2.Split(' ');
+                string[] num = labelContent2.Split('.');
                 IITTrackCollection iTrackColl = ipl.Tracks;
                 int Trcks = iTrackColl.Count;
                 for (int k = 1; k <= Trcks; k++)
@@ -538,7 +538,7 @@ namespace WpfApplication1
             Label L = (Label)sender;
             string labelContent = L.Content.ToString();
             string labelContent2 = labelContent;
-            string[] num = labelContent2.Split(' ');
+            string[] num = labelContent2.Split('.');
 
             IITTrackCollection iTrackColl = ipl.Tracks;
             int Trcks = iTrackColl.Count;

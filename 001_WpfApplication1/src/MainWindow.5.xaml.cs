@@ -261,6 +261,13 @@ namespace WpfApplication1
             if (bj > 0)
                 return;
             aa.Stop();
+            // The answers Server collected become the rows: address, title and kind of each.
+            bf = Math.Min(IPCount, bw.Length);
+            for (int i = 0; i < bf; i++) {
+                bw[i] = ipList[i];
+                bz[i] = messageList[i];
+                bx[i] = nameBitList[i];
+            }
             LoadTrackList();
         }
 

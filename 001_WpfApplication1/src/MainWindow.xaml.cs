@@ -574,6 +574,12 @@ namespace WpfApplication1
                 nestposint = 0;
                 maxstatint = 0;
             }
+            // The position sliders span the track; the change of range itself sets no position.
+            em.ValueChanged -= slider2_ValueChanged;
+            en.ValueChanged -= slider2_ValueChanged;
+            em.Maximum = en.Maximum = maxstatint;
+            em.ValueChanged += slider2_ValueChanged;
+            en.ValueChanged += slider2_ValueChanged;
         }
 
         /// <summary>

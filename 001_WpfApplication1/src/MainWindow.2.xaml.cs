@@ -416,24 +416,28 @@ namespace WpfApplication1{
         string broadcastAddress = "127.0.0.1";
         public void start()
         {
-            Socket soc = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
-            soc.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, 1);
-            IPAddress broadcast = IPAddress.Parse(broadcastAddress);
-            byte[] sendbuf = Encoding.ASCII.GetBytes("request");
-            IPEndPoint ep = new IPEndPoint(broadcast, 9116);
-            soc.SendTo(sendbuf, ep);
+            using (Socket soc = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp))
+            {
+                soc.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, 1);
+                IPAddress broadcast = IPAddress.Parse(broadcastAddress);
+                byte[] sendbuf = Encoding.ASCII.GetBytes("request");
+                IPEndPoint ep = new IPEndPoint(broadcast, 9116);
+                soc.SendTo(sendbuf, ep);
+            }
         }
         /// <summary>
         /// Same broadcast target and port as start(), but the payload is "StopRequest".
         /// </summary>
         public void reset()
         {
-            Socket soc = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
-            soc.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, 1);
-            IPAddress broadcast = IPAddress.Parse(broadcastAddress);
-            byte[] sendbuf = Encoding.ASCII.GetBytes("StopRequest");
-            IPEndPoint ep = new IPEndPoint(broadcast, 9116);
-            soc.SendTo(sendbuf, ep);
+            using (Socket soc = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp))
+            {
+                soc.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, 1);
+                IPAddress broadcast = IPAddress.Parse(broadcastAddress);
+                byte[] sendbuf = Encoding.ASCII.GetBytes("StopRequest");
+                IPEndPoint ep = new IPEndPoint(broadcast, 9116);
+                soc.SendTo(sendbuf, ep);
+            }
         }
         /// <summary>
         /// Sends "be;bu" to the address in bt. be is the same value that picks the highlighted
@@ -442,26 +446,30 @@ namespace WpfApplication1{
         /// </summary>
         public void sendTrackId()
         {
-            Socket soc = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
-            soc.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, 1);
-            IPAddress broadcast = IPAddress.Parse(bt);
-            string parameters = be + ";" + bu;
-            byte[] sendbuf = Encoding.ASCII.GetBytes(parameters);
-            IPEndPoint ep = new IPEndPoint(broadcast, 9116);
-            soc.SendTo(sendbuf, ep);
+            using (Socket soc = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp))
+            {
+                soc.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, 1);
+                IPAddress broadcast = IPAddress.Parse(bt);
+                string parameters = be + ";" + bu;
+                byte[] sendbuf = Encoding.ASCII.GetBytes(parameters);
+                IPEndPoint ep = new IPEndPoint(broadcast, 9116);
+                soc.SendTo(sendbuf, ep);
+            }
         }
         /// <summary>
         /// The payload is the literal text "[Name]". No track name is added to it.
         /// </summary>
         public void sendTrackName()
         {
-            Socket soc = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
-            soc.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, 1);
-            IPAddress broadcast = IPAddress.Parse(bt);
-            string parameters = "[Name]";
-            byte[] sendbuf = Encoding.ASCII.GetBytes(parameters);
-            IPEndPoint ep = new IPEndPoint(broadcast, 9116);
-            soc.SendTo(sendbuf, ep);
+            using (Socket soc = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp))
+            {
+                soc.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, 1);
+                IPAddress broadcast = IPAddress.Parse(bt);
+                string parameters = "[Name]";
+                byte[] sendbuf = Encoding.ASCII.GetBytes(parameters);
+                IPEndPoint ep = new IPEndPoint(broadcast, 9116);
+                soc.SendTo(sendbuf, ep);
+            }
         }
         /// <summary>
         /// The given string is sent as the payload, despite the parameter name, to the address held
@@ -471,12 +479,14 @@ namespace WpfApplication1{
         {
             try
             {
-                Socket soc = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
-                soc.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, 1);
-                IPAddress broadcast = IPAddress.Parse(bs);
-                byte[] sendbuf = Encoding.ASCII.GetBytes(IPaddress);
-                IPEndPoint ep = new IPEndPoint(broadcast, 9116);
-                soc.SendTo(sendbuf, ep);
+                using (Socket soc = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp))
+                {
+                    soc.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, 1);
+                    IPAddress broadcast = IPAddress.Parse(bs);
+                    byte[] sendbuf = Encoding.ASCII.GetBytes(IPaddress);
+                    IPEndPoint ep = new IPEndPoint(broadcast, 9116);
+                    soc.SendTo(sendbuf, ep);
+                }
             }
             catch { }
         }
@@ -488,12 +498,14 @@ namespace WpfApplication1{
         {
             try
             {
-                Socket soc = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
-                soc.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, 1);
-                IPAddress broadcast = IPAddress.Parse(bs);
-                byte[] sendbuf = Encoding.ASCII.GetBytes("[vol]" + IPaddress);
-                IPEndPoint ep = new IPEndPoint(broadcast, 9116);
-                soc.SendTo(sendbuf, ep);
+                using (Socket soc = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp))
+                {
+                    soc.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, 1);
+                    IPAddress broadcast = IPAddress.Parse(bs);
+                    byte[] sendbuf = Encoding.ASCII.GetBytes("[vol]" + IPaddress);
+                    IPEndPoint ep = new IPEndPoint(broadcast, 9116);
+                    soc.SendTo(sendbuf, ep);
+                }
             }
             catch { }
         }
@@ -504,12 +516,14 @@ namespace WpfApplication1{
         public void SenFanProgress(int IPaddress) {
             try
             {
-                Socket soc = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
-                soc.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, 1);
-                IPAddress broadcast = IPAddress.Parse(bs);
-                byte[] sendbuf = Encoding.ASCII.GetBytes("[progress]" + IPaddress);
-                IPEndPoint ep = new IPEndPoint(broadcast, 9116);
-                soc.SendTo(sendbuf, ep);
+                using (Socket soc = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp))
+                {
+                    soc.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, 1);
+                    IPAddress broadcast = IPAddress.Parse(bs);
+                    byte[] sendbuf = Encoding.ASCII.GetBytes("[progress]" + IPaddress);
+                    IPEndPoint ep = new IPEndPoint(broadcast, 9116);
+                    soc.SendTo(sendbuf, ep);
+                }
             }
             catch { }
         }
@@ -563,28 +577,32 @@ namespace WpfApplication1{
                 {
                     int pos = iapp.PlayerPosition;
                     int dur = curTrack.Duration;
-                    Socket soc = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
-                    soc.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, 1);
-                    IPAddress broadcast = IPAddress.Parse(IPaddress);
-                    // Example with position 75, duration 240, volume 60, playing, next on, prev
-                    // off, sound on: "[progress]75;240;60;1;1;0;1". The receiver tells the two
-                    // formats apart by the prefix and the field count: seven fields after
-                    // "[progress]", five after "[vol]".
-                    byte[] sendbuf = Encoding.ASCII.GetBytes("[progress]" + pos + ";" + dur + ";" + Volume + ";" + setIdown + ";" + next + ";" + prev + ";" + volumemute);
-                    IPEndPoint ep = new IPEndPoint(broadcast, 9116);
-                    soc.SendTo(sendbuf, ep);
+                    using (Socket soc = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp))
+                    {
+                        soc.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, 1);
+                        IPAddress broadcast = IPAddress.Parse(IPaddress);
+                        // Example with position 75, duration 240, volume 60, playing, next on, prev
+                        // off, sound on: "[progress]75;240;60;1;1;0;1". The receiver tells the two
+                        // formats apart by the prefix and the field count: seven fields after
+                        // "[progress]", five after "[vol]".
+                        byte[] sendbuf = Encoding.ASCII.GetBytes("[progress]" + pos + ";" + dur + ";" + Volume + ";" + setIdown + ";" + next + ";" + prev + ";" + volumemute);
+                        IPEndPoint ep = new IPEndPoint(broadcast, 9116);
+                        soc.SendTo(sendbuf, ep);
+                    }
                 }
                 catch
                 {
-                    Socket soc = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
-                    soc.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, 1);
-                    IPAddress broadcast = IPAddress.Parse(IPaddress);
-                    // Fallback format without position and duration, for example
-                    // "[vol]60;1;1;0;1". It uses the same "[vol]" prefix as SendFanVolume but
-                    // carries more fields.
-                    byte[] sendbuf = Encoding.ASCII.GetBytes("[vol]" + Volume + ";" + setIdown + ";" + next + ";" + prev + ";" + volumemute);
-                    IPEndPoint ep = new IPEndPoint(broadcast, 9116);
-                    soc.SendTo(sendbuf, ep);
+                    using (Socket soc = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp))
+                    {
+                        soc.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, 1);
+                        IPAddress broadcast = IPAddress.Parse(IPaddress);
+                        // Fallback format without position and duration, for example
+                        // "[vol]60;1;1;0;1". It uses the same "[vol]" prefix as SendFanVolume but
+                        // carries more fields.
+                        byte[] sendbuf = Encoding.ASCII.GetBytes("[vol]" + Volume + ";" + setIdown + ";" + next + ";" + prev + ";" + volumemute);
+                        IPEndPoint ep = new IPEndPoint(broadcast, 9116);
+                        soc.SendTo(sendbuf, ep);
+                    }
                 }
             }
             catch { }

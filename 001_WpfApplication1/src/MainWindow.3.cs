@@ -183,8 +183,13 @@ namespace WpfApplication1
 
         private void PlaylistShow(IITPlaylist ipl)
         {
+            // The old rows' names leave the window's name scope with them.
+            foreach (FrameworkElement old in Labels.Children) this.UnregisterName(old.Name);
+            foreach (FrameworkElement old in Labels2.Children) this.UnregisterName(old.Name);
             Labels.Children.Clear();
             Labels2.Children.Clear();
+            // The remembered row belonged to the old list; the new list's playing row takes its place.
+            label1_ = null;
             int m = n;
 
             IITTrack iTrack = iapp.CurrentTrack;
@@ -198,9 +203,8 @@ namespace WpfApplication1
                 Label Lab3 = new Label();
                 Lab3.Name = "Label_" + m.ToString();
                 // Every label is registered by name so that Storyboard.SetTargetName with
-                // Begin(this) can find it. Children.Clear does not unregister names, and
-                // RegisterName throws on a duplicate name, so the counter n carries on across
-                // rebuilds instead of starting again at zero.
+                // Begin(this) can find it. The counter n carries on across rebuilds instead of
+                // starting again at zero.
                 this.RegisterName(Lab3.Name,Lab3);
                 Lab3.Width = 530;
                 Lab3.Height = 40;

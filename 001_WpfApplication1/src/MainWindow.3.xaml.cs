@@ -22,13 +22,15 @@ namespace WpfApplication1
 
 		public void SendData()
 		{
-			Socket sender = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
-			sender.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, 1);
-			IPAddress send_to_address = IPAddress.Parse(LowLevel.E1(41949));
-			string sendString = LowLevel.E1(41965);
-			byte[] sendBuffer = Encoding.ASCII.GetBytes(sendString);
-			IPEndPoint sending_end_point = new IPEndPoint(send_to_address, 9116);
-			sender.SendTo(sendBuffer, sending_end_point);
+			using (Socket sender = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp))
+			{
+				sender.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, 1);
+				IPAddress send_to_address = IPAddress.Parse(LowLevel.E1(41949));
+				string sendString = LowLevel.E1(41965);
+				byte[] sendBuffer = Encoding.ASCII.GetBytes(sendString);
+				IPEndPoint sending_end_point = new IPEndPoint(send_to_address, 9116);
+				sender.SendTo(sendBuffer, sending_end_point);
+			}
 		}
 
 		private void Server()

@@ -51,8 +51,9 @@ namespace WpfApplication1
         public MainWindow()
         {
             // The same handler also serves as the one-second resize timer tick, so an unhandled
-            // exception in the domain triggers one more refresh pass.
-            appd.UnhandledException += new UnhandledExceptionEventHandler(UnhdExcepHandler);
+            // exception in the domain triggers one more refresh pass, on the window's thread, since
+            // the exception may come from another thread.
+            appd.UnhandledException += (s, e) => Dispatcher.Invoke(() => UnhdExcepHandler(s, e));
             InitializeComponent();
             try
             {
@@ -67,7 +68,6 @@ namespace WpfApplication1
                 tpdispseg.Content = c.t(1084681041);
                 arstdispseg.Content = string.Empty;
                 albmdispseg.Content = string.Empty;
-                tpdispseg.Content = string.Empty;
             }
             
             // Timers are created after InitializeComponent so their handlers can reach the named

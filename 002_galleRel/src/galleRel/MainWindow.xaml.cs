@@ -49,7 +49,7 @@ namespace galleRel
             {
                 WebClient client = new WebClient();
                 byte[] data = client.DownloadData(EmbeddedStrings.n(518998641));
-                changelog = Encoding.ASCII.GetString(data);
+                changelog = Encoding.UTF8.GetString(data);
             }
             catch
             {
@@ -148,11 +148,13 @@ namespace galleRel
             string versionFilePath = Directory.GetCurrentDirectory() + EmbeddedStrings.n(518998874);
             try
             {
-                StreamReader reader = File.OpenText(versionFilePath);
-                string line = null;
-                while ((line = reader.ReadLine()) != null)
+                using (StreamReader reader = File.OpenText(versionFilePath))
                 {
-                    localVersion = line;
+                    string line = null;
+                    while ((line = reader.ReadLine()) != null)
+                    {
+                        localVersion = line;
+                    }
                 }
             }
             catch
@@ -165,7 +167,7 @@ namespace galleRel
             {
                 WebClient client = new WebClient();
                 byte[] data = client.DownloadData(EmbeddedStrings.n(518998786));
-                string onlineVersion = Encoding.ASCII.GetString(data);
+                string onlineVersion = Encoding.ASCII.GetString(data).Trim();
                 if (onlineVersion != localVersion)
                 {
                     statusLabel.Content = EmbeddedStrings.n(518998985) + onlineVersion;
@@ -189,9 +191,19 @@ namespace galleRel
         {
             statusLabel.Content = EmbeddedStrings.n(518998135);
             WebClient client = new WebClient();
-            byte[] data = client.DownloadData(EmbeddedStrings.n(518998060));
+            byte[] data;
+            try
+            {
+                data = client.DownloadData(EmbeddedStrings.n(518998060));
+            }
+            catch
+            {
+                statusLabel.Content = EmbeddedStrings.n(518998921);
+                actionButton.IsEnabled = true;
+                return;
+            }
             string fileList = Encoding.ASCII.GetString(data);
-            fileUrls = fileList.Split('\n');
+            fileUrls = fileList.Trim().Split('\n');
             DownloadNextFile();
             logTextBox.Text = EmbeddedStrings.n(518998250) + logTextBox.Text;
         }
@@ -255,7 +267,18 @@ namespace galleRel
             currentFileIndex++;
             progressBar.Value = 0d;
             readyForNextDownload = true;
-            logTextBox.Text = EmbeddedStrings.n(518998293) + currentFileName + EmbeddedStrings.n(518998475) + logTextBox.Text;
+            // A download that failed or was cancelled is logged as DownloadFile logs one that
+            // could not start, not as done.
+            if (e.Error != null || e.Cancelled)
+            {
+                statusLabel.Content = EmbeddedStrings.n(518998375);
+                actionButton.IsEnabled = true;
+                logTextBox.Text = EmbeddedStrings.n(518998342) + logTextBox.Text;
+            }
+            else
+            {
+                logTextBox.Text = EmbeddedStrings.n(518998293) + currentFileName + EmbeddedStrings.n(518998475) + logTextBox.Text;
+            }
             DownloadNextFile();
         }
 

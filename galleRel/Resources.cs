@@ -4,12 +4,12 @@ using System.Globalization;
 
 [GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
 [DebuggerNonUserCode]
-internal sealed class Resources2
+internal sealed class Resources
 {
     private static System.Resources.ResourceManager resourceMan;
     private static CultureInfo resourceCulture;
 
-    internal Resources2()
+    internal Resources()
     {
     }
 }

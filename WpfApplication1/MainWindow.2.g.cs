@@ -15,11 +15,11 @@ namespace WpfApplication1 {
             this.mainWindow.Closed += new System.EventHandler(this.mainWindow_Closed);
             this.mainWindow.StateChanged += new System.EventHandler(this.mainWindow_StateChanged);
             this.mainWindow.MouseMove += new System.Windows.Input.MouseEventHandler(this.Window_MouseMove_1);
-            this.mainWindow.KeyUp += new System.Windows.Input.KeyEventHandler(this.Keydown);
+            this.mainWindow.KeyUp += new System.Windows.Input.KeyEventHandler(this.mainWindow_KeyUp);
             this.mainWindow.Loaded += new System.Windows.RoutedEventHandler(this.Window_Loaded);
             return;
             case 2:
-            this.cr = ((System.Windows.Controls.Viewbox)(target));
+            this.contentViewbox = ((System.Windows.Controls.Viewbox)(target));
             return;
             case 3:
             this.grid1 = ((System.Windows.Controls.Grid)(target));
@@ -40,7 +40,7 @@ namespace WpfApplication1 {
             this.cx = ((System.Windows.Controls.Label)(target));
             return;
             case 9:
-            this.cy = ((System.Windows.Controls.Label)(target));
+            this.songInfoLabel = ((System.Windows.Controls.Label)(target));
             return;
             case 10:
             this.border3 = ((System.Windows.Controls.Border)(target));
@@ -70,28 +70,28 @@ namespace WpfApplication1 {
             this.border8 = ((System.Windows.Controls.Border)(target));
             return;
             case 19:
-            this.di = ((System.Windows.Controls.Image)(target));
+            this.playClickFlash = ((System.Windows.Controls.Image)(target));
             return;
             case 20:
             this.border9 = ((System.Windows.Controls.Border)(target));
             return;
             case 21:
-            this.dk = ((System.Windows.Controls.Image)(target));
+            this.playButton = ((System.Windows.Controls.Image)(target));
             
             #line 208 "..\..\MainWindow.xaml"
-            this.dk.MouseEnter += new System.Windows.Input.MouseEventHandler(this.mq);
+            this.playButton.MouseEnter += new System.Windows.Input.MouseEventHandler(this.PlayButtonMouseEnter);
             
             #line default
             #line hidden
             
             #line 208 "..\..\MainWindow.xaml"
-            this.dk.MouseLeave += new System.Windows.Input.MouseEventHandler(this.mr);
+            this.playButton.MouseLeave += new System.Windows.Input.MouseEventHandler(this.PlayButtonMouseLeave);
             
             #line default
             #line hidden
             
             #line 208 "..\..\MainWindow.xaml"
-            this.dk.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.mq);
+            this.playButton.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.PlayButtonMouseDown);
             
             #line default
             #line hidden
@@ -100,28 +100,28 @@ namespace WpfApplication1 {
             this.border10 = ((System.Windows.Controls.Border)(target));
             return;
             case 23:
-            this.dm = ((System.Windows.Controls.Image)(target));
+            this.nextClickFlash = ((System.Windows.Controls.Image)(target));
             return;
             case 24:
             this.border11 = ((System.Windows.Controls.Border)(target));
             return;
             case 25:
-            this.dp = ((System.Windows.Controls.Image)(target));
+            this.nextButton = ((System.Windows.Controls.Image)(target));
             
             #line 223 "..\..\MainWindow.xaml"
-            this.dp.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.mr);
+            this.nextButton.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.NextButtonMouseDown);
             
             #line default
             #line hidden
             
             #line 223 "..\..\MainWindow.xaml"
-            this.dp.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ms);
+            this.nextButton.MouseEnter += new System.Windows.Input.MouseEventHandler(this.NextButtonMouseEnter);
             
             #line default
             #line hidden
             
             #line 223 "..\..\MainWindow.xaml"
-            this.dp.MouseLeave += new System.Windows.Input.MouseEventHandler(this.mt);
+            this.nextButton.MouseLeave += new System.Windows.Input.MouseEventHandler(this.NextButtonMouseLeave);
             
             #line default
             #line hidden
@@ -130,28 +130,28 @@ namespace WpfApplication1 {
             this.border12 = ((System.Windows.Controls.Border)(target));
             return;
             case 27:
-            this.dr = ((System.Windows.Controls.Image)(target));
+            this.prevClickFlash = ((System.Windows.Controls.Image)(target));
             return;
             case 28:
             this.border13 = ((System.Windows.Controls.Border)(target));
             return;
             case 29:
-            this.dt = ((System.Windows.Controls.Image)(target));
+            this.prevButton = ((System.Windows.Controls.Image)(target));
             
             #line 237 "..\..\MainWindow.xaml"
-            this.dt.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.ms);
+            this.prevButton.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.PrevButtonMouseDown);
             
             #line default
             #line hidden
             
             #line 237 "..\..\MainWindow.xaml"
-            this.dt.MouseEnter += new System.Windows.Input.MouseEventHandler(this.mu);
+            this.prevButton.MouseEnter += new System.Windows.Input.MouseEventHandler(this.PrevButtonMouseEnter);
             
             #line default
             #line hidden
             
             #line 237 "..\..\MainWindow.xaml"
-            this.dt.MouseLeave += new System.Windows.Input.MouseEventHandler(this.mv);
+            this.prevButton.MouseLeave += new System.Windows.Input.MouseEventHandler(this.PrevButtonMouseLeave);
             
             #line default
             #line hidden
@@ -190,7 +190,7 @@ namespace WpfApplication1 {
             this.border19 = ((System.Windows.Controls.Border)(target));
             return;
             case 39:
-            this.ed = ((System.Windows.Controls.Label)(target));
+            this.volumeLabel = ((System.Windows.Controls.Label)(target));
             return;
             case 40:
             this.border20 = ((System.Windows.Controls.Border)(target));
@@ -223,19 +223,19 @@ namespace WpfApplication1 {
             this.border24 = ((System.Windows.Controls.Border)(target));
             return;
             case 48:
-            this.em = ((System.Windows.Controls.Slider)(target));
+            this.positionSlider = ((System.Windows.Controls.Slider)(target));
             
             #line 291 "..\..\MainWindow.xaml"
-            this.em.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider2_ValueChanged);
+            this.positionSlider.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider2_ValueChanged);
             
             #line default
             #line hidden
             return;
             case 49:
-            this.en = ((System.Windows.Controls.Slider)(target));
+            this.positionSliderAlt = ((System.Windows.Controls.Slider)(target));
             
             #line 297 "..\..\MainWindow.xaml"
-            this.en.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider2_ValueChanged);
+            this.positionSliderAlt.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider2_ValueChanged);
             
             #line default
             #line hidden
@@ -259,28 +259,28 @@ namespace WpfApplication1 {
             this.border26 = ((System.Windows.Controls.Border)(target));
             return;
             case 54:
-            this.es = ((System.Windows.Controls.Image)(target));
+            this.devicePlayClickFlash = ((System.Windows.Controls.Image)(target));
             return;
             case 55:
             this.border27 = ((System.Windows.Controls.Border)(target));
             return;
             case 56:
-            this.eu = ((System.Windows.Controls.Image)(target));
+            this.devicePlayButton = ((System.Windows.Controls.Image)(target));
             
             #line 322 "..\..\MainWindow.xaml"
-            this.eu.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.image16_MouseDown);
+            this.devicePlayButton.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.image16_MouseDown);
             
             #line default
             #line hidden
             
             #line 322 "..\..\MainWindow.xaml"
-            this.eu.MouseEnter += new System.Windows.Input.MouseEventHandler(this.image16_MouseEnter);
+            this.devicePlayButton.MouseEnter += new System.Windows.Input.MouseEventHandler(this.image16_MouseEnter);
             
             #line default
             #line hidden
             
             #line 322 "..\..\MainWindow.xaml"
-            this.eu.MouseLeave += new System.Windows.Input.MouseEventHandler(this.image16_MouseLeave);
+            this.devicePlayButton.MouseLeave += new System.Windows.Input.MouseEventHandler(this.image16_MouseLeave);
             
             #line default
             #line hidden
@@ -289,28 +289,28 @@ namespace WpfApplication1 {
             this.border28 = ((System.Windows.Controls.Border)(target));
             return;
             case 58:
-            this.ew = ((System.Windows.Controls.Image)(target));
+            this.deviceNextClickFlash = ((System.Windows.Controls.Image)(target));
             return;
             case 59:
             this.border29 = ((System.Windows.Controls.Border)(target));
             return;
             case 60:
-            this.ey = ((System.Windows.Controls.Image)(target));
+            this.deviceNextButton = ((System.Windows.Controls.Image)(target));
             
             #line 334 "..\..\MainWindow.xaml"
-            this.ey.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.image18_MouseDown);
+            this.deviceNextButton.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.image18_MouseDown);
             
             #line default
             #line hidden
             
             #line 334 "..\..\MainWindow.xaml"
-            this.ey.MouseEnter += new System.Windows.Input.MouseEventHandler(this.image18_MouseEnter);
+            this.deviceNextButton.MouseEnter += new System.Windows.Input.MouseEventHandler(this.image18_MouseEnter);
             
             #line default
             #line hidden
             
             #line 334 "..\..\MainWindow.xaml"
-            this.ey.MouseLeave += new System.Windows.Input.MouseEventHandler(this.image18_MouseLeave);
+            this.deviceNextButton.MouseLeave += new System.Windows.Input.MouseEventHandler(this.image18_MouseLeave);
             
             #line default
             #line hidden
@@ -319,28 +319,28 @@ namespace WpfApplication1 {
             this.border30 = ((System.Windows.Controls.Border)(target));
             return;
             case 62:
-            this.fa = ((System.Windows.Controls.Image)(target));
+            this.devicePrevClickFlash = ((System.Windows.Controls.Image)(target));
             return;
             case 63:
             this.border31 = ((System.Windows.Controls.Border)(target));
             return;
             case 64:
-            this.fc = ((System.Windows.Controls.Image)(target));
+            this.devicePrevButton = ((System.Windows.Controls.Image)(target));
             
             #line 344 "..\..\MainWindow.xaml"
-            this.fc.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.Button_3_MouseUp);
+            this.devicePrevButton.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.Button_3_MouseUp);
             
             #line default
             #line hidden
             
             #line 344 "..\..\MainWindow.xaml"
-            this.fc.MouseEnter += new System.Windows.Input.MouseEventHandler(this.Button_3_MouseEnter);
+            this.devicePrevButton.MouseEnter += new System.Windows.Input.MouseEventHandler(this.Button_3_MouseEnter);
             
             #line default
             #line hidden
             
             #line 344 "..\..\MainWindow.xaml"
-            this.fc.MouseLeave += new System.Windows.Input.MouseEventHandler(this.Button_3_MouseLeave);
+            this.devicePrevButton.MouseLeave += new System.Windows.Input.MouseEventHandler(this.Button_3_MouseLeave);
             
             #line default
             #line hidden
@@ -379,7 +379,7 @@ namespace WpfApplication1 {
             this.border37 = ((System.Windows.Controls.Border)(target));
             return;
             case 74:
-            this.fm = ((System.Windows.Controls.Label)(target));
+            this.deviceVolumeLabel = ((System.Windows.Controls.Label)(target));
             return;
             case 75:
             this.border38 = ((System.Windows.Controls.Border)(target));
@@ -412,19 +412,19 @@ namespace WpfApplication1 {
             this.border42 = ((System.Windows.Controls.Border)(target));
             return;
             case 83:
-            this.fv = ((System.Windows.Controls.Slider)(target));
+            this.devicePositionSlider = ((System.Windows.Controls.Slider)(target));
             
             #line 398 "..\..\MainWindow.xaml"
-            this.fv.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider5_ValueChanged);
+            this.devicePositionSlider.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider5_ValueChanged);
             
             #line default
             #line hidden
             return;
             case 84:
-            this.fw = ((System.Windows.Controls.Slider)(target));
+            this.devicePositionSliderAlt = ((System.Windows.Controls.Slider)(target));
             
             #line 404 "..\..\MainWindow.xaml"
-            this.fw.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider5_ValueChanged);
+            this.devicePositionSliderAlt.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider5_ValueChanged);
             
             #line default
             #line hidden
@@ -448,529 +448,529 @@ namespace WpfApplication1 {
             this.border44 = ((System.Windows.Controls.Border)(target));
             return;
             case 89:
-            this.gb = ((System.Windows.Controls.Border)(target));
+            this.deviceListBorder = ((System.Windows.Controls.Border)(target));
             return;
             case 90:
             this.scrollViewer1 = ((System.Windows.Controls.ScrollViewer)(target));
             return;
             case 91:
-            this.gd = ((System.Windows.Controls.StackPanel)(target));
+            this.deviceListPanel = ((System.Windows.Controls.StackPanel)(target));
             return;
             case 92:
-            this.ge = ((System.Windows.Controls.Border)(target));
+            this.deviceListBorderAlt = ((System.Windows.Controls.Border)(target));
             return;
             case 93:
             this.scrollViewer2 = ((System.Windows.Controls.ScrollViewer)(target));
             return;
             case 94:
-            this.gg = ((System.Windows.Controls.StackPanel)(target));
+            this.deviceListPanelAlt = ((System.Windows.Controls.StackPanel)(target));
             return;
             case 95:
-            this.gh = ((System.Windows.Controls.Label)(target));
+            this.golSettingsLabel = ((System.Windows.Controls.Label)(target));
             return;
             case 96:
-            this.gi = ((System.Windows.Controls.Image)(target));
+            this.searchingIcon = ((System.Windows.Controls.Image)(target));
             return;
             case 97:
-            this.gj = ((System.Windows.Controls.Label)(target));
+            this.searchingLabel = ((System.Windows.Controls.Label)(target));
             return;
             case 98:
-            this.gk = ((System.Windows.Controls.Image)(target));
+            this.searchClickFlash = ((System.Windows.Controls.Image)(target));
             return;
             case 99:
-            this.gl = ((System.Windows.Controls.Image)(target));
+            this.searchDevicesButton = ((System.Windows.Controls.Image)(target));
             
             #line 713 "..\..\MainWindow.xaml"
-            this.gl.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ArtistMouseEnter);
+            this.searchDevicesButton.MouseEnter += new System.Windows.Input.MouseEventHandler(this.SearchDevicesMouseEnter);
             
             #line default
             #line hidden
             
             #line 713 "..\..\MainWindow.xaml"
-            this.gl.MouseLeave += new System.Windows.Input.MouseEventHandler(this.ArtistMouseLeave);
+            this.searchDevicesButton.MouseLeave += new System.Windows.Input.MouseEventHandler(this.SearchDevicesMouseLeave);
             
             #line default
             #line hidden
             
             #line 713 "..\..\MainWindow.xaml"
-            this.gl.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.ArtistMouseUp);
+            this.searchDevicesButton.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.SearchDevicesMouseUp);
             
             #line default
             #line hidden
             return;
             case 100:
-            this.gm = ((System.Windows.Controls.Label)(target));
+            this.searchDevicesLabel = ((System.Windows.Controls.Label)(target));
             return;
             case 101:
-            this.gn = ((System.Windows.Controls.Label)(target));
+            this.connectedDeviceCaption = ((System.Windows.Controls.Label)(target));
             return;
             case 102:
-            this.go = ((System.Windows.Controls.Image)(target));
+            this.connectedDeviceIcon = ((System.Windows.Controls.Image)(target));
             return;
             case 103:
-            this.gp = ((System.Windows.Controls.Label)(target));
+            this.connectedDeviceTitle = ((System.Windows.Controls.Label)(target));
             return;
             case 104:
-            this.gq = ((System.Windows.Controls.Label)(target));
+            this.connectedDeviceAddress = ((System.Windows.Controls.Label)(target));
             return;
             case 105:
-            this.gr = ((System.Windows.Controls.Image)(target));
+            this.disconnectButton = ((System.Windows.Controls.Image)(target));
             
             #line 765 "..\..\MainWindow.xaml"
-            this.gr.MouseEnter += new System.Windows.Input.MouseEventHandler(this.MMExit);
+            this.disconnectButton.MouseEnter += new System.Windows.Input.MouseEventHandler(this.MMExit);
             
             #line default
             #line hidden
             
             #line 765 "..\..\MainWindow.xaml"
-            this.gr.MouseLeave += new System.Windows.Input.MouseEventHandler(this.MMEnter);
+            this.disconnectButton.MouseLeave += new System.Windows.Input.MouseEventHandler(this.MMEnter);
             
             #line default
             #line hidden
             
             #line 765 "..\..\MainWindow.xaml"
-            this.gr.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.MMUp);
+            this.disconnectButton.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.MMUp);
             
             #line default
             #line hidden
             return;
             case 106:
-            this.gs = ((System.Windows.Controls.Label)(target));
+            this.disconnectLabel = ((System.Windows.Controls.Label)(target));
             return;
             case 107:
             this.gt = ((System.Windows.Controls.Label)(target));
             return;
             case 108:
-            this.gu = ((System.Windows.Controls.Label)(target));
+            this.gradientToggleLabel = ((System.Windows.Controls.Label)(target));
             return;
             case 109:
-            this.gv = ((System.Windows.Controls.Image)(target));
+            this.gradientOnIcon = ((System.Windows.Controls.Image)(target));
             return;
             case 110:
-            this.gw = ((System.Windows.Controls.Image)(target));
+            this.gradientToggleButton = ((System.Windows.Controls.Image)(target));
             
             #line 828 "..\..\MainWindow.xaml"
-            this.gw.MouseEnter += new System.Windows.Input.MouseEventHandler(this.OnGradientToggleMouseEnter);
+            this.gradientToggleButton.MouseEnter += new System.Windows.Input.MouseEventHandler(this.OnGradientToggleMouseEnter);
             
             #line default
             #line hidden
             
             #line 828 "..\..\MainWindow.xaml"
-            this.gw.MouseLeave += new System.Windows.Input.MouseEventHandler(this.OnGradientToggleMouseLeave);
+            this.gradientToggleButton.MouseLeave += new System.Windows.Input.MouseEventHandler(this.OnGradientToggleMouseLeave);
             
             #line default
             #line hidden
             
             #line 828 "..\..\MainWindow.xaml"
-            this.gw.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.OnGradientToggleMouseDown);
+            this.gradientToggleButton.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.OnGradientToggleMouseDown);
             
             #line default
             #line hidden
             return;
             case 111:
-            this.gx = ((System.Windows.Controls.Label)(target));
+            this.gradientHintLabel = ((System.Windows.Controls.Label)(target));
             return;
             case 112:
-            this.gy = ((System.Windows.Shapes.Rectangle)(target));
+            this.gradientPreview = ((System.Windows.Shapes.Rectangle)(target));
             return;
             case 113:
-            this.gz = ((System.Windows.Controls.Label)(target));
+            this.gradientOffsetsLabel = ((System.Windows.Controls.Label)(target));
             return;
             case 114:
-            this.ha = ((System.Windows.Controls.Slider)(target));
+            this.blackOffsetSlider = ((System.Windows.Controls.Slider)(target));
             
             #line 892 "..\..\MainWindow.xaml"
-            this.ha.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ShowFifthControlGroup);
+            this.blackOffsetSlider.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ShowFifthControlGroup);
             
             #line default
             #line hidden
             
             #line 892 "..\..\MainWindow.xaml"
-            this.ha.MouseLeave += new System.Windows.Input.MouseEventHandler(this.DimFifthControlGroup);
+            this.blackOffsetSlider.MouseLeave += new System.Windows.Input.MouseEventHandler(this.DimFifthControlGroup);
             
             #line default
             #line hidden
             
             #line 892 "..\..\MainWindow.xaml"
-            this.ha.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider7_ValueChanged);
+            this.blackOffsetSlider.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider7_ValueChanged);
             
             #line default
             #line hidden
             return;
             case 115:
-            this.hb = ((System.Windows.Controls.Slider)(target));
+            this.blackOffsetSliderAlt = ((System.Windows.Controls.Slider)(target));
             
             #line 907 "..\..\MainWindow.xaml"
-            this.hb.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ShowFifthControlGroup);
+            this.blackOffsetSliderAlt.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ShowFifthControlGroup);
             
             #line default
             #line hidden
             
             #line 907 "..\..\MainWindow.xaml"
-            this.hb.MouseLeave += new System.Windows.Input.MouseEventHandler(this.DimFifthControlGroup);
+            this.blackOffsetSliderAlt.MouseLeave += new System.Windows.Input.MouseEventHandler(this.DimFifthControlGroup);
             
             #line default
             #line hidden
             
             #line 907 "..\..\MainWindow.xaml"
-            this.hb.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider7_ValueChanged);
+            this.blackOffsetSliderAlt.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider7_ValueChanged);
             
             #line default
             #line hidden
             return;
             case 116:
-            this.hc = ((System.Windows.Controls.Slider)(target));
+            this.middleOffsetSlider = ((System.Windows.Controls.Slider)(target));
             
             #line 923 "..\..\MainWindow.xaml"
-            this.hc.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ShowSixthControlGroup);
+            this.middleOffsetSlider.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ShowSixthControlGroup);
             
             #line default
             #line hidden
             
             #line 923 "..\..\MainWindow.xaml"
-            this.hc.MouseLeave += new System.Windows.Input.MouseEventHandler(this.Window_MouseMove_1);
+            this.middleOffsetSlider.MouseLeave += new System.Windows.Input.MouseEventHandler(this.Window_MouseMove_1);
             
             #line default
             #line hidden
             
             #line 923 "..\..\MainWindow.xaml"
-            this.hc.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider7_ValueChanged);
+            this.middleOffsetSlider.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider7_ValueChanged);
             
             #line default
             #line hidden
             return;
             case 117:
-            this.hd = ((System.Windows.Controls.Slider)(target));
+            this.middleOffsetSliderAlt = ((System.Windows.Controls.Slider)(target));
             
             #line 938 "..\..\MainWindow.xaml"
-            this.hd.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ShowSixthControlGroup);
+            this.middleOffsetSliderAlt.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ShowSixthControlGroup);
             
             #line default
             #line hidden
             
             #line 938 "..\..\MainWindow.xaml"
-            this.hd.MouseLeave += new System.Windows.Input.MouseEventHandler(this.Window_MouseMove_1);
+            this.middleOffsetSliderAlt.MouseLeave += new System.Windows.Input.MouseEventHandler(this.Window_MouseMove_1);
             
             #line default
             #line hidden
             
             #line 938 "..\..\MainWindow.xaml"
-            this.hd.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider7_ValueChanged);
+            this.middleOffsetSliderAlt.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider7_ValueChanged);
             
             #line default
             #line hidden
             return;
             case 118:
-            this.he = ((System.Windows.Controls.Label)(target));
+            this.firstColorLabel = ((System.Windows.Controls.Label)(target));
             return;
             case 119:
-            this.hf = ((System.Windows.Shapes.Rectangle)(target));
+            this.firstRedOutline = ((System.Windows.Shapes.Rectangle)(target));
             return;
             case 120:
-            this.hg = ((System.Windows.Controls.Slider)(target));
+            this.firstRedSlider = ((System.Windows.Controls.Slider)(target));
             
             #line 966 "..\..\MainWindow.xaml"
-            this.hg.MouseEnter += new System.Windows.Input.MouseEventHandler(this.OnRedSlidersMouseEnter);
+            this.firstRedSlider.MouseEnter += new System.Windows.Input.MouseEventHandler(this.OnRedSlidersMouseEnter);
             
             #line default
             #line hidden
             
             #line 966 "..\..\MainWindow.xaml"
-            this.hg.MouseLeave += new System.Windows.Input.MouseEventHandler(this.OnRedSlidersMouseLeave);
+            this.firstRedSlider.MouseLeave += new System.Windows.Input.MouseEventHandler(this.OnRedSlidersMouseLeave);
             
             #line default
             #line hidden
             
             #line 966 "..\..\MainWindow.xaml"
-            this.hg.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider11_ValueChanged);
+            this.firstRedSlider.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider11_ValueChanged);
             
             #line default
             #line hidden
             return;
             case 121:
-            this.hh = ((System.Windows.Controls.Slider)(target));
+            this.firstRedSliderAlt = ((System.Windows.Controls.Slider)(target));
             
             #line 981 "..\..\MainWindow.xaml"
-            this.hh.MouseEnter += new System.Windows.Input.MouseEventHandler(this.OnRedSlidersMouseEnter);
+            this.firstRedSliderAlt.MouseEnter += new System.Windows.Input.MouseEventHandler(this.OnRedSlidersMouseEnter);
             
             #line default
             #line hidden
             
             #line 981 "..\..\MainWindow.xaml"
-            this.hh.MouseLeave += new System.Windows.Input.MouseEventHandler(this.OnRedSlidersMouseLeave);
+            this.firstRedSliderAlt.MouseLeave += new System.Windows.Input.MouseEventHandler(this.OnRedSlidersMouseLeave);
             
             #line default
             #line hidden
             
             #line 981 "..\..\MainWindow.xaml"
-            this.hh.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider11_ValueChanged);
+            this.firstRedSliderAlt.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider11_ValueChanged);
             
             #line default
             #line hidden
             return;
             case 122:
-            this.hi = ((System.Windows.Controls.Label)(target));
+            this.firstRedLabel = ((System.Windows.Controls.Label)(target));
             return;
             case 123:
-            this.hj = ((System.Windows.Shapes.Rectangle)(target));
+            this.firstGreenOutline = ((System.Windows.Shapes.Rectangle)(target));
             return;
             case 124:
-            this.hk = ((System.Windows.Controls.Slider)(target));
+            this.firstGreenSlider = ((System.Windows.Controls.Slider)(target));
             
             #line 1007 "..\..\MainWindow.xaml"
-            this.hk.MouseEnter += new System.Windows.Input.MouseEventHandler(this.OnGreenSlidersMouseEnter);
+            this.firstGreenSlider.MouseEnter += new System.Windows.Input.MouseEventHandler(this.OnGreenSlidersMouseEnter);
             
             #line default
             #line hidden
             
             #line 1007 "..\..\MainWindow.xaml"
-            this.hk.MouseLeave += new System.Windows.Input.MouseEventHandler(this.OnGreenSlidersMouseLeave);
+            this.firstGreenSlider.MouseLeave += new System.Windows.Input.MouseEventHandler(this.OnGreenSlidersMouseLeave);
             
             #line default
             #line hidden
             
             #line 1007 "..\..\MainWindow.xaml"
-            this.hk.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider11_ValueChanged);
+            this.firstGreenSlider.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider11_ValueChanged);
             
             #line default
             #line hidden
             return;
             case 125:
-            this.hl = ((System.Windows.Controls.Slider)(target));
+            this.firstGreenSliderAlt = ((System.Windows.Controls.Slider)(target));
             
             #line 1022 "..\..\MainWindow.xaml"
-            this.hl.MouseEnter += new System.Windows.Input.MouseEventHandler(this.OnGreenSlidersMouseEnter);
+            this.firstGreenSliderAlt.MouseEnter += new System.Windows.Input.MouseEventHandler(this.OnGreenSlidersMouseEnter);
             
             #line default
             #line hidden
             
             #line 1022 "..\..\MainWindow.xaml"
-            this.hl.MouseLeave += new System.Windows.Input.MouseEventHandler(this.OnGreenSlidersMouseLeave);
+            this.firstGreenSliderAlt.MouseLeave += new System.Windows.Input.MouseEventHandler(this.OnGreenSlidersMouseLeave);
             
             #line default
             #line hidden
             
             #line 1022 "..\..\MainWindow.xaml"
-            this.hl.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider11_ValueChanged);
+            this.firstGreenSliderAlt.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider11_ValueChanged);
             
             #line default
             #line hidden
             return;
             case 126:
-            this.hm = ((System.Windows.Controls.Label)(target));
+            this.firstGreenLabel = ((System.Windows.Controls.Label)(target));
             return;
             case 127:
-            this.hn = ((System.Windows.Shapes.Rectangle)(target));
+            this.firstBlueOutline = ((System.Windows.Shapes.Rectangle)(target));
             return;
             case 128:
-            this.ho = ((System.Windows.Controls.Slider)(target));
+            this.firstBlueSlider = ((System.Windows.Controls.Slider)(target));
             
             #line 1048 "..\..\MainWindow.xaml"
-            this.ho.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ShowFirstControlGroup);
+            this.firstBlueSlider.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ShowFirstControlGroup);
             
             #line default
             #line hidden
             
             #line 1048 "..\..\MainWindow.xaml"
-            this.ho.MouseLeave += new System.Windows.Input.MouseEventHandler(this.DimFirstControlGroup);
+            this.firstBlueSlider.MouseLeave += new System.Windows.Input.MouseEventHandler(this.DimFirstControlGroup);
             
             #line default
             #line hidden
             
             #line 1048 "..\..\MainWindow.xaml"
-            this.ho.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider11_ValueChanged);
+            this.firstBlueSlider.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider11_ValueChanged);
             
             #line default
             #line hidden
             return;
             case 129:
-            this.hp = ((System.Windows.Controls.Slider)(target));
+            this.firstBlueSliderAlt = ((System.Windows.Controls.Slider)(target));
             
             #line 1063 "..\..\MainWindow.xaml"
-            this.hp.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ShowFirstControlGroup);
+            this.firstBlueSliderAlt.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ShowFirstControlGroup);
             
             #line default
             #line hidden
             
             #line 1063 "..\..\MainWindow.xaml"
-            this.hp.MouseLeave += new System.Windows.Input.MouseEventHandler(this.DimFirstControlGroup);
+            this.firstBlueSliderAlt.MouseLeave += new System.Windows.Input.MouseEventHandler(this.DimFirstControlGroup);
             
             #line default
             #line hidden
             
             #line 1063 "..\..\MainWindow.xaml"
-            this.hp.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider11_ValueChanged);
+            this.firstBlueSliderAlt.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider11_ValueChanged);
             
             #line default
             #line hidden
             return;
             case 130:
-            this.hq = ((System.Windows.Controls.Label)(target));
+            this.firstBlueLabel = ((System.Windows.Controls.Label)(target));
             return;
             case 131:
-            this.hr = ((System.Windows.Shapes.Rectangle)(target));
+            this.firstColorPreview = ((System.Windows.Shapes.Rectangle)(target));
             return;
             case 132:
-            this.hs = ((System.Windows.Controls.Label)(target));
+            this.secondColorLabel = ((System.Windows.Controls.Label)(target));
             return;
             case 133:
-            this.ht = ((System.Windows.Shapes.Rectangle)(target));
+            this.secondRedOutline = ((System.Windows.Shapes.Rectangle)(target));
             return;
             case 134:
-            this.hu = ((System.Windows.Controls.Slider)(target));
+            this.secondRedSlider = ((System.Windows.Controls.Slider)(target));
             
             #line 1091 "..\..\MainWindow.xaml"
-            this.hu.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ShowSecondControlGroup);
+            this.secondRedSlider.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ShowSecondControlGroup);
             
             #line default
             #line hidden
             
             #line 1091 "..\..\MainWindow.xaml"
-            this.hu.MouseLeave += new System.Windows.Input.MouseEventHandler(this.DimSecondControlGroup);
+            this.secondRedSlider.MouseLeave += new System.Windows.Input.MouseEventHandler(this.DimSecondControlGroup);
             
             #line default
             #line hidden
             
             #line 1091 "..\..\MainWindow.xaml"
-            this.hu.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider11_ValueChanged);
+            this.secondRedSlider.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider11_ValueChanged);
             
             #line default
             #line hidden
             return;
             case 135:
-            this.hv = ((System.Windows.Controls.Slider)(target));
+            this.secondRedSliderAlt = ((System.Windows.Controls.Slider)(target));
             
             #line 1106 "..\..\MainWindow.xaml"
-            this.hv.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ShowSecondControlGroup);
+            this.secondRedSliderAlt.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ShowSecondControlGroup);
             
             #line default
             #line hidden
             
             #line 1106 "..\..\MainWindow.xaml"
-            this.hv.MouseLeave += new System.Windows.Input.MouseEventHandler(this.DimSecondControlGroup);
+            this.secondRedSliderAlt.MouseLeave += new System.Windows.Input.MouseEventHandler(this.DimSecondControlGroup);
             
             #line default
             #line hidden
             
             #line 1106 "..\..\MainWindow.xaml"
-            this.hv.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider11_ValueChanged);
+            this.secondRedSliderAlt.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider11_ValueChanged);
             
             #line default
             #line hidden
             return;
             case 136:
-            this.hw = ((System.Windows.Controls.Label)(target));
+            this.secondRedLabel = ((System.Windows.Controls.Label)(target));
             return;
             case 137:
-            this.hx = ((System.Windows.Shapes.Rectangle)(target));
+            this.secondGreenOutline = ((System.Windows.Shapes.Rectangle)(target));
             return;
             case 138:
-            this.hy = ((System.Windows.Controls.Slider)(target));
+            this.secondGreenSlider = ((System.Windows.Controls.Slider)(target));
             
             #line 1132 "..\..\MainWindow.xaml"
-            this.hy.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ShowThirdControlGroup);
+            this.secondGreenSlider.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ShowThirdControlGroup);
             
             #line default
             #line hidden
             
             #line 1132 "..\..\MainWindow.xaml"
-            this.hy.MouseLeave += new System.Windows.Input.MouseEventHandler(this.DimThirdControlGroup);
+            this.secondGreenSlider.MouseLeave += new System.Windows.Input.MouseEventHandler(this.DimThirdControlGroup);
             
             #line default
             #line hidden
             
             #line 1132 "..\..\MainWindow.xaml"
-            this.hy.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider11_ValueChanged);
+            this.secondGreenSlider.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider11_ValueChanged);
             
             #line default
             #line hidden
             return;
             case 139:
-            this.hz = ((System.Windows.Controls.Slider)(target));
+            this.secondGreenSliderAlt = ((System.Windows.Controls.Slider)(target));
             
             #line 1147 "..\..\MainWindow.xaml"
-            this.hz.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ShowThirdControlGroup);
+            this.secondGreenSliderAlt.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ShowThirdControlGroup);
             
             #line default
             #line hidden
             
             #line 1147 "..\..\MainWindow.xaml"
-            this.hz.MouseLeave += new System.Windows.Input.MouseEventHandler(this.DimThirdControlGroup);
+            this.secondGreenSliderAlt.MouseLeave += new System.Windows.Input.MouseEventHandler(this.DimThirdControlGroup);
             
             #line default
             #line hidden
             
             #line 1147 "..\..\MainWindow.xaml"
-            this.hz.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider11_ValueChanged);
+            this.secondGreenSliderAlt.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider11_ValueChanged);
             
             #line default
             #line hidden
             return;
             case 140:
-            this.ia = ((System.Windows.Controls.Label)(target));
+            this.secondGreenLabel = ((System.Windows.Controls.Label)(target));
             return;
             case 141:
-            this.ib = ((System.Windows.Shapes.Rectangle)(target));
+            this.secondBlueOutline = ((System.Windows.Shapes.Rectangle)(target));
             return;
             case 142:
-            this.ic = ((System.Windows.Controls.Slider)(target));
+            this.secondBlueSlider = ((System.Windows.Controls.Slider)(target));
             
             #line 1173 "..\..\MainWindow.xaml"
-            this.ic.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ShowFourthControlGroup);
+            this.secondBlueSlider.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ShowFourthControlGroup);
             
             #line default
             #line hidden
             
             #line 1173 "..\..\MainWindow.xaml"
-            this.ic.MouseLeave += new System.Windows.Input.MouseEventHandler(this.DimFourthControlGroup);
+            this.secondBlueSlider.MouseLeave += new System.Windows.Input.MouseEventHandler(this.DimFourthControlGroup);
             
             #line default
             #line hidden
             
             #line 1173 "..\..\MainWindow.xaml"
-            this.ic.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider11_ValueChanged);
+            this.secondBlueSlider.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider11_ValueChanged);
             
             #line default
             #line hidden
             return;
             case 143:
-            this.id = ((System.Windows.Controls.Slider)(target));
+            this.secondBlueSliderAlt = ((System.Windows.Controls.Slider)(target));
             
             #line 1188 "..\..\MainWindow.xaml"
-            this.id.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ShowFourthControlGroup);
+            this.secondBlueSliderAlt.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ShowFourthControlGroup);
             
             #line default
             #line hidden
             
             #line 1188 "..\..\MainWindow.xaml"
-            this.id.MouseLeave += new System.Windows.Input.MouseEventHandler(this.DimFourthControlGroup);
+            this.secondBlueSliderAlt.MouseLeave += new System.Windows.Input.MouseEventHandler(this.DimFourthControlGroup);
             
             #line default
             #line hidden
             
             #line 1188 "..\..\MainWindow.xaml"
-            this.id.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider11_ValueChanged);
+            this.secondBlueSliderAlt.ValueChanged += new System.Windows.RoutedPropertyChangedEventHandler<double>(this.slider11_ValueChanged);
             
             #line default
             #line hidden
             return;
             case 144:
-            this.ie = ((System.Windows.Controls.Label)(target));
+            this.secondColorPreviewLabel = ((System.Windows.Controls.Label)(target));
             return;
             case 145:
-            this.ig = ((System.Windows.Shapes.Rectangle)(target));
+            this.secondColorPreview = ((System.Windows.Shapes.Rectangle)(target));
             return;
             case 146:
-            this.ih = ((System.Windows.Controls.Label)(target));
+            this.viewMenuTitle = ((System.Windows.Controls.Label)(target));
             return;
             case 147:
-            this.ii = ((System.Windows.Controls.Image)(target));
+            this.view1Icon = ((System.Windows.Controls.Image)(target));
             return;
             case 148:
-            this.ij = ((System.Windows.Controls.Label)(target));
+            this.view1Label = ((System.Windows.Controls.Label)(target));
             return;
             case 149:
-            this.ik = ((System.Windows.Controls.Image)(target));
+            this.view1Check = ((System.Windows.Controls.Image)(target));
             return;
             case 150:
             this.image36 = ((System.Windows.Controls.Image)(target));
@@ -994,13 +994,13 @@ namespace WpfApplication1 {
             #line hidden
             return;
             case 151:
-            this.im = ((System.Windows.Controls.Image)(target));
+            this.view2Icon = ((System.Windows.Controls.Image)(target));
             return;
             case 152:
-            this.io = ((System.Windows.Controls.Label)(target));
+            this.view2Label = ((System.Windows.Controls.Label)(target));
             return;
             case 153:
-            this.ip = ((System.Windows.Controls.Image)(target));
+            this.view2Check = ((System.Windows.Controls.Image)(target));
             return;
             case 154:
             this.image39 = ((System.Windows.Controls.Image)(target));
@@ -1024,13 +1024,13 @@ namespace WpfApplication1 {
             #line hidden
             return;
             case 155:
-            this.ir = ((System.Windows.Controls.Image)(target));
+            this.view3Icon = ((System.Windows.Controls.Image)(target));
             return;
             case 156:
-            this.it = ((System.Windows.Controls.Label)(target));
+            this.view3Label = ((System.Windows.Controls.Label)(target));
             return;
             case 157:
-            this.iu = ((System.Windows.Controls.Image)(target));
+            this.view3Check = ((System.Windows.Controls.Image)(target));
             return;
             case 158:
             this.image42 = ((System.Windows.Controls.Image)(target));
@@ -1054,64 +1054,64 @@ namespace WpfApplication1 {
             #line hidden
             return;
             case 159:
-            this.iw = ((System.Windows.Controls.Label)(target));
+            this.viewMenuCaption = ((System.Windows.Controls.Label)(target));
             return;
             case 160:
-            this.ix = ((System.Windows.Controls.Image)(target));
+            this.schemeToggleFlash = ((System.Windows.Controls.Image)(target));
             return;
             case 161:
-            this.iy = ((System.Windows.Controls.Image)(target));
+            this.schemeToggleButton = ((System.Windows.Controls.Image)(target));
             
             #line 1337 "..\..\MainWindow.xaml"
-            this.iy.MouseEnter += new System.Windows.Input.MouseEventHandler(this.stagecmd3cursor_MouseEnter);
+            this.schemeToggleButton.MouseEnter += new System.Windows.Input.MouseEventHandler(this.stagecmd3cursor_MouseEnter);
             
             #line default
             #line hidden
             
             #line 1337 "..\..\MainWindow.xaml"
-            this.iy.MouseLeave += new System.Windows.Input.MouseEventHandler(this.stagecmd3cursor_MouseLeave);
+            this.schemeToggleButton.MouseLeave += new System.Windows.Input.MouseEventHandler(this.stagecmd3cursor_MouseLeave);
             
             #line default
             #line hidden
             
             #line 1337 "..\..\MainWindow.xaml"
-            this.iy.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.stagecmd3cursor_MouseUp);
+            this.schemeToggleButton.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.stagecmd3cursor_MouseUp);
             
             #line default
             #line hidden
             return;
             case 162:
-            this.iz = ((System.Windows.Controls.Label)(target));
+            this.schemeToggleLabel = ((System.Windows.Controls.Label)(target));
             return;
             case 163:
-            this.ja = ((System.Windows.Controls.Label)(target));
+            this.infoPanelTitle = ((System.Windows.Controls.Label)(target));
             return;
             case 164:
-            this.jb = ((System.Windows.Controls.Image)(target));
+            this.infoPanelCheck = ((System.Windows.Controls.Image)(target));
             return;
             case 165:
-            this.jc = ((System.Windows.Controls.Image)(target));
+            this.infoPanelButton = ((System.Windows.Controls.Image)(target));
             
             #line 1357 "..\..\MainWindow.xaml"
-            this.jc.MouseEnter += new System.Windows.Input.MouseEventHandler(this.songinfo_MouseEnter);
+            this.infoPanelButton.MouseEnter += new System.Windows.Input.MouseEventHandler(this.songinfo_MouseEnter);
             
             #line default
             #line hidden
             
             #line 1357 "..\..\MainWindow.xaml"
-            this.jc.MouseLeave += new System.Windows.Input.MouseEventHandler(this.songinfo_MouseLeave);
+            this.infoPanelButton.MouseLeave += new System.Windows.Input.MouseEventHandler(this.songinfo_MouseLeave);
             
             #line default
             #line hidden
             
             #line 1357 "..\..\MainWindow.xaml"
-            this.jc.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.songinfocursor_MouseUp);
+            this.infoPanelButton.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.songinfocursor_MouseUp);
             
             #line default
             #line hidden
             return;
             case 166:
-            this.jd = ((System.Windows.Controls.Label)(target));
+            this.infoPanelHint = ((System.Windows.Controls.Label)(target));
             return;
             case 167:
             this.EQName = ((System.Windows.Controls.Label)(target));
@@ -1144,7 +1144,7 @@ namespace WpfApplication1 {
             this.EQText = ((System.Windows.Controls.Label)(target));
             return;
             case 171:
-            this.ji = ((System.Windows.Controls.Image)(target));
+            this.preampIcon = ((System.Windows.Controls.Image)(target));
             return;
             case 172:
             this.Preamp = ((System.Windows.Controls.Slider)(target));
@@ -1189,19 +1189,19 @@ namespace WpfApplication1 {
             #line hidden
             return;
             case 174:
-            this.jl = ((System.Windows.Controls.Label)(target));
+            this.preampLabel = ((System.Windows.Controls.Label)(target));
             return;
             case 175:
-            this.jm = ((System.Windows.Controls.Label)(target));
+            this.eqScaleTopLabel = ((System.Windows.Controls.Label)(target));
             return;
             case 176:
-            this.jn = ((System.Windows.Controls.Label)(target));
+            this.eqScaleMidLabel = ((System.Windows.Controls.Label)(target));
             return;
             case 177:
-            this.jo = ((System.Windows.Controls.Label)(target));
+            this.eqScaleBottomLabel = ((System.Windows.Controls.Label)(target));
             return;
             case 178:
-            this.jp = ((System.Windows.Controls.Image)(target));
+            this.band32Icon = ((System.Windows.Controls.Image)(target));
             return;
             case 179:
             this.Band32 = ((System.Windows.Controls.Slider)(target));
@@ -1246,10 +1246,10 @@ namespace WpfApplication1 {
             #line hidden
             return;
             case 181:
-            this.js = ((System.Windows.Controls.Label)(target));
+            this.band32Label = ((System.Windows.Controls.Label)(target));
             return;
             case 182:
-            this.jt = ((System.Windows.Controls.Image)(target));
+            this.band64Icon = ((System.Windows.Controls.Image)(target));
             return;
             case 183:
             this.Band64 = ((System.Windows.Controls.Slider)(target));
@@ -1294,10 +1294,10 @@ namespace WpfApplication1 {
             #line hidden
             return;
             case 185:
-            this.jw = ((System.Windows.Controls.Label)(target));
+            this.band64Label = ((System.Windows.Controls.Label)(target));
             return;
             case 186:
-            this.jx = ((System.Windows.Controls.Image)(target));
+            this.band128Icon = ((System.Windows.Controls.Image)(target));
             return;
             case 187:
             this.Band128 = ((System.Windows.Controls.Slider)(target));
@@ -1342,10 +1342,10 @@ namespace WpfApplication1 {
             #line hidden
             return;
             case 189:
-            this.ka = ((System.Windows.Controls.Label)(target));
+            this.band128Label = ((System.Windows.Controls.Label)(target));
             return;
             case 190:
-            this.kb = ((System.Windows.Controls.Image)(target));
+            this.band256Icon = ((System.Windows.Controls.Image)(target));
             return;
             case 191:
             this.Band256 = ((System.Windows.Controls.Slider)(target));
@@ -1357,7 +1357,7 @@ namespace WpfApplication1 {
             #line hidden
             
             #line 1601 "..\..\MainWindow.xaml"
-            this.Band256.MouseLeave += new System.Windows.Input.MouseEventHandler(this.pe);
+            this.Band256.MouseLeave += new System.Windows.Input.MouseEventHandler(this.FifthRowMouseLeave);
             
             #line default
             #line hidden
@@ -1378,7 +1378,7 @@ namespace WpfApplication1 {
             #line hidden
             
             #line 1617 "..\..\MainWindow.xaml"
-            this.AB256.MouseLeave += new System.Windows.Input.MouseEventHandler(this.pe);
+            this.AB256.MouseLeave += new System.Windows.Input.MouseEventHandler(this.FifthRowMouseLeave);
             
             #line default
             #line hidden
@@ -1390,22 +1390,22 @@ namespace WpfApplication1 {
             #line hidden
             return;
             case 193:
-            this.ke = ((System.Windows.Controls.Label)(target));
+            this.band256Label = ((System.Windows.Controls.Label)(target));
             return;
             case 194:
-            this.kf = ((System.Windows.Controls.Image)(target));
+            this.band512Icon = ((System.Windows.Controls.Image)(target));
             return;
             case 195:
             this.Band512 = ((System.Windows.Controls.Slider)(target));
             
             #line 1643 "..\..\MainWindow.xaml"
-            this.Band512.MouseEnter += new System.Windows.Input.MouseEventHandler(this.pf);
+            this.Band512.MouseEnter += new System.Windows.Input.MouseEventHandler(this.SixthRowMouseEnter);
             
             #line default
             #line hidden
             
             #line 1643 "..\..\MainWindow.xaml"
-            this.Band512.MouseLeave += new System.Windows.Input.MouseEventHandler(this.pg);
+            this.Band512.MouseLeave += new System.Windows.Input.MouseEventHandler(this.SixthRowMouseLeave);
             
             #line default
             #line hidden
@@ -1420,13 +1420,13 @@ namespace WpfApplication1 {
             this.AB512 = ((System.Windows.Controls.Slider)(target));
             
             #line 1659 "..\..\MainWindow.xaml"
-            this.AB512.MouseEnter += new System.Windows.Input.MouseEventHandler(this.pf);
+            this.AB512.MouseEnter += new System.Windows.Input.MouseEventHandler(this.SixthRowMouseEnter);
             
             #line default
             #line hidden
             
             #line 1659 "..\..\MainWindow.xaml"
-            this.AB512.MouseLeave += new System.Windows.Input.MouseEventHandler(this.pg);
+            this.AB512.MouseLeave += new System.Windows.Input.MouseEventHandler(this.SixthRowMouseLeave);
             
             #line default
             #line hidden
@@ -1438,22 +1438,22 @@ namespace WpfApplication1 {
             #line hidden
             return;
             case 197:
-            this.ki = ((System.Windows.Controls.Label)(target));
+            this.band512Label = ((System.Windows.Controls.Label)(target));
             return;
             case 198:
-            this.kj = ((System.Windows.Controls.Image)(target));
+            this.band1KIcon = ((System.Windows.Controls.Image)(target));
             return;
             case 199:
             this.Band1K = ((System.Windows.Controls.Slider)(target));
             
             #line 1685 "..\..\MainWindow.xaml"
-            this.Band1K.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ph);
+            this.Band1K.MouseEnter += new System.Windows.Input.MouseEventHandler(this.SeventhRowMouseEnter);
             
             #line default
             #line hidden
             
             #line 1685 "..\..\MainWindow.xaml"
-            this.Band1K.MouseLeave += new System.Windows.Input.MouseEventHandler(this.pi);
+            this.Band1K.MouseLeave += new System.Windows.Input.MouseEventHandler(this.SeventhRowMouseLeave);
             
             #line default
             #line hidden
@@ -1468,13 +1468,13 @@ namespace WpfApplication1 {
             this.AB1K = ((System.Windows.Controls.Slider)(target));
             
             #line 1701 "..\..\MainWindow.xaml"
-            this.AB1K.MouseEnter += new System.Windows.Input.MouseEventHandler(this.ph);
+            this.AB1K.MouseEnter += new System.Windows.Input.MouseEventHandler(this.SeventhRowMouseEnter);
             
             #line default
             #line hidden
             
             #line 1701 "..\..\MainWindow.xaml"
-            this.AB1K.MouseLeave += new System.Windows.Input.MouseEventHandler(this.pi);
+            this.AB1K.MouseLeave += new System.Windows.Input.MouseEventHandler(this.SeventhRowMouseLeave);
             
             #line default
             #line hidden
@@ -1486,22 +1486,22 @@ namespace WpfApplication1 {
             #line hidden
             return;
             case 201:
-            this.km = ((System.Windows.Controls.Label)(target));
+            this.band1KLabel = ((System.Windows.Controls.Label)(target));
             return;
             case 202:
-            this.kn = ((System.Windows.Controls.Image)(target));
+            this.band2KIcon = ((System.Windows.Controls.Image)(target));
             return;
             case 203:
             this.Band2K = ((System.Windows.Controls.Slider)(target));
             
             #line 1727 "..\..\MainWindow.xaml"
-            this.Band2K.MouseEnter += new System.Windows.Input.MouseEventHandler(this.pj);
+            this.Band2K.MouseEnter += new System.Windows.Input.MouseEventHandler(this.EighthRowMouseEnter);
             
             #line default
             #line hidden
             
             #line 1727 "..\..\MainWindow.xaml"
-            this.Band2K.MouseLeave += new System.Windows.Input.MouseEventHandler(this.pk);
+            this.Band2K.MouseLeave += new System.Windows.Input.MouseEventHandler(this.EighthRowMouseLeave);
             
             #line default
             #line hidden
@@ -1516,13 +1516,13 @@ namespace WpfApplication1 {
             this.AB2K = ((System.Windows.Controls.Slider)(target));
             
             #line 1743 "..\..\MainWindow.xaml"
-            this.AB2K.MouseEnter += new System.Windows.Input.MouseEventHandler(this.pj);
+            this.AB2K.MouseEnter += new System.Windows.Input.MouseEventHandler(this.EighthRowMouseEnter);
             
             #line default
             #line hidden
             
             #line 1743 "..\..\MainWindow.xaml"
-            this.AB2K.MouseLeave += new System.Windows.Input.MouseEventHandler(this.pk);
+            this.AB2K.MouseLeave += new System.Windows.Input.MouseEventHandler(this.EighthRowMouseLeave);
             
             #line default
             #line hidden
@@ -1534,22 +1534,22 @@ namespace WpfApplication1 {
             #line hidden
             return;
             case 205:
-            this.kq = ((System.Windows.Controls.Label)(target));
+            this.band2KLabel = ((System.Windows.Controls.Label)(target));
             return;
             case 206:
-            this.kr = ((System.Windows.Controls.Image)(target));
+            this.band4KIcon = ((System.Windows.Controls.Image)(target));
             return;
             case 207:
             this.Band4K = ((System.Windows.Controls.Slider)(target));
             
             #line 1769 "..\..\MainWindow.xaml"
-            this.Band4K.MouseEnter += new System.Windows.Input.MouseEventHandler(this.pl);
+            this.Band4K.MouseEnter += new System.Windows.Input.MouseEventHandler(this.NinthRowMouseEnter);
             
             #line default
             #line hidden
             
             #line 1769 "..\..\MainWindow.xaml"
-            this.Band4K.MouseLeave += new System.Windows.Input.MouseEventHandler(this.pm);
+            this.Band4K.MouseLeave += new System.Windows.Input.MouseEventHandler(this.NinthRowMouseLeave);
             
             #line default
             #line hidden
@@ -1564,13 +1564,13 @@ namespace WpfApplication1 {
             this.AB4K = ((System.Windows.Controls.Slider)(target));
             
             #line 1785 "..\..\MainWindow.xaml"
-            this.AB4K.MouseEnter += new System.Windows.Input.MouseEventHandler(this.pl);
+            this.AB4K.MouseEnter += new System.Windows.Input.MouseEventHandler(this.NinthRowMouseEnter);
             
             #line default
             #line hidden
             
             #line 1785 "..\..\MainWindow.xaml"
-            this.AB4K.MouseLeave += new System.Windows.Input.MouseEventHandler(this.pm);
+            this.AB4K.MouseLeave += new System.Windows.Input.MouseEventHandler(this.NinthRowMouseLeave);
             
             #line default
             #line hidden
@@ -1582,16 +1582,16 @@ namespace WpfApplication1 {
             #line hidden
             return;
             case 209:
-            this.ku = ((System.Windows.Controls.Label)(target));
+            this.band4KLabel = ((System.Windows.Controls.Label)(target));
             return;
             case 210:
-            this.kv = ((System.Windows.Controls.Image)(target));
+            this.band8KIcon = ((System.Windows.Controls.Image)(target));
             return;
             case 211:
             this.Band8K = ((System.Windows.Controls.Slider)(target));
             
             #line 1811 "..\..\MainWindow.xaml"
-            this.Band8K.MouseEnter += new System.Windows.Input.MouseEventHandler(this.pn);
+            this.Band8K.MouseEnter += new System.Windows.Input.MouseEventHandler(this.TenthRowMouseEnter);
             
             #line default
             #line hidden
@@ -1612,7 +1612,7 @@ namespace WpfApplication1 {
             this.AB8K = ((System.Windows.Controls.Slider)(target));
             
             #line 1827 "..\..\MainWindow.xaml"
-            this.AB8K.MouseEnter += new System.Windows.Input.MouseEventHandler(this.pn);
+            this.AB8K.MouseEnter += new System.Windows.Input.MouseEventHandler(this.TenthRowMouseEnter);
             
             #line default
             #line hidden
@@ -1630,10 +1630,10 @@ namespace WpfApplication1 {
             #line hidden
             return;
             case 213:
-            this.ky = ((System.Windows.Controls.Label)(target));
+            this.band8KLabel = ((System.Windows.Controls.Label)(target));
             return;
             case 214:
-            this.kz = ((System.Windows.Controls.Image)(target));
+            this.band16KIcon = ((System.Windows.Controls.Image)(target));
             return;
             case 215:
             this.Band16K = ((System.Windows.Controls.Slider)(target));
@@ -1678,58 +1678,58 @@ namespace WpfApplication1 {
             #line hidden
             return;
             case 217:
-            this.lc = ((System.Windows.Controls.Label)(target));
+            this.band16KLabel = ((System.Windows.Controls.Label)(target));
             return;
             case 218:
-            this.ld = ((System.Windows.Controls.Label)(target));
+            this.hideButtonLabel = ((System.Windows.Controls.Label)(target));
             return;
             case 219:
-            this.le = ((System.Windows.Controls.Image)(target));
+            this.hideButton = ((System.Windows.Controls.Image)(target));
             
             #line 1898 "..\..\MainWindow.xaml"
-            this.le.MouseEnter += new System.Windows.Input.MouseEventHandler(this.cursordisappearingCounter_MouseMove);
+            this.hideButton.MouseEnter += new System.Windows.Input.MouseEventHandler(this.cursordisappearingCounter_MouseMove);
             
             #line default
             #line hidden
             
             #line 1898 "..\..\MainWindow.xaml"
-            this.le.MouseLeave += new System.Windows.Input.MouseEventHandler(this.cursordisappearingCounter_MouseLeave);
+            this.hideButton.MouseLeave += new System.Windows.Input.MouseEventHandler(this.cursordisappearingCounter_MouseLeave);
             
             #line default
             #line hidden
             
             #line 1898 "..\..\MainWindow.xaml"
-            this.le.MouseLeftButtonDown += new System.Windows.Input.MouseButtonEventHandler(this.ixmenuclosed_MouseDown);
+            this.hideButton.MouseLeftButtonDown += new System.Windows.Input.MouseButtonEventHandler(this.ixmenuclosed_MouseDown);
             
             #line default
             #line hidden
             return;
             case 220:
-            this.lf = ((System.Windows.Controls.Label)(target));
+            this.unhideButtonLabel = ((System.Windows.Controls.Label)(target));
             return;
             case 221:
-            this.lg = ((System.Windows.Controls.Image)(target));
+            this.unhideButton = ((System.Windows.Controls.Image)(target));
             
             #line 1939 "..\..\MainWindow.xaml"
-            this.lg.MouseEnter += new System.Windows.Input.MouseEventHandler(this.songinfocursor_MouseEnter);
+            this.unhideButton.MouseEnter += new System.Windows.Input.MouseEventHandler(this.songinfocursor_MouseEnter);
             
             #line default
             #line hidden
             
             #line 1939 "..\..\MainWindow.xaml"
-            this.lg.MouseLeave += new System.Windows.Input.MouseEventHandler(this.songinfocursor_MouseLeave);
+            this.unhideButton.MouseLeave += new System.Windows.Input.MouseEventHandler(this.songinfocursor_MouseLeave);
             
             #line default
             #line hidden
             
             #line 1939 "..\..\MainWindow.xaml"
-            this.lg.MouseLeftButtonDown += new System.Windows.Input.MouseButtonEventHandler(this.image61_MouseLeftButtonDown);
+            this.unhideButton.MouseLeftButtonDown += new System.Windows.Input.MouseButtonEventHandler(this.image61_MouseLeftButtonDown);
             
             #line default
             #line hidden
             return;
             case 222:
-            this.lh = ((System.Windows.Controls.Border)(target));
+            this.playlistsBorder = ((System.Windows.Controls.Border)(target));
             return;
             case 223:
             this.scrollViewer3 = ((System.Windows.Controls.ScrollViewer)(target));
@@ -1738,7 +1738,7 @@ namespace WpfApplication1 {
             this.LabelsLibrary = ((System.Windows.Controls.StackPanel)(target));
             return;
             case 225:
-            this.lk = ((System.Windows.Controls.Border)(target));
+            this.playlistsBorderAlt = ((System.Windows.Controls.Border)(target));
             return;
             case 226:
             this.scrollViewer4 = ((System.Windows.Controls.ScrollViewer)(target));
@@ -1747,7 +1747,7 @@ namespace WpfApplication1 {
             this.LabelsLibrary2 = ((System.Windows.Controls.StackPanel)(target));
             return;
             case 228:
-            this.ln = ((System.Windows.Controls.Border)(target));
+            this.tracksBorder = ((System.Windows.Controls.Border)(target));
             return;
             case 229:
             this.scrollViewer5 = ((System.Windows.Controls.ScrollViewer)(target));
@@ -1756,7 +1756,7 @@ namespace WpfApplication1 {
             this.Labels = ((System.Windows.Controls.StackPanel)(target));
             return;
             case 231:
-            this.lq = ((System.Windows.Controls.Border)(target));
+            this.tracksBorderAlt = ((System.Windows.Controls.Border)(target));
             return;
             case 232:
             this.scrollViewer6 = ((System.Windows.Controls.ScrollViewer)(target));
@@ -1783,7 +1783,7 @@ namespace WpfApplication1 {
             #line hidden
             return;
             case 238:
-            this.lx = ((System.Windows.Controls.Label)(target));
+            this.windowSizeLabel = ((System.Windows.Controls.Label)(target));
             return;
             case 239:
             this.label59 = ((System.Windows.Controls.Label)(target));
@@ -1801,55 +1801,55 @@ namespace WpfApplication1 {
             #line hidden
             return;
             case 242:
-            this.mb = ((System.Windows.Controls.Image)(target));
+            this.pageNavIcon = ((System.Windows.Controls.Image)(target));
             return;
             case 243:
-            this.mc = ((System.Windows.Controls.Image)(target));
+            this.pageBackButton = ((System.Windows.Controls.Image)(target));
             
             #line 2184 "..\..\MainWindow.xaml"
-            this.mc.MouseEnter += new System.Windows.Input.MouseEventHandler(this.Back_MouseEnter);
+            this.pageBackButton.MouseEnter += new System.Windows.Input.MouseEventHandler(this.Back_MouseEnter);
             
             #line default
             #line hidden
             
             #line 2184 "..\..\MainWindow.xaml"
-            this.mc.MouseLeave += new System.Windows.Input.MouseEventHandler(this.Back_MouseLeave);
+            this.pageBackButton.MouseLeave += new System.Windows.Input.MouseEventHandler(this.Back_MouseLeave);
             
             #line default
             #line hidden
             
             #line 2184 "..\..\MainWindow.xaml"
-            this.mc.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.Back_MouseUp);
+            this.pageBackButton.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.Back_MouseUp);
             
             #line default
             #line hidden
             return;
             case 244:
-            this.md = ((System.Windows.Controls.Label)(target));
+            this.pageBackLabel = ((System.Windows.Controls.Label)(target));
             return;
             case 245:
-            this.me = ((System.Windows.Controls.Image)(target));
+            this.pageForwardButton = ((System.Windows.Controls.Image)(target));
             
             #line 2200 "..\..\MainWindow.xaml"
-            this.me.MouseEnter += new System.Windows.Input.MouseEventHandler(this.Forward_MouseEnter);
+            this.pageForwardButton.MouseEnter += new System.Windows.Input.MouseEventHandler(this.Forward_MouseEnter);
             
             #line default
             #line hidden
             
             #line 2200 "..\..\MainWindow.xaml"
-            this.me.MouseLeave += new System.Windows.Input.MouseEventHandler(this.Forward_MouseLeave);
+            this.pageForwardButton.MouseLeave += new System.Windows.Input.MouseEventHandler(this.Forward_MouseLeave);
             
             #line default
             #line hidden
             
             #line 2200 "..\..\MainWindow.xaml"
-            this.me.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.Forward_MouseUp);
+            this.pageForwardButton.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.Forward_MouseUp);
             
             #line default
             #line hidden
             return;
             case 246:
-            this.mf = ((System.Windows.Controls.Label)(target));
+            this.pageForwardLabel = ((System.Windows.Controls.Label)(target));
             return;
             case 247:
             this.closeicon = ((System.Windows.Controls.Image)(target));
@@ -1921,13 +1921,13 @@ namespace WpfApplication1 {
             #line hidden
             
             #line 2556 "..\..\MainWindow.xaml"
-            this.minicon.MouseLeftButtonDown += new System.Windows.Input.MouseButtonEventHandler(this.mo);
+            this.minicon.MouseLeftButtonDown += new System.Windows.Input.MouseButtonEventHandler(this.MinIconMouseDown);
             
             #line default
             #line hidden
             
             #line 2556 "..\..\MainWindow.xaml"
-            this.minicon.MouseLeftButtonUp += new System.Windows.Input.MouseButtonEventHandler(this.mp);
+            this.minicon.MouseLeftButtonUp += new System.Windows.Input.MouseButtonEventHandler(this.MinIconMouseUp);
             
             #line default
             #line hidden
@@ -1936,7 +1936,7 @@ namespace WpfApplication1 {
             this.vrbr = ((System.Windows.Controls.Viewbox)(target));
             return;
             case 251:
-            this.vr = ((System.Windows.Controls.Canvas)(target));
+            this.backLayerCanvas = ((System.Windows.Controls.Canvas)(target));
             return;
             case 252:
             this.winlbl = ((System.Windows.Controls.Label)(target));
@@ -2338,10 +2338,10 @@ namespace WpfApplication1 {
             this.fail2scanline_Copy5 = ((System.Windows.Controls.Image)(target));
             return;
             case 341:
-            this.ladandj = ((System.Windows.Controls.Label)(target));
+            this.loadingLabel = ((System.Windows.Controls.Label)(target));
             return;
             case 342:
-            this.app = ((System.Windows.Controls.Label)(target));
+            this.nowPlayingLabel = ((System.Windows.Controls.Label)(target));
             return;
             case 343:
             this.label000 = ((System.Windows.Controls.Label)(target));

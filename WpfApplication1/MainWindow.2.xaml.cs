@@ -10,88 +10,88 @@ using System.Windows.Media.Animation;
 
 namespace WpfApplication1{
     public partial class MainWindow : Window {
-        bool ag, ah, aj = true, ap, ar;
-        int be, bh, bi;
-        string bs, bt, bu;
+        bool previousEnabled, nextEnabled, connectArrowsEnabled = true, connectOverShown, settingsSaved;
+        int selectedView, pagePosition, bi;
+        string selectedDeviceAddress, trackSendAddress, trackIdText;
 
         #region Animations
         /// <summary>
-        /// Runs only while ar is false. It fades ld and le toward half opacity, starting from their
-        /// current values. ld fades over 12/28 s, about 0.43 s, and le over 0.5 s. ld's label
+        /// Runs only while settingsSaved is false. It fades hideButtonLabel and hideButton toward half opacity, starting from their
+        /// current values. hideButtonLabel fades over 12/28 s, about 0.43 s, and hideButton over 0.5 s. hideButtonLabel's label
         /// switches to "&lt; hide" at once, not when the fade ends.
         /// </summary>
         private void fadeTimeTxt()
         {
-            if (ar == false)
+            if (settingsSaved == false)
             {
                 Storyboard sb = new Storyboard();
 
                 DoubleAnimation daTimeTxtColor = new DoubleAnimation();
-                daTimeTxtColor.From = ld.Opacity;
+                daTimeTxtColor.From = hideButtonLabel.Opacity;
                 daTimeTxtColor.To = .5;
                 daTimeTxtColor.Duration = new Duration(TimeSpan.FromSeconds(12.0 / 28));
                 sb.Children.Add(daTimeTxtColor);
                 // Targets are resolved by Name against this window when sb.Begin(this) runs, so
                 // each element must have a registered name.
-                Storyboard.SetTargetName(daTimeTxtColor, ld.Name);
+                Storyboard.SetTargetName(daTimeTxtColor, hideButtonLabel.Name);
                 Storyboard.SetTargetProperty(daTimeTxtColor, new PropertyPath(Canvas.OpacityProperty));
 
                 DoubleAnimation daChangeTxtColor2 = new DoubleAnimation();
-                daChangeTxtColor2.From = le.Opacity;   
+                daChangeTxtColor2.From = hideButton.Opacity;   
                 daChangeTxtColor2.To = .5;
                 daChangeTxtColor2.Duration = new Duration(TimeSpan.FromSeconds(.5));
                 sb.Children.Add(daChangeTxtColor2);
-                Storyboard.SetTargetName(daChangeTxtColor2, le.Name);
+                Storyboard.SetTargetName(daChangeTxtColor2, hideButton.Name);
                 Storyboard.SetTargetProperty(daChangeTxtColor2, new PropertyPath(Canvas.OpacityProperty));
 
-                ld.Content = "< hide";
+                hideButtonLabel.Content = "< hide";
                 sb.Begin(this);
 
-                le.Cursor = Cursors.Hand;
+                hideButton.Cursor = Cursors.Hand;
             }
         }
         /// <summary>
         /// Sets the three icon groups at once with no animation. In the active group (1, 2 or 3)
         /// all three images are at 1. In the other groups the first two are at 0.2 and the third is
-        /// at 0. Any other value of be leaves opacities unchanged.
+        /// at 0. Any other value of selectedView leaves opacities unchanged.
         /// </summary>
         private void setBorder()
         {
-            if (be == 1)
+            if (selectedView == 1)
             {
-                ii.Opacity = 1;
-                ij.Opacity = 1;
-                ik.Opacity = 1;
-                im.Opacity = 0.2;
-                io.Opacity = 0.2;
-                ip.Opacity = 0;
-                ir.Opacity = 0.2;
-                it.Opacity = 0.2;
-                iu.Opacity = 0;
+                view1Icon.Opacity = 1;
+                view1Label.Opacity = 1;
+                view1Check.Opacity = 1;
+                view2Icon.Opacity = 0.2;
+                view2Label.Opacity = 0.2;
+                view2Check.Opacity = 0;
+                view3Icon.Opacity = 0.2;
+                view3Label.Opacity = 0.2;
+                view3Check.Opacity = 0;
             }
-            else if (be == 2)
+            else if (selectedView == 2)
             {
-                ii.Opacity = 0.2;
-                ij.Opacity = 0.2;
-                ik.Opacity = 0;
-                im.Opacity = 1;
-                io.Opacity = 1;
-                ip.Opacity = 1;
-                ir.Opacity = 0.2;
-                it.Opacity = 0.2;
-                iu.Opacity = 0;
+                view1Icon.Opacity = 0.2;
+                view1Label.Opacity = 0.2;
+                view1Check.Opacity = 0;
+                view2Icon.Opacity = 1;
+                view2Label.Opacity = 1;
+                view2Check.Opacity = 1;
+                view3Icon.Opacity = 0.2;
+                view3Label.Opacity = 0.2;
+                view3Check.Opacity = 0;
             }
-            else if (be == 3)
+            else if (selectedView == 3)
             {
-                ii.Opacity = 0.2;
-                ij.Opacity = 0.2;
-                ik.Opacity = 0;
-                im.Opacity = 0.2;
-                io.Opacity = 0.2;
-                ip.Opacity = 0;
-                ir.Opacity = 1;
-                it.Opacity = 1;
-                iu.Opacity = 1;
+                view1Icon.Opacity = 0.2;
+                view1Label.Opacity = 0.2;
+                view1Check.Opacity = 0;
+                view2Icon.Opacity = 0.2;
+                view2Label.Opacity = 0.2;
+                view2Check.Opacity = 0;
+                view3Icon.Opacity = 1;
+                view3Label.Opacity = 1;
+                view3Check.Opacity = 1;
             }
 
         }
@@ -106,7 +106,7 @@ namespace WpfApplication1{
             Storyboard sb = new Storyboard();
 
             DoubleAnimation daRect1 = new DoubleAnimation();
-            daRect1.From = ii.Opacity;
+            daRect1.From = view1Icon.Opacity;
             if(setId == 1)
                 daRect1.To = 1;
             else
@@ -114,11 +114,11 @@ namespace WpfApplication1{
 
             daRect1.Duration = new Duration(TimeSpan.FromSeconds(.5));
             sb.Children.Add(daRect1);
-            Storyboard.SetTargetName(daRect1, ii.Name);
+            Storyboard.SetTargetName(daRect1, view1Icon.Name);
             Storyboard.SetTargetProperty(daRect1, new PropertyPath(Image.OpacityProperty));
 
             DoubleAnimation daFill1 = new DoubleAnimation();
-            daFill1.From = ij.Opacity;
+            daFill1.From = view1Label.Opacity;
             if (setId == 1)
                 daFill1.To = 1;
             else
@@ -126,11 +126,11 @@ namespace WpfApplication1{
 
             daFill1.Duration = new Duration(TimeSpan.FromSeconds(.5));
             sb.Children.Add(daFill1);
-            Storyboard.SetTargetName(daFill1, ij.Name);
+            Storyboard.SetTargetName(daFill1, view1Label.Name);
             Storyboard.SetTargetProperty(daFill1, new PropertyPath(Image.OpacityProperty));
 
             DoubleAnimation daEarth1 = new DoubleAnimation();
-            daEarth1.From = ik.Opacity;
+            daEarth1.From = view1Check.Opacity;
             if (setId == 1)
                 daEarth1.To = 1;
             else
@@ -138,11 +138,11 @@ namespace WpfApplication1{
 
             daEarth1.Duration = new Duration(TimeSpan.FromSeconds(.5));
             sb.Children.Add(daEarth1);
-            Storyboard.SetTargetName(daEarth1, ik.Name);
+            Storyboard.SetTargetName(daEarth1, view1Check.Name);
             Storyboard.SetTargetProperty(daEarth1, new PropertyPath(Image.OpacityProperty));
 
             DoubleAnimation daRect2 = new DoubleAnimation();
-            daRect2.From = im.Opacity;
+            daRect2.From = view2Icon.Opacity;
             if (setId == 2)
                 daRect2.To = 1;
             else
@@ -150,11 +150,11 @@ namespace WpfApplication1{
 
             daRect2.Duration = new Duration(TimeSpan.FromSeconds(.5));
             sb.Children.Add(daRect2);
-            Storyboard.SetTargetName(daRect2, im.Name);
+            Storyboard.SetTargetName(daRect2, view2Icon.Name);
             Storyboard.SetTargetProperty(daRect2, new PropertyPath(Image.OpacityProperty));
 
             DoubleAnimation daFill2 = new DoubleAnimation();
-            daFill2.From = io.Opacity;
+            daFill2.From = view2Label.Opacity;
             if (setId == 2)
                 daFill2.To = 1;
             else
@@ -162,11 +162,11 @@ namespace WpfApplication1{
 
             daFill2.Duration = new Duration(TimeSpan.FromSeconds(.5));
             sb.Children.Add(daFill2);
-            Storyboard.SetTargetName(daFill2, io.Name);
+            Storyboard.SetTargetName(daFill2, view2Label.Name);
             Storyboard.SetTargetProperty(daFill2, new PropertyPath(Image.OpacityProperty));
 
             DoubleAnimation daEarth2 = new DoubleAnimation();
-            daEarth2.From = ip.Opacity;
+            daEarth2.From = view2Check.Opacity;
             if (setId == 2)
                 daEarth2.To = 1;
             else
@@ -174,11 +174,11 @@ namespace WpfApplication1{
 
             daEarth2.Duration = new Duration(TimeSpan.FromSeconds(.5));
             sb.Children.Add(daEarth2);
-            Storyboard.SetTargetName(daEarth2, ip.Name);
+            Storyboard.SetTargetName(daEarth2, view2Check.Name);
             Storyboard.SetTargetProperty(daEarth2, new PropertyPath(Image.OpacityProperty));
 
             DoubleAnimation daRect3 = new DoubleAnimation();
-            daRect3.From = ir.Opacity;
+            daRect3.From = view3Icon.Opacity;
             if (setId == 3)
                 daRect3.To = 1;
             else
@@ -186,11 +186,11 @@ namespace WpfApplication1{
 
             daRect3.Duration = new Duration(TimeSpan.FromSeconds(.5));
             sb.Children.Add(daRect3);
-            Storyboard.SetTargetName(daRect3, ir.Name);
+            Storyboard.SetTargetName(daRect3, view3Icon.Name);
             Storyboard.SetTargetProperty(daRect3, new PropertyPath(Image.OpacityProperty));
 
             DoubleAnimation daFill3 = new DoubleAnimation();
-            daFill3.From = it.Opacity;
+            daFill3.From = view3Label.Opacity;
             if (setId == 3)
                 daFill3.To = 1;
             else
@@ -198,11 +198,11 @@ namespace WpfApplication1{
 
             daFill3.Duration = new Duration(TimeSpan.FromSeconds(.5));
             sb.Children.Add(daFill3);
-            Storyboard.SetTargetName(daFill3, it.Name);
+            Storyboard.SetTargetName(daFill3, view3Label.Name);
             Storyboard.SetTargetProperty(daFill3, new PropertyPath(Image.OpacityProperty));
 
             DoubleAnimation daEarth3 = new DoubleAnimation();
-            daEarth3.From = iu.Opacity;
+            daEarth3.From = view3Check.Opacity;
             if (setId == 3)
                 daEarth3.To = 1;
             else
@@ -210,7 +210,7 @@ namespace WpfApplication1{
 
             daEarth3.Duration = new Duration(TimeSpan.FromSeconds(.5));
             sb.Children.Add(daEarth3);
-            Storyboard.SetTargetName(daEarth3, iu.Name);
+            Storyboard.SetTargetName(daEarth3, view3Check.Name);
             Storyboard.SetTargetProperty(daEarth3, new PropertyPath(Image.OpacityProperty));
 
             sb.Begin(this);
@@ -218,7 +218,7 @@ namespace WpfApplication1{
 
         /// <summary>
         /// When bi is 6 the leave is ignored and the overlay stays. Otherwise the overlay is faded
-        /// back, bi becomes 5, and ap is cleared so ShowConnectOver can run again.
+        /// back, bi becomes 5, and connectOverShown is cleared so ShowConnectOver can run again.
         /// </summary>
         private void All_MouseLeave(object sender, MouseEventArgs e)
         {
@@ -226,13 +226,13 @@ namespace WpfApplication1{
             {
                 HideConnectOver();
                 bi = 5;
-                ap = false;
+                connectOverShown = false;
             }
         }
 
         /// <summary>
-        /// Acts only when em is fully at 0 or 1, so a call during a running fade does nothing. The
-        /// animations are built only when em is 0, but all six storyboards are begun either way.
+        /// Acts only when positionSlider is fully at 0 or 1, so a call during a running fade does nothing. The
+        /// animations are built only when positionSlider is 0, but all six storyboards are begun either way.
         /// Empty ones do nothing.
         /// </summary>
         private void HideConnectOver() {
@@ -243,11 +243,11 @@ namespace WpfApplication1{
             Storyboard sb4 = new Storyboard();
             Storyboard sb5 = new Storyboard();
 
-            if (em.Opacity == 0 || em.Opacity == 1)
+            if (positionSlider.Opacity == 0 || positionSlider.Opacity == 1)
             {
-                if (em.Opacity == 0)
+                if (positionSlider.Opacity == 0)
                 {
-                    if (aj)
+                    if (connectArrowsEnabled)
                     {
                         DoubleAnimation daTvArrow = new DoubleAnimation();
                         daTvArrow.From = 0;
@@ -255,7 +255,7 @@ namespace WpfApplication1{
                         daTvArrow.Duration = new Duration(TimeSpan.FromSeconds(.5));
                         daTvArrow.BeginTime = TimeSpan.FromSeconds(0);
                         sb.Children.Add(daTvArrow);
-                        Storyboard.SetTargetName(daTvArrow, em.Name);
+                        Storyboard.SetTargetName(daTvArrow, positionSlider.Name);
                         Storyboard.SetTargetProperty(daTvArrow, new PropertyPath(Image.OpacityProperty));
 
                         DoubleAnimation daTvTxt = new DoubleAnimation();
@@ -264,7 +264,7 @@ namespace WpfApplication1{
                         daTvTxt.Duration = new Duration(TimeSpan.FromSeconds(.5));
                         daTvTxt.BeginTime = TimeSpan.FromSeconds(0);
                         sb1.Children.Add(daTvTxt);
-                        Storyboard.SetTargetName(daTvTxt, en.Name);
+                        Storyboard.SetTargetName(daTvTxt, positionSliderAlt.Name);
                         Storyboard.SetTargetProperty(daTvTxt, new PropertyPath(Image.OpacityProperty));
 
                         DoubleAnimation daEarthArrow1 = new DoubleAnimation();
@@ -286,9 +286,9 @@ namespace WpfApplication1{
                         Storyboard.SetTargetProperty(daEarthArrow2, new PropertyPath(Image.OpacityProperty));
 
                     }
-                    // When bh is 1, mc is left alone. When bh is -2, me is left alone in the next
+                    // When pagePosition is 1, pageBackButton is left alone. When pagePosition is -2, pageForwardButton is left alone in the next
                     // block.
-                    if (bh != 1)
+                    if (pagePosition != 1)
                     {
                         DoubleAnimation daMute = new DoubleAnimation();
                         daMute.From = 0;
@@ -296,10 +296,10 @@ namespace WpfApplication1{
                         daMute.Duration = new Duration(TimeSpan.FromSeconds(.5));
                         daMute.BeginTime = TimeSpan.FromSeconds(0);
                         sb4.Children.Add(daMute);
-                        Storyboard.SetTargetName(daMute, mc.Name);
+                        Storyboard.SetTargetName(daMute, pageBackButton.Name);
                         Storyboard.SetTargetProperty(daMute, new PropertyPath(Image.OpacityProperty));
                     }
-                    if (bh != -2)
+                    if (pagePosition != -2)
                     {
                         DoubleAnimation daNext = new DoubleAnimation();
                         daNext.From = 0;
@@ -307,7 +307,7 @@ namespace WpfApplication1{
                         daNext.Duration = new Duration(TimeSpan.FromSeconds(.5));
                         daNext.BeginTime = TimeSpan.FromSeconds(0);
                         sb5.Children.Add(daNext);
-                        Storyboard.SetTargetName(daNext, me.Name);
+                        Storyboard.SetTargetName(daNext, pageForwardButton.Name);
                         Storyboard.SetTargetProperty(daNext, new PropertyPath(Image.OpacityProperty));
                     }
                 }
@@ -320,10 +320,10 @@ namespace WpfApplication1{
             }
         }
         /// <summary>
-        /// ap guards against starting the fade-out twice. It is set true only after the storyboards
+        /// connectOverShown guards against starting the fade-out twice. It is set true only after the storyboards
         /// begin, and All_MouseLeave resets it. Unlike HideConnectOver, this fades from fixed
-        /// values (1 and 0.2) rather than the current opacity. The em 0-or-1 check only blocks
-        /// building the animations, so ap still becomes true mid-fade.
+        /// values (1 and 0.2) rather than the current opacity. The positionSlider 0-or-1 check only blocks
+        /// building the animations, so connectOverShown still becomes true mid-fade.
         /// </summary>
         private void ShowConnectOver() {
             Storyboard sb = new Storyboard();
@@ -333,18 +333,18 @@ namespace WpfApplication1{
             Storyboard sb4 = new Storyboard();
             Storyboard sb5 = new Storyboard();
 
-            if (ap == false)
+            if (connectOverShown == false)
             {
-                if (em.Opacity == 0 || em.Opacity == 1)
+                if (positionSlider.Opacity == 0 || positionSlider.Opacity == 1)
                 {
-                    if (aj)
+                    if (connectArrowsEnabled)
                     {
                         DoubleAnimation daTvArrow = new DoubleAnimation();
                         daTvArrow.From = 1;
                         daTvArrow.To = 0;
                         daTvArrow.Duration = new Duration(TimeSpan.FromSeconds(.5));
                         sb.Children.Add(daTvArrow);
-                        Storyboard.SetTargetName(daTvArrow, em.Name);
+                        Storyboard.SetTargetName(daTvArrow, positionSlider.Name);
                         Storyboard.SetTargetProperty(daTvArrow, new PropertyPath(Image.OpacityProperty));
 
                         DoubleAnimation daTvTxt = new DoubleAnimation();
@@ -352,7 +352,7 @@ namespace WpfApplication1{
                         daTvTxt.To = 0;
                         daTvTxt.Duration = new Duration(TimeSpan.FromSeconds(.5));
                         sb1.Children.Add(daTvTxt);
-                        Storyboard.SetTargetName(daTvTxt, en.Name);
+                        Storyboard.SetTargetName(daTvTxt, positionSliderAlt.Name);
                         Storyboard.SetTargetProperty(daTvTxt, new PropertyPath(Image.OpacityProperty));
 
                         DoubleAnimation daEarthArrow1 = new DoubleAnimation();
@@ -373,26 +373,26 @@ namespace WpfApplication1{
                         Storyboard.SetTargetProperty(daEarthArrow2, new PropertyPath(Image.OpacityProperty));
 
                     }
-                    // Same bh exclusions as in HideConnectOver: mc keeps its state when bh is 1,
-                    // and me keeps its state when bh is -2.
-                    if (bh != 1)
+                    // Same pagePosition exclusions as in HideConnectOver: pageBackButton keeps its state when pagePosition is 1,
+                    // and pageForwardButton keeps its state when pagePosition is -2.
+                    if (pagePosition != 1)
                     {
                         DoubleAnimation daMute = new DoubleAnimation();
                         daMute.From = .2;
                         daMute.To = 0;
                         daMute.Duration = new Duration(TimeSpan.FromSeconds(.5));
                         sb4.Children.Add(daMute);
-                        Storyboard.SetTargetName(daMute, mc.Name);
+                        Storyboard.SetTargetName(daMute, pageBackButton.Name);
                         Storyboard.SetTargetProperty(daMute, new PropertyPath(Image.OpacityProperty));
                     }
-                    if (bh != -2)
+                    if (pagePosition != -2)
                     {
                         DoubleAnimation daNext = new DoubleAnimation();
                         daNext.From = .2;
                         daNext.To = 0;
                         daNext.Duration = new Duration(TimeSpan.FromSeconds(.5));
                         sb5.Children.Add(daNext);
-                        Storyboard.SetTargetName(daNext, me.Name);
+                        Storyboard.SetTargetName(daNext, pageForwardButton.Name);
                         Storyboard.SetTargetProperty(daNext, new PropertyPath(Image.OpacityProperty));
                     }
                 }
@@ -404,7 +404,7 @@ namespace WpfApplication1{
                 sb4.Begin(this);
                 sb5.Begin(this);
 
-                ap = true;
+                connectOverShown = true;
             }
         }
         #endregion
@@ -440,8 +440,8 @@ namespace WpfApplication1{
             }
         }
         /// <summary>
-        /// Sends "be;bu" to the address in bt. be is the same value that picks the highlighted
-        /// group in setBorder. IPAddress.Parse throws on a malformed bt, and nothing here catches
+        /// Sends "selectedView;trackIdText" to the address in trackSendAddress. selectedView is the same value that picks the highlighted
+        /// group in setBorder. IPAddress.Parse throws on a malformed trackSendAddress, and nothing here catches
         /// it.
         /// </summary>
         public void sendTrackId()
@@ -449,8 +449,8 @@ namespace WpfApplication1{
             using (Socket soc = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp))
             {
                 soc.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, 1);
-                IPAddress broadcast = IPAddress.Parse(bt);
-                string parameters = be + ";" + bu;
+                IPAddress broadcast = IPAddress.Parse(trackSendAddress);
+                string parameters = selectedView + ";" + trackIdText;
                 byte[] sendbuf = Encoding.ASCII.GetBytes(parameters);
                 IPEndPoint ep = new IPEndPoint(broadcast, 9116);
                 soc.SendTo(sendbuf, ep);
@@ -464,7 +464,7 @@ namespace WpfApplication1{
             using (Socket soc = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp))
             {
                 soc.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, 1);
-                IPAddress broadcast = IPAddress.Parse(bt);
+                IPAddress broadcast = IPAddress.Parse(trackSendAddress);
                 string parameters = "[Name]";
                 byte[] sendbuf = Encoding.ASCII.GetBytes(parameters);
                 IPEndPoint ep = new IPEndPoint(broadcast, 9116);
@@ -473,7 +473,7 @@ namespace WpfApplication1{
         }
         /// <summary>
         /// The given string is sent as the payload, despite the parameter name, to the address held
-        /// in bs. A parse or send failure is swallowed.
+        /// in selectedDeviceAddress. A parse or send failure is swallowed.
         /// </summary>
         public void SendFan(string IPaddress)
         {
@@ -482,7 +482,7 @@ namespace WpfApplication1{
                 using (Socket soc = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp))
                 {
                     soc.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, 1);
-                    IPAddress broadcast = IPAddress.Parse(bs);
+                    IPAddress broadcast = IPAddress.Parse(selectedDeviceAddress);
                     byte[] sendbuf = Encoding.ASCII.GetBytes(IPaddress);
                     IPEndPoint ep = new IPEndPoint(broadcast, 9116);
                     soc.SendTo(sendbuf, ep);
@@ -501,7 +501,7 @@ namespace WpfApplication1{
                 using (Socket soc = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp))
                 {
                     soc.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, 1);
-                    IPAddress broadcast = IPAddress.Parse(bs);
+                    IPAddress broadcast = IPAddress.Parse(selectedDeviceAddress);
                     byte[] sendbuf = Encoding.ASCII.GetBytes("[vol]" + IPaddress);
                     IPEndPoint ep = new IPEndPoint(broadcast, 9116);
                     soc.SendTo(sendbuf, ep);
@@ -519,7 +519,7 @@ namespace WpfApplication1{
                 using (Socket soc = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp))
                 {
                     soc.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, 1);
-                    IPAddress broadcast = IPAddress.Parse(bs);
+                    IPAddress broadcast = IPAddress.Parse(selectedDeviceAddress);
                     byte[] sendbuf = Encoding.ASCII.GetBytes("[progress]" + IPaddress);
                     IPEndPoint ep = new IPEndPoint(broadcast, 9116);
                     soc.SendTo(sendbuf, ep);
@@ -549,7 +549,7 @@ namespace WpfApplication1{
                 else volumemute = 0;
 
                 IITTrack curTrack = iapp.CurrentTrack;
-                iapp.GetPlayerButtonsState(out ag, out playbuttonstate, out ah);
+                iapp.GetPlayerButtonsState(out previousEnabled, out playbuttonstate, out nextEnabled);
                 // The play state is matched by the enum member's name as text, so renaming or
                 // adding enum members changes the result silently. An unmatched name falls through
                 // to 0.
@@ -561,11 +561,11 @@ namespace WpfApplication1{
                     setIdown = 3;
                 else setIdown = 0;
 
-                if (ah == true) next = 1;
-                else if (ah == false) next = 0;
+                if (nextEnabled == true) next = 1;
+                else if (nextEnabled == false) next = 0;
 
-                if (ag == true) prev = 1;
-                else if (ag == false) prev = 0;
+                if (previousEnabled == true) prev = 1;
+                else if (previousEnabled == false) prev = 0;
 
                 // Volume is read a second time here, so the value sent is the one just before
                 // sending, not the one read at the top.

@@ -13,9 +13,9 @@ namespace WpfApplication1
     public sealed partial class MainWindow : Window
     {
         bool first = true;
-        int beforei, i, n;
+        int beforei, playlistLabelCounter, trackLabelCounter;
         string label1, label1_, opacityLabel, playing, playslib;
-        IITPlaylist ipl;
+        IITPlaylist currentPlaylist;
 
         private void install()
         {
@@ -100,13 +100,13 @@ namespace WpfApplication1
             LabelsLibrary.Children.Clear();
             LabelsLibrary2.Children.Clear();
 		    
-            // j starts from the stored counter i and is written back at the end. For example, if i
+            // j starts from the stored counter playlistLabelCounter and is written back at the end. For example, if playlistLabelCounter
             // is 12 and 5 playlists pass the filter, the new labels are LabelPlaylist12 to
-            // LabelPlaylist16 and i becomes 17.
-            int j = i;
-            // The av flag picks both the panel and the text colour. Labels go to LabelsLibrary
-            // in white when av is false, or to LabelsLibrary2 in black when it is true.
-            if (av == false)
+            // LabelPlaylist16 and playlistLabelCounter becomes 17.
+            int j = playlistLabelCounter;
+            // The blackTextScheme flag picks both the panel and the text colour. Labels go to LabelsLibrary
+            // in white when blackTextScheme is false, or to LabelsLibrary2 in black when it is true.
+            if (blackTextScheme == false)
             {
 		    foreach(IITPlaylist ipl in iapp.LibrarySource.Playlists){
                 // Only the first space-separated word is compared to the prefixes, so any playlist
@@ -120,7 +120,7 @@ namespace WpfApplication1
                     Label Lab4 = new Label();
                     Lab4.Name = "LabelPlaylist" + j.ToString();
                     // The name is registered so storyboards can target this label by name. The
-                    // numbering continues from i, so a rebuilt list never reuses a name that is
+                    // numbering continues from playlistLabelCounter, so a rebuilt list never reuses a name that is
                     // still registered.
                     this.RegisterName(Lab4.Name, Lab4);
                     Lab4.Width = 480;
@@ -178,7 +178,7 @@ namespace WpfApplication1
                         }
                     }
                 }
-                i = j;
+                playlistLabelCounter = j;
 	    }
 
         private void PlaylistShow(IITPlaylist ipl)
@@ -190,7 +190,7 @@ namespace WpfApplication1
             Labels2.Children.Clear();
             // The remembered row belonged to the old list; the new list's playing row takes its place.
             label1_ = null;
-            int m = n;
+            int m = trackLabelCounter;
 
             IITTrack iTrack = iapp.CurrentTrack;
             IITTrackCollection iTrackColl = ipl.Tracks;
@@ -203,7 +203,7 @@ namespace WpfApplication1
                 Label Lab3 = new Label();
                 Lab3.Name = "Label_" + m.ToString();
                 // Every label is registered by name so that Storyboard.SetTargetName with
-                // Begin(this) can find it. The counter n carries on across rebuilds instead of
+                // Begin(this) can find it. The counter trackLabelCounter carries on across rebuilds instead of
                 // starting again at zero.
                 this.RegisterName(Lab3.Name,Lab3);
                 Lab3.Width = 530;
@@ -220,7 +220,7 @@ namespace WpfApplication1
                     Lab3.Content = k + ".     " + iTra.Name;
                 }
                 Lab3.Margin = new Thickness(30, 0, 0, 0);
-                if (av == false)
+                if (blackTextScheme == false)
                 {
                     Lab3.Foreground = new SolidColorBrush(Colors.White);
                 }
@@ -278,7 +278,7 @@ namespace WpfApplication1
                 // as the title. It starts at x 580, which is past the title's 30 margin plus its
                 // 530 width.
                 Lab4.Margin = new Thickness(580, -40, 0, 0);
-                if (av == false)
+                if (blackTextScheme == false)
                 {
                     Lab4.Foreground = new SolidColorBrush(Colors.White);
                 }
@@ -309,8 +309,8 @@ namespace WpfApplication1
                 }
 
                 // The title label is always added before its artist label, so each row stays
-                // paired in the panel that matches the av flag.
-                if (av == false)
+                // paired in the panel that matches the blackTextScheme flag.
+                if (blackTextScheme == false)
                 {
                     Labels.Children.Add(Lab3);
                     Labels.Children.Add(Lab4);
@@ -322,9 +322,9 @@ namespace WpfApplication1
                 }
                 m++;
             }
-            // n is stored so the next rebuild continues the numbering after the names registered
+            // trackLabelCounter is stored so the next rebuild continues the numbering after the names registered
             // here.
-            n = m;
+            trackLabelCounter = m;
         }
 
 
@@ -340,7 +340,7 @@ namespace WpfApplication1
                 if (ipl.Name == labelContent)
                 {
                     PlaylistShow(ipl);
-                    this.ipl = ipl;
+                    this.currentPlaylist = ipl;
                     playslib = labelContent;
 
                     Storyboard Sto2 = new Storyboard();
@@ -396,7 +396,7 @@ namespace WpfApplication1
                     // current track after the play request.
                     ipl.PlayFirstTrack();
                     PlaylistShow(ipl);
-                    this.ipl = ipl;
+                    this.currentPlaylist = ipl;
                     playslib = labelContent;
                     
                     Storyboard Sto2 = new Storyboard();
@@ -435,7 +435,7 @@ namespace WpfApplication1
 
 
                     // A double-click also switches the view to the now-playing panel.
-                    app.Content = "再生中[taste_sync][SCOPE]";
+                    nowPlayingLabel.Content = "再生中[taste_sync][SCOPE]";
 
                     irDeviceAnimationStep1(-2000, -4000);
                     irDeviceAnimationStep2(0, -2000);
@@ -455,7 +455,7 @@ namespace WpfApplication1
                 // num[0] is the number in front of the ".", which is compared
                 // against each position k.
                 string[] num = labelContent2.Split('.');
-                IITTrackCollection iTrackColl = ipl.Tracks;
+                IITTrackCollection iTrackColl = currentPlaylist.Tracks;
                 int Trcks = iTrackColl.Count;
                 for (int k = 1; k <= Trcks; k++)
                 {
@@ -544,7 +544,7 @@ namespace WpfApplication1
             string labelContent2 = labelContent;
             string[] num = labelContent2.Split('.');
 
-            IITTrackCollection iTrackColl = ipl.Tracks;
+            IITTrackCollection iTrackColl = currentPlaylist.Tracks;
             int Trcks = iTrackColl.Count;
 
             for (int k = 1; k <= Trcks; k++)
@@ -612,7 +612,7 @@ namespace WpfApplication1
 
                         label1_ = L.Name;
 
-                        app.Content = "再生中[taste_sync][SCOPE]";
+                        nowPlayingLabel.Content = "再生中[taste_sync][SCOPE]";
 
                         irDeviceAnimationStep1(-2000, -4000);
                         irDeviceAnimationStep2(0, -2000);

@@ -1,30 +1,30 @@
 namespace WpfApplication1 {
     public sealed partial class MainWindow : System.Windows.Window, System.Windows.Markup.IComponentConnector {
-        private void ov() {
-            mk();
+        private void CallPlayPause() {
+            PlayPause();
         }
-        private void ow() {
-            ml();
+        private void CallNextTrack() {
+            NextTrack();
         }
-        private void ox() {
-            mm();
+        private void CallPreviousTrack() {
+            PreviousTrack();
         }
-        private void oy() {
-            mo();
+        private void CallRefreshDeviceButtons() {
+            RefreshDeviceButtons();
         }
-        private void oz() {
+        private void CallReset() {
             reset();
         }
-        private void pa() {
-            mt(null, null);
+        private void CallNextButtonMouseLeave() {
+            NextButtonMouseLeave(null, null);
         }
-        private void pb() {
+        private void CallButton3MouseLeave() {
             Button_3_MouseLeave(null, null);
         }
-        private void pc() {
-            na();
+        private void CallNoOp() {
+            NoOp();
         }
-        private void na() {
+        private void NoOp() {
         }
     }
 }

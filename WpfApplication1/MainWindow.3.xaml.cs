@@ -127,7 +127,7 @@ namespace WpfApplication1
 			 		 {
 								Dispatcher.BeginInvoke((Action)delegate
 								{
-									ml();
+									NextTrack();
 								});
                 	setOveraged(RemoteIpEndPoint.Address.ToString());
 			 		 }
@@ -135,7 +135,7 @@ namespace WpfApplication1
 			 		 {
 								Dispatcher.BeginInvoke((Action)delegate
 								{
-									mm();
+									PreviousTrack();
 								});
                 	setOveraged(RemoteIpEndPoint.Address.ToString());
 			 		 }
@@ -143,7 +143,7 @@ namespace WpfApplication1
 			 		 {
 								Dispatcher.BeginInvoke((Action)delegate
 								{
-									mk();
+									PlayPause();
 								});
                 	setOveraged(RemoteIpEndPoint.Address.ToString());
 			 		 }

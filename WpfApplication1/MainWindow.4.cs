@@ -4,13 +4,13 @@ using System.Windows.Controls;
 using System.Windows.Media.Animation;
 namespace WpfApplication1 {
     public sealed partial class MainWindow : System.Windows.Window, System.Windows.Markup.IComponentConnector {
-        bool az = true;
+        bool eqRowHoverEnabled = true;
 
         /// <summary>
-        /// Fades out the group kb, Band256, AB256, ke to 0.2. Unlike the fade-in handlers, this one does
-        /// not check az, so fading out happens whether or not dimmed mode is on.
+        /// Fades out the group band256Icon, Band256, AB256, band256Label to 0.2. Unlike the fade-in handlers, this one does
+        /// not check eqRowHoverEnabled, so fading out happens whether or not dimmed mode is on.
         /// </summary>
-        private void pe(object sender, System.Windows.Input.MouseEventArgs e) {
+        private void FifthRowMouseLeave(object sender, System.Windows.Input.MouseEventArgs e) {
             	// A new storyboard is built on every event. Starting it with the same targets
             	// takes over from the previous storyboard's animations on those properties,
             	// because Begin uses the default SnapshotAndReplace handoff.
@@ -40,18 +40,18 @@ namespace WpfApplication1 {
 	Storyboard.SetTargetName(da2, AB256.Name);
 	Storyboard.SetTargetProperty(da2, new PropertyPath(Control.OpacityProperty));
 	var da3 = new DoubleAnimation();
-	da3.From = ke.Opacity;
+	da3.From = band256Label.Opacity;
 	da3.To = 0.2;
 	da3.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da3);
-	Storyboard.SetTargetName(da3, ke.Name);
+	Storyboard.SetTargetName(da3, band256Label.Name);
 	Storyboard.SetTargetProperty(da3, new PropertyPath(Control.OpacityProperty));
 	var da = new DoubleAnimation();
-	da.From = kb.Opacity;
+	da.From = band256Icon.Opacity;
 	da.To = 0.2;
 	da.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da);
-	Storyboard.SetTargetName(da, kb.Name);
+	Storyboard.SetTargetName(da, band256Icon.Name);
 	Storyboard.SetTargetProperty(da, new PropertyPath(Control.OpacityProperty));
 	// AnimateSharedLabels gets the same end value as the opacity animations, so the shared effect and the group
 	// move towards the same level. It runs before Begin, so any exception from it stops the fade
@@ -63,21 +63,21 @@ namespace WpfApplication1 {
 }
 
         /// <summary>
-        /// Fades in the group kf, Band512, AB512, ki to full opacity. pg fades the same four elements back
+        /// Fades in the group band512Icon, Band512, AB512, band512Label to full opacity. SixthRowMouseLeave fades the same four elements back
         /// out.
         /// </summary>
-        private void pf(object sender, System.Windows.Input.MouseEventArgs e) {
-		// Fading in is allowed only while az is true. When az is false the handler does nothing at
+        private void SixthRowMouseEnter(object sender, System.Windows.Input.MouseEventArgs e) {
+		// Fading in is allowed only while eqRowHoverEnabled is true. When eqRowHoverEnabled is false the handler does nothing at
 		// all, so neither the opacities nor the shared labels change.
-		if (az) {
+		if (eqRowHoverEnabled) {
 			var sb = new Storyboard();
 	var da1 = new DoubleAnimation();
-	da1.From = kf.Opacity;
+	da1.From = band512Icon.Opacity;
 	// 1 is full opacity, the upper limit for Opacity.
 	da1.To = 1;
 	da1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da1);
-	Storyboard.SetTargetName(da1, kf.Name);
+	Storyboard.SetTargetName(da1, band512Icon.Name);
 	Storyboard.SetTargetProperty(da1, new PropertyPath(Control.OpacityProperty));
 	var da2 = new DoubleAnimation();
 	da2.From = Band512.Opacity;
@@ -94,13 +94,13 @@ namespace WpfApplication1 {
 	Storyboard.SetTargetName(da3, AB512.Name);
 	Storyboard.SetTargetProperty(da3, new PropertyPath(Control.OpacityProperty));
 	var da = new DoubleAnimation();
-	da.From = ki.Opacity;
+	da.From = band512Label.Opacity;
 	da.To = 1;
 	da.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da);
-	Storyboard.SetTargetName(da, ki.Name);
+	Storyboard.SetTargetName(da, band512Label.Name);
 	Storyboard.SetTargetProperty(da, new PropertyPath(Control.OpacityProperty));
-	// AnimateSharedLabels(1) is called only inside the az check, so the shared effect is only raised when the group
+	// AnimateSharedLabels(1) is called only inside the eqRowHoverEnabled check, so the shared effect is only raised when the group
 	// actually fades in.
 	AnimateSharedLabels(1);
             sb.Begin(this);
@@ -108,9 +108,9 @@ namespace WpfApplication1 {
 }
 
         /// <summary>
-        /// Fades out kf, Band512, AB512, ki, the group that pf fades in. It runs even when az is false.
+        /// Fades out band512Icon, Band512, AB512, band512Label, the group that SixthRowMouseEnter fades in. It runs even when eqRowHoverEnabled is false.
         /// </summary>
-        private void pg(object sender, System.Windows.Input.MouseEventArgs e) {
+        private void SixthRowMouseLeave(object sender, System.Windows.Input.MouseEventArgs e) {
             	var sb = new Storyboard();
 	var da1 = new DoubleAnimation();
 	da1.From = Band512.Opacity;
@@ -127,35 +127,35 @@ namespace WpfApplication1 {
 	Storyboard.SetTargetName(da2, AB512.Name);
 	Storyboard.SetTargetProperty(da2, new PropertyPath(Control.OpacityProperty));
 	var da3 = new DoubleAnimation();
-	da3.From = ki.Opacity;
+	da3.From = band512Label.Opacity;
 	da3.To = 0.2;
 	da3.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da3);
-	Storyboard.SetTargetName(da3, ki.Name);
+	Storyboard.SetTargetName(da3, band512Label.Name);
 	Storyboard.SetTargetProperty(da3, new PropertyPath(Control.OpacityProperty));
 	var da = new DoubleAnimation();
-	da.From = kf.Opacity;
+	da.From = band512Icon.Opacity;
 	da.To = 0.2;
 	da.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da);
-	Storyboard.SetTargetName(da, kf.Name);
+	Storyboard.SetTargetName(da, band512Icon.Name);
 	Storyboard.SetTargetProperty(da, new PropertyPath(Control.OpacityProperty));
 	AnimateSharedLabels(0.2);
         sb.Begin(this);
 }
 
         /// <summary>
-        /// Fades in kj, Band1K, AB1K, km when az is true. pi fades the same group out.
+        /// Fades in band1KIcon, Band1K, AB1K, band1KLabel when eqRowHoverEnabled is true. SeventhRowMouseLeave fades the same group out.
         /// </summary>
-        private void ph(object sender, System.Windows.Input.MouseEventArgs e) {
-		if (az) {
+        private void SeventhRowMouseEnter(object sender, System.Windows.Input.MouseEventArgs e) {
+		if (eqRowHoverEnabled) {
 			var sb = new Storyboard();
 	var da1 = new DoubleAnimation();
-	da1.From = kj.Opacity;
+	da1.From = band1KIcon.Opacity;
 	da1.To = 1;
 	da1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da1);
-	Storyboard.SetTargetName(da1, kj.Name);
+	Storyboard.SetTargetName(da1, band1KIcon.Name);
 	Storyboard.SetTargetProperty(da1, new PropertyPath(Control.OpacityProperty));
 	var da2 = new DoubleAnimation();
 	da2.From = Band1K.Opacity;
@@ -172,11 +172,11 @@ namespace WpfApplication1 {
 	Storyboard.SetTargetName(da3, AB1K.Name);
 	Storyboard.SetTargetProperty(da3, new PropertyPath(Control.OpacityProperty));
 	var da = new DoubleAnimation();
-	da.From = km.Opacity;
+	da.From = band1KLabel.Opacity;
 	da.To = 1;
 	da.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da);
-	Storyboard.SetTargetName(da, km.Name);
+	Storyboard.SetTargetName(da, band1KLabel.Name);
 	Storyboard.SetTargetProperty(da, new PropertyPath(Control.OpacityProperty));
 	AnimateSharedLabels(1);
             sb.Begin(this);
@@ -184,9 +184,9 @@ namespace WpfApplication1 {
 }
 
         /// <summary>
-        /// Fades out kj, Band1K, AB1K, km, matching ph. There is no az check here.
+        /// Fades out band1KIcon, Band1K, AB1K, band1KLabel, matching SeventhRowMouseEnter. There is no eqRowHoverEnabled check here.
         /// </summary>
-        private void pi(object sender, System.Windows.Input.MouseEventArgs e) {
+        private void SeventhRowMouseLeave(object sender, System.Windows.Input.MouseEventArgs e) {
             	var sb = new Storyboard();
 	var da1 = new DoubleAnimation();
 	da1.From = Band1K.Opacity;
@@ -203,35 +203,35 @@ namespace WpfApplication1 {
 	Storyboard.SetTargetName(da2, AB1K.Name);
 	Storyboard.SetTargetProperty(da2, new PropertyPath(Control.OpacityProperty));
 	var da3 = new DoubleAnimation();
-	da3.From = km.Opacity;
+	da3.From = band1KLabel.Opacity;
 	da3.To = 0.2;
 	da3.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da3);
-	Storyboard.SetTargetName(da3, km.Name);
+	Storyboard.SetTargetName(da3, band1KLabel.Name);
 	Storyboard.SetTargetProperty(da3, new PropertyPath(Control.OpacityProperty));
 	var da = new DoubleAnimation();
-	da.From = kj.Opacity;
+	da.From = band1KIcon.Opacity;
 	da.To = 0.2;
 	da.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da);
-	Storyboard.SetTargetName(da, kj.Name);
+	Storyboard.SetTargetName(da, band1KIcon.Name);
 	Storyboard.SetTargetProperty(da, new PropertyPath(Control.OpacityProperty));
 	AnimateSharedLabels(0.2);
         sb.Begin(this);
 }
 
         /// <summary>
-        /// Fades in kn, Band2K, AB2K, kq when az is true. pk fades the same group out.
+        /// Fades in band2KIcon, Band2K, AB2K, band2KLabel when eqRowHoverEnabled is true. EighthRowMouseLeave fades the same group out.
         /// </summary>
-        private void pj(object sender, System.Windows.Input.MouseEventArgs e) {
-		if (az) {
+        private void EighthRowMouseEnter(object sender, System.Windows.Input.MouseEventArgs e) {
+		if (eqRowHoverEnabled) {
 			var sb = new Storyboard();
 	var da1 = new DoubleAnimation();
-	da1.From = kn.Opacity;
+	da1.From = band2KIcon.Opacity;
 	da1.To = 1;
 	da1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da1);
-	Storyboard.SetTargetName(da1, kn.Name);
+	Storyboard.SetTargetName(da1, band2KIcon.Name);
 	Storyboard.SetTargetProperty(da1, new PropertyPath(Control.OpacityProperty));
 	var da2 = new DoubleAnimation();
 	da2.From = Band2K.Opacity;
@@ -248,11 +248,11 @@ namespace WpfApplication1 {
 	Storyboard.SetTargetName(da3, AB2K.Name);
 	Storyboard.SetTargetProperty(da3, new PropertyPath(Control.OpacityProperty));
 	var da = new DoubleAnimation();
-	da.From = kq.Opacity;
+	da.From = band2KLabel.Opacity;
 	da.To = 1;
 	da.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da);
-	Storyboard.SetTargetName(da, kq.Name);
+	Storyboard.SetTargetName(da, band2KLabel.Name);
 	Storyboard.SetTargetProperty(da, new PropertyPath(Control.OpacityProperty));
 	AnimateSharedLabels(1);
             sb.Begin(this);
@@ -260,9 +260,9 @@ namespace WpfApplication1 {
 }
 
         /// <summary>
-        /// Fades out kn, Band2K, AB2K, kq, matching pj. There is no az check here.
+        /// Fades out band2KIcon, Band2K, AB2K, band2KLabel, matching EighthRowMouseEnter. There is no eqRowHoverEnabled check here.
         /// </summary>
-        private void pk(object sender, System.Windows.Input.MouseEventArgs e) {
+        private void EighthRowMouseLeave(object sender, System.Windows.Input.MouseEventArgs e) {
             	var sb = new Storyboard();
 	var da1 = new DoubleAnimation();
 	da1.From = Band2K.Opacity;
@@ -279,35 +279,35 @@ namespace WpfApplication1 {
 	Storyboard.SetTargetName(da2, AB2K.Name);
 	Storyboard.SetTargetProperty(da2, new PropertyPath(Control.OpacityProperty));
 	var da3 = new DoubleAnimation();
-	da3.From = kq.Opacity;
+	da3.From = band2KLabel.Opacity;
 	da3.To = 0.2;
 	da3.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da3);
-	Storyboard.SetTargetName(da3, kq.Name);
+	Storyboard.SetTargetName(da3, band2KLabel.Name);
 	Storyboard.SetTargetProperty(da3, new PropertyPath(Control.OpacityProperty));
 	var da = new DoubleAnimation();
-	da.From = kn.Opacity;
+	da.From = band2KIcon.Opacity;
 	da.To = 0.2;
 	da.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da);
-	Storyboard.SetTargetName(da, kn.Name);
+	Storyboard.SetTargetName(da, band2KIcon.Name);
 	Storyboard.SetTargetProperty(da, new PropertyPath(Control.OpacityProperty));
 	AnimateSharedLabels(0.2);
         sb.Begin(this);
 }
 
         /// <summary>
-        /// Fades in kr, Band4K, AB4K, ku when az is true. pm fades the same group out.
+        /// Fades in band4KIcon, Band4K, AB4K, band4KLabel when eqRowHoverEnabled is true. NinthRowMouseLeave fades the same group out.
         /// </summary>
-        private void pl(object sender, System.Windows.Input.MouseEventArgs e) {
-		if (az) {
+        private void NinthRowMouseEnter(object sender, System.Windows.Input.MouseEventArgs e) {
+		if (eqRowHoverEnabled) {
 			var sb = new Storyboard();
 	var da1 = new DoubleAnimation();
-	da1.From = kr.Opacity;
+	da1.From = band4KIcon.Opacity;
 	da1.To = 1;
 	da1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da1);
-	Storyboard.SetTargetName(da1, kr.Name);
+	Storyboard.SetTargetName(da1, band4KIcon.Name);
 	Storyboard.SetTargetProperty(da1, new PropertyPath(Control.OpacityProperty));
 	var da2 = new DoubleAnimation();
 	da2.From = Band4K.Opacity;
@@ -324,11 +324,11 @@ namespace WpfApplication1 {
 	Storyboard.SetTargetName(da3, AB4K.Name);
 	Storyboard.SetTargetProperty(da3, new PropertyPath(Control.OpacityProperty));
 	var da = new DoubleAnimation();
-	da.From = ku.Opacity;
+	da.From = band4KLabel.Opacity;
 	da.To = 1;
 	da.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da);
-	Storyboard.SetTargetName(da, ku.Name);
+	Storyboard.SetTargetName(da, band4KLabel.Name);
 	Storyboard.SetTargetProperty(da, new PropertyPath(Control.OpacityProperty));
 	AnimateSharedLabels(1);
             sb.Begin(this);
@@ -336,9 +336,9 @@ namespace WpfApplication1 {
 }
 
         /// <summary>
-        /// Fades out kr, Band4K, AB4K, ku, matching pl. There is no az check here.
+        /// Fades out band4KIcon, Band4K, AB4K, band4KLabel, matching NinthRowMouseEnter. There is no eqRowHoverEnabled check here.
         /// </summary>
-        private void pm(object sender, System.Windows.Input.MouseEventArgs e) {
+        private void NinthRowMouseLeave(object sender, System.Windows.Input.MouseEventArgs e) {
             	var sb = new Storyboard();
 	var da1 = new DoubleAnimation();
 	da1.From = Band4K.Opacity;
@@ -355,36 +355,36 @@ namespace WpfApplication1 {
 	Storyboard.SetTargetName(da2, AB4K.Name);
 	Storyboard.SetTargetProperty(da2, new PropertyPath(Control.OpacityProperty));
 	var da3 = new DoubleAnimation();
-	da3.From = ku.Opacity;
+	da3.From = band4KLabel.Opacity;
 	da3.To = 0.2;
 	da3.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da3);
-	Storyboard.SetTargetName(da3, ku.Name);
+	Storyboard.SetTargetName(da3, band4KLabel.Name);
 	Storyboard.SetTargetProperty(da3, new PropertyPath(Control.OpacityProperty));
 	var da = new DoubleAnimation();
-	da.From = kr.Opacity;
+	da.From = band4KIcon.Opacity;
 	da.To = 0.2;
 	da.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da);
-	Storyboard.SetTargetName(da, kr.Name);
+	Storyboard.SetTargetName(da, band4KIcon.Name);
 	Storyboard.SetTargetProperty(da, new PropertyPath(Control.OpacityProperty));
 	AnimateSharedLabels(0.2);
         sb.Begin(this);
 }
 
         /// <summary>
-        /// Fades in kv, Band8K, AB8K, ky when az is true, following the same pattern as the other fade-in
+        /// Fades in band8KIcon, Band8K, AB8K, band8KLabel when eqRowHoverEnabled is true, following the same pattern as the other fade-in
         /// handlers.
         /// </summary>
-        private void pn(object sender, System.Windows.Input.MouseEventArgs e) {
-		if (az) {
+        private void TenthRowMouseEnter(object sender, System.Windows.Input.MouseEventArgs e) {
+		if (eqRowHoverEnabled) {
 			var sb = new Storyboard();
 	var da1 = new DoubleAnimation();
-	da1.From = kv.Opacity;
+	da1.From = band8KIcon.Opacity;
 	da1.To = 1;
 	da1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da1);
-	Storyboard.SetTargetName(da1, kv.Name);
+	Storyboard.SetTargetName(da1, band8KIcon.Name);
 	Storyboard.SetTargetProperty(da1, new PropertyPath(Control.OpacityProperty));
 	var da2 = new DoubleAnimation();
 	da2.From = Band8K.Opacity;
@@ -401,11 +401,11 @@ namespace WpfApplication1 {
 	Storyboard.SetTargetName(da3, AB8K.Name);
 	Storyboard.SetTargetProperty(da3, new PropertyPath(Control.OpacityProperty));
 	var da = new DoubleAnimation();
-	da.From = ky.Opacity;
+	da.From = band8KLabel.Opacity;
 	da.To = 1;
 	da.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da);
-	Storyboard.SetTargetName(da, ky.Name);
+	Storyboard.SetTargetName(da, band8KLabel.Name);
 	Storyboard.SetTargetProperty(da, new PropertyPath(Control.OpacityProperty));
 	AnimateSharedLabels(1);
             sb.Begin(this);
@@ -413,7 +413,7 @@ namespace WpfApplication1 {
 }
 
         /// <summary>
-        /// Fades out kv, Band8K, AB8K, ky, matching pn. There is no az check here.
+        /// Fades out band8KIcon, Band8K, AB8K, band8KLabel, matching TenthRowMouseEnter. There is no eqRowHoverEnabled check here.
         /// </summary>
         private void slider41_MouseLeave(object sender, System.Windows.Input.MouseEventArgs e) {
 		var sb = new Storyboard();
@@ -432,36 +432,36 @@ namespace WpfApplication1 {
 	Storyboard.SetTargetName(da2, AB8K.Name);
 	Storyboard.SetTargetProperty(da2, new PropertyPath(Control.OpacityProperty));
 	var da3 = new DoubleAnimation();
-	da3.From = ky.Opacity;
+	da3.From = band8KLabel.Opacity;
 	da3.To = 0.2;
 	da3.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da3);
-	Storyboard.SetTargetName(da3, ky.Name);
+	Storyboard.SetTargetName(da3, band8KLabel.Name);
 	Storyboard.SetTargetProperty(da3, new PropertyPath(Control.OpacityProperty));
 	var da = new DoubleAnimation();
-	da.From = kv.Opacity;
+	da.From = band8KIcon.Opacity;
 	da.To = 0.2;
 	da.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da);
-	Storyboard.SetTargetName(da, kv.Name);
+	Storyboard.SetTargetName(da, band8KIcon.Name);
 	Storyboard.SetTargetProperty(da, new PropertyPath(Control.OpacityProperty));
 	AnimateSharedLabels(0.2);
         sb.Begin(this);
 }
 
         /// <summary>
-        /// Fades in kz, Band16K, AB16K, lc, the last row, when az is true. slider43_MouseLeave fades the
+        /// Fades in band16KIcon, Band16K, AB16K, band16KLabel, the last row, when eqRowHoverEnabled is true. slider43_MouseLeave fades the
         /// same group out.
         /// </summary>
         private void slider43_MouseEnter(object sender, System.Windows.Input.MouseEventArgs e) {
-		if (az) {
+		if (eqRowHoverEnabled) {
 			var sb = new Storyboard();
 	var da1 = new DoubleAnimation();
-	da1.From = kz.Opacity;
+	da1.From = band16KIcon.Opacity;
 	da1.To = 1;
 	da1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da1);
-	Storyboard.SetTargetName(da1, kz.Name);
+	Storyboard.SetTargetName(da1, band16KIcon.Name);
 	Storyboard.SetTargetProperty(da1, new PropertyPath(Control.OpacityProperty));
 	var da2 = new DoubleAnimation();
 	da2.From = Band16K.Opacity;
@@ -478,11 +478,11 @@ namespace WpfApplication1 {
 	Storyboard.SetTargetName(da3, AB16K.Name);
 	Storyboard.SetTargetProperty(da3, new PropertyPath(Control.OpacityProperty));
 	var da = new DoubleAnimation();
-	da.From = lc.Opacity;
+	da.From = band16KLabel.Opacity;
 	da.To = 1;
 	da.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da);
-	Storyboard.SetTargetName(da, lc.Name);
+	Storyboard.SetTargetName(da, band16KLabel.Name);
 	Storyboard.SetTargetProperty(da, new PropertyPath(Control.OpacityProperty));
 	AnimateSharedLabels(1);
             sb.Begin(this);
@@ -490,7 +490,7 @@ namespace WpfApplication1 {
 }
 
         /// <summary>
-        /// Fades out kz, Band16K, AB16K, lc, matching slider43_MouseEnter. There is no az check here.
+        /// Fades out band16KIcon, Band16K, AB16K, band16KLabel, matching slider43_MouseEnter. There is no eqRowHoverEnabled check here.
         /// </summary>
         private void slider43_MouseLeave(object sender, System.Windows.Input.MouseEventArgs e) {
 		var sb = new Storyboard();
@@ -509,18 +509,18 @@ namespace WpfApplication1 {
 	Storyboard.SetTargetName(da2, AB16K.Name);
 	Storyboard.SetTargetProperty(da2, new PropertyPath(Control.OpacityProperty));
 	var da3 = new DoubleAnimation();
-	da3.From = lc.Opacity;
+	da3.From = band16KLabel.Opacity;
 	da3.To = 0.2;
 	da3.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da3);
-	Storyboard.SetTargetName(da3, lc.Name);
+	Storyboard.SetTargetName(da3, band16KLabel.Name);
 	Storyboard.SetTargetProperty(da3, new PropertyPath(Control.OpacityProperty));
 	var da = new DoubleAnimation();
-	da.From = kz.Opacity;
+	da.From = band16KIcon.Opacity;
 	da.To = 0.2;
 	da.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 	sb.Children.Add(da);
-	Storyboard.SetTargetName(da, kz.Name);
+	Storyboard.SetTargetName(da, band16KIcon.Name);
 	Storyboard.SetTargetProperty(da, new PropertyPath(Control.OpacityProperty));
 	AnimateSharedLabels(0.2);
         sb.Begin(this);

@@ -11,27 +11,27 @@ using System.Windows.Media.Animation;
 
 namespace WpfApplication1 {
     public sealed partial class MainWindow : Window { //iTunes應用程式
-        DispatcherTimer z;
-        bool an;
-        int bf, bk;
-        string cb = c.t(1084681027), cc = c.t(1084681027);
-        string[] bw = new string[5], bx = new string[5], bz = new string[5];
-        TranslateTransform cl = new TranslateTransform();
-        TranslateTransform cm = new TranslateTransform();
+        DispatcherTimer deviceStatusTimer;
+        bool deviceSelected;
+        int deviceCount, nextRowNumber;
+        string deviceNextState = c.t(1084681027), devicePrevState = c.t(1084681027);
+        string[] deviceAddresses = new string[5], deviceKinds = new string[5], deviceTitles = new string[5];
+        TranslateTransform backLabelTransform = new TranslateTransform();
+        TranslateTransform forwardLabelTransform = new TranslateTransform();
 
         void FadeOutButton1Image() {
-            // This only runs after a track has been clicked (an is true) and cb does not match the
+            // This only runs after a device row has been clicked (deviceSelected is true) and deviceNextState does not match the
             // compared value. The fade takes 0.5 s and is followed by the SendFan call.
-            if (an && cb != c.t(1084681027)) {
+            if (deviceSelected && deviceNextState != c.t(1084681027)) {
                 DoubleAnimation t = new DoubleAnimation(); //設定DoubleAnimation: 從不透明度1到0 → 從ew消失 → 時間0.5秒
                 t.From = 1.0;
                 t.To = 0.0;
                 t.Duration = new Duration(TimeSpan.FromSeconds(0.5));
                 Storyboard u = new Storyboard();
                 u.Children.Add(t);
-                Storyboard.SetTargetName(t, ew.Name);
+                Storyboard.SetTargetName(t, deviceNextClickFlash.Name);
                 Storyboard.SetTargetProperty(t, new PropertyPath(Canvas.OpacityProperty));
-                // Begin(this) looks up the target by name in the window's scope, so ew must be a
+                // Begin(this) looks up the target by name in the window's scope, so deviceNextClickFlash must be a
                 // named element of this window.
                 u.Begin(this);
                 SendFan(c.t(1084678144));
@@ -39,25 +39,25 @@ namespace WpfApplication1 {
         }
 
         void Button_3_MouseEnter(object s, MouseEventArgs e) { //MouseEnter事件
-            if (an && cc != c.t(1084681027)) {
+            if (deviceSelected && devicePrevState != c.t(1084681027)) {
                 Storyboard i = new Storyboard();
                 DoubleAnimation t = new DoubleAnimation(); //設定DoubleAnimation: 從fc高度72 → 時間0.1秒
                 // Each animation starts from the current size, so a hover interrupted
-                // mid-animation continues smoothly instead of jumping. Entering grows fc from its
+                // mid-animation continues smoothly instead of jumping. Entering grows devicePrevButton from its
                 // resting 103 x 64 to 115 x 72.
-                t.From = fc.Height;
+                t.From = devicePrevButton.Height;
                 t.To = 72.0;
                 t.Duration = new Duration(TimeSpan.FromSeconds(0.1));
                 i.Children.Add(t);
-                Storyboard.SetTargetName(t, fc.Name);
+                Storyboard.SetTargetName(t, devicePrevButton.Name);
                 Storyboard.SetTargetProperty(t, new PropertyPath(Canvas.HeightProperty));
 
                 DoubleAnimation u = new DoubleAnimation();
-                u.From = fc.Width;
+                u.From = devicePrevButton.Width;
                 u.To = 115.0;
                 u.Duration = new Duration(TimeSpan.FromSeconds(0.1));
                 i.Children.Add(u);
-                Storyboard.SetTargetName(u, fc.Name);
+                Storyboard.SetTargetName(u, devicePrevButton.Name);
                 Storyboard.SetTargetProperty(u, new PropertyPath(Canvas.WidthProperty));
                 i.Begin(this);
             }
@@ -65,23 +65,23 @@ namespace WpfApplication1 {
         }
 
         void Button_3_MouseLeave(object s, MouseEventArgs e) {
-            if (an && cc != c.t(1084681027)) {
+            if (deviceSelected && devicePrevState != c.t(1084681027)) {
                 Storyboard i = new Storyboard();
                 DoubleAnimation t = new DoubleAnimation(); //設定DoubleAnimation: 從fc高度64 → 時間0.1秒
-                // Leaving returns fc to the 103 x 64 resting size.
-                t.From = fc.Height;
+                // Leaving returns devicePrevButton to the 103 x 64 resting size.
+                t.From = devicePrevButton.Height;
                 t.To = 64.0;
                 t.Duration = new Duration(TimeSpan.FromSeconds(0.1));
                 i.Children.Add(t);
-                Storyboard.SetTargetName(t, fc.Name);
+                Storyboard.SetTargetName(t, devicePrevButton.Name);
                 Storyboard.SetTargetProperty(t, new PropertyPath(Canvas.HeightProperty));
 
                 DoubleAnimation u = new DoubleAnimation();
-                u.From = fc.Width;
+                u.From = devicePrevButton.Width;
                 u.To = 103.0;
                 u.Duration = new Duration(TimeSpan.FromSeconds(0.1));
                 i.Children.Add(u);
-                Storyboard.SetTargetName(u, fc.Name);
+                Storyboard.SetTargetName(u, devicePrevButton.Name);
                 Storyboard.SetTargetProperty(u, new PropertyPath(Canvas.WidthProperty));
                 i.Begin(this);
             }
@@ -93,15 +93,15 @@ namespace WpfApplication1 {
         }
 
         void FadeOutButton3Image() {
-            // This applies the same rule as FadeOutButton1Image, but checks cc and targets fa.
-            if (an && cc != c.t(1084681027)) {
+            // This applies the same rule as FadeOutButton1Image, but checks devicePrevState and targets devicePrevClickFlash.
+            if (deviceSelected && devicePrevState != c.t(1084681027)) {
                 DoubleAnimation t = new DoubleAnimation(); //設定DoubleAnimation: 從不透明度1到0 → 從fa消失 → 時間0.5秒
                 t.From = 1.0;
                 t.To = 0.0;
                 t.Duration = new Duration(TimeSpan.FromSeconds(0.5));
                 Storyboard u = new Storyboard();
                 u.Children.Add(t);
-                Storyboard.SetTargetName(t, fa.Name);
+                Storyboard.SetTargetName(t, devicePrevClickFlash.Name);
                 Storyboard.SetTargetProperty(t, new PropertyPath(Canvas.OpacityProperty));
                 u.Begin(this);
                 SendFan(c.t(1084678184));
@@ -109,95 +109,95 @@ namespace WpfApplication1 {
         }
 
         void image16_MouseEnter(object s, MouseEventArgs e) {
-            // eu is the square button of the row (ca), so it grows like dk: 64 x 64 to 72 x 72.
-            if (an && ca != c.t(1084681027)) {
+            // devicePlayButton is the square button of the row (devicePlayState), so it grows like playButton: 64 x 64 to 72 x 72.
+            if (deviceSelected && devicePlayState != c.t(1084681027)) {
                 Storyboard i = new Storyboard();
                 DoubleAnimation t = new DoubleAnimation();
-                t.From = eu.Height;
+                t.From = devicePlayButton.Height;
                 t.To = 72.0;
                 t.Duration = new Duration(TimeSpan.FromSeconds(0.1));
                 i.Children.Add(t);
-                Storyboard.SetTargetName(t, eu.Name);
+                Storyboard.SetTargetName(t, devicePlayButton.Name);
                 Storyboard.SetTargetProperty(t, new PropertyPath(Canvas.HeightProperty));
 
                 DoubleAnimation u = new DoubleAnimation();
-                u.From = eu.Width;
+                u.From = devicePlayButton.Width;
                 u.To = 72.0;
                 u.Duration = new Duration(TimeSpan.FromSeconds(0.1));
                 i.Children.Add(u);
-                Storyboard.SetTargetName(u, eu.Name);
+                Storyboard.SetTargetName(u, devicePlayButton.Name);
                 Storyboard.SetTargetProperty(u, new PropertyPath(Canvas.WidthProperty));
                 i.Begin(this);
             }
         }
 
         void image16_MouseLeave(object s, MouseEventArgs e) {
-            if (an && ca != c.t(1084681027)) {
+            if (deviceSelected && devicePlayState != c.t(1084681027)) {
                 Storyboard i = new Storyboard();
                 DoubleAnimation t = new DoubleAnimation();
-                t.From = eu.Height;
+                t.From = devicePlayButton.Height;
                 t.To = 64.0;
                 t.Duration = new Duration(TimeSpan.FromSeconds(0.1));
                 i.Children.Add(t);
-                Storyboard.SetTargetName(t, eu.Name);
+                Storyboard.SetTargetName(t, devicePlayButton.Name);
                 Storyboard.SetTargetProperty(t, new PropertyPath(Canvas.HeightProperty));
 
                 DoubleAnimation u = new DoubleAnimation();
-                u.From = eu.Width;
+                u.From = devicePlayButton.Width;
                 u.To = 64.0;
                 u.Duration = new Duration(TimeSpan.FromSeconds(0.1));
                 i.Children.Add(u);
-                Storyboard.SetTargetName(u, eu.Name);
+                Storyboard.SetTargetName(u, devicePlayButton.Name);
                 Storyboard.SetTargetProperty(u, new PropertyPath(Canvas.WidthProperty));
                 i.Begin(this);
             }
         }
 
         void image16_MouseDown(object s, MouseButtonEventArgs e) {
-            // The device's play button: the same press feedback as Space gives it in Keydown.
+            // The device's play button: the same press feedback as Space gives it in mainWindow_KeyUp.
             GetVolumedown();
         }
 
         void image18_MouseEnter(object s, MouseEventArgs e) {
-            // ey follows cb and has the 103 x 64 size of fc, so it grows the same way.
-            if (an && cb != c.t(1084681027)) {
+            // deviceNextButton follows deviceNextState and has the 103 x 64 size of devicePrevButton, so it grows the same way.
+            if (deviceSelected && deviceNextState != c.t(1084681027)) {
                 Storyboard i = new Storyboard();
                 DoubleAnimation t = new DoubleAnimation();
-                t.From = ey.Height;
+                t.From = deviceNextButton.Height;
                 t.To = 72.0;
                 t.Duration = new Duration(TimeSpan.FromSeconds(0.1));
                 i.Children.Add(t);
-                Storyboard.SetTargetName(t, ey.Name);
+                Storyboard.SetTargetName(t, deviceNextButton.Name);
                 Storyboard.SetTargetProperty(t, new PropertyPath(Canvas.HeightProperty));
 
                 DoubleAnimation u = new DoubleAnimation();
-                u.From = ey.Width;
+                u.From = deviceNextButton.Width;
                 u.To = 115.0;
                 u.Duration = new Duration(TimeSpan.FromSeconds(0.1));
                 i.Children.Add(u);
-                Storyboard.SetTargetName(u, ey.Name);
+                Storyboard.SetTargetName(u, deviceNextButton.Name);
                 Storyboard.SetTargetProperty(u, new PropertyPath(Canvas.WidthProperty));
                 i.Begin(this);
             }
         }
 
         void image18_MouseLeave(object s, MouseEventArgs e) {
-            if (an && cb != c.t(1084681027)) {
+            if (deviceSelected && deviceNextState != c.t(1084681027)) {
                 Storyboard i = new Storyboard();
                 DoubleAnimation t = new DoubleAnimation();
-                t.From = ey.Height;
+                t.From = deviceNextButton.Height;
                 t.To = 64.0;
                 t.Duration = new Duration(TimeSpan.FromSeconds(0.1));
                 i.Children.Add(t);
-                Storyboard.SetTargetName(t, ey.Name);
+                Storyboard.SetTargetName(t, deviceNextButton.Name);
                 Storyboard.SetTargetProperty(t, new PropertyPath(Canvas.HeightProperty));
 
                 DoubleAnimation u = new DoubleAnimation();
-                u.From = ey.Width;
+                u.From = deviceNextButton.Width;
                 u.To = 103.0;
                 u.Duration = new Duration(TimeSpan.FromSeconds(0.1));
                 i.Children.Add(u);
-                Storyboard.SetTargetName(u, ey.Name);
+                Storyboard.SetTargetName(u, deviceNextButton.Name);
                 Storyboard.SetTargetProperty(u, new PropertyPath(Canvas.WidthProperty));
                 i.Begin(this);
             }
@@ -208,12 +208,12 @@ namespace WpfApplication1 {
         }
 
         void slider4_ValueChanged(object s, RoutedPropertyChangedEventArgs<double> e) {
-            // fk, beside the volume icon visualsbarvol, sends the volume to the chosen device (bs).
+            // fk, beside the volume icon visualsbarvol, sends the volume to the chosen device (selectedDeviceAddress).
             SendFanVolume((int)e.NewValue);
         }
 
         void slider5_ValueChanged(object s, RoutedPropertyChangedEventArgs<double> e) {
-            // fv and fw are one position slider per colour scheme; the moved one sends the position.
+            // devicePositionSlider and devicePositionSliderAlt are one position slider per colour scheme; the moved one sends the position.
             SenFanProgress((int)e.NewValue);
         }
 
@@ -231,111 +231,111 @@ namespace WpfApplication1 {
         }
 
         void Back_MouseEnter(object s, MouseEventArgs e) {
-            // Each position shows the label for the page Back would lead to. At bh 1 there is no
+            // Each position shows the label for the page Back would lead to. At pagePosition 1 there is no
             // branch, so hovering does nothing.
-            if (bh == -2) { //如果Button_2_Back_Button的頁面是-2
+            if (pagePosition == -2) { //如果Button_2_Back_Button的頁面是-2
                 ShowBackLabel(c.t(1084680694));
-            } else if (bh == -1) { //如果Button_2_Back_Button的頁面是-1
+            } else if (pagePosition == -1) { //如果Button_2_Back_Button的頁面是-1
                 ShowBackLabel(c.t(1084678209));
-            } else if (bh == 0) { //如果Button_2_Back_Button的頁面是0
+            } else if (pagePosition == 0) { //如果Button_2_Back_Button的頁面是0
                 ShowBackLabel(c.t(1084678230));
             }
         }
 
         private void ShowBackLabel(string j) {
-            md.Content = j;
-            // Reassigning cl on every call means md always shares the one transform whose X the
+            pageBackLabel.Content = j;
+            // Reassigning backLabelTransform on every call means pageBackLabel always shares the one transform whose X the
             // timing calculations read.
-            md.RenderTransform = cl;
+            pageBackLabel.RenderTransform = backLabelTransform;
 
             // The duration shrinks with the distance left to travel. X runs from 0 to -10, so the
             // time runs from 0.5 s down to 0. For example, at X = -4 the label takes 0.3 s, and a
             // second hover mid-slide keeps the same speed.
-            double a = 0.5 - cl.X * -0.05;
+            double a = 0.5 - backLabelTransform.X * -0.05;
 
             //動畫: 移動文字
             DoubleAnimation b = new DoubleAnimation();
-            b.From = cl.X;
+            b.From = backLabelTransform.X;
             b.To = -10.0;
             b.Duration = new Duration(TimeSpan.FromSeconds(a));
 
             //動畫: 文字出現
             Storyboard c = new Storyboard(); //DoubleAnimation: 不透明度到1 → a秒
             DoubleAnimation d = new DoubleAnimation();
-            d.From = md.Opacity;
+            d.From = pageBackLabel.Opacity;
             d.To = 1.0;
             d.Duration = new Duration(TimeSpan.FromSeconds(a));
             c.Children.Add(d);
-            Storyboard.SetTargetName(d, md.Name);
+            Storyboard.SetTargetName(d, pageBackLabel.Name);
             Storyboard.SetTargetProperty(d, new PropertyPath(Canvas.OpacityProperty));
 
             DoubleAnimation e = new DoubleAnimation();
-            e.From = mc.Opacity;
+            e.From = pageBackButton.Opacity;
             e.To = 1.0;
             e.Duration = new Duration(TimeSpan.FromSeconds(a));
             c.Children.Add(e);
-            Storyboard.SetTargetName(e, mc.Name);
+            Storyboard.SetTargetName(e, pageBackButton.Name);
             Storyboard.SetTargetProperty(e, new PropertyPath(Canvas.OpacityProperty));
 
             c.Begin(this);
-            // The label's translate is animated on cl directly, not through the storyboard.
+            // The label's translate is animated on backLabelTransform directly, not through the storyboard.
             // Starting it after c.Begin keeps the slide and the fade running together.
-            cl.BeginAnimation(TranslateTransform.XProperty, b);
+            backLabelTransform.BeginAnimation(TranslateTransform.XProperty, b);
         }
 
         void Back_MouseLeave(object s, MouseEventArgs e) {
-            // All three branches do the same thing. At bh 1 nothing happens, which keeps Back's
+            // All three branches do the same thing. At pagePosition 1 nothing happens, which keeps Back's
             // image at the 0 set when that end was reached.
-            if (bh == -2) {
+            if (pagePosition == -2) {
                 HideBackLabel();
                 SetBackImageOpacity(0.2);
-            } else if (bh == -1) {
+            } else if (pagePosition == -1) {
                 HideBackLabel();
                 SetBackImageOpacity(0.2);
-            } else if (bh == 0) {
+            } else if (pagePosition == 0) {
                 HideBackLabel();
                 SetBackImageOpacity(0.2);
             }
         }
 
         private void HideBackLabel() {
-            md.RenderTransform = cl;
+            pageBackLabel.RenderTransform = backLabelTransform;
             // The duration grows with the distance back to 0. At X = -10 it is 0.5 s. At X = 0 it
             // is 0 s, so a label that never moved disappears instantly.
-            double r = cl.X * -0.05;
+            double r = backLabelTransform.X * -0.05;
 
             //動畫: 移動文字
             DoubleAnimation y = new DoubleAnimation();
-            y.From = cl.X;
+            y.From = backLabelTransform.X;
             y.To = 0.0;
             y.Duration = new Duration(TimeSpan.FromSeconds(r));
 
             //動畫: 文字消失
             Storyboard x = new Storyboard(); //DoubleAnimation: 不透明度到0 → r秒
             DoubleAnimation t = new DoubleAnimation();
-            t.From = md.Opacity;
+            t.From = pageBackLabel.Opacity;
             t.To = 0.0;
             t.Duration = new Duration(TimeSpan.FromSeconds(r));
             x.Children.Add(t);
-            Storyboard.SetTargetName(t, md.Name);
+            Storyboard.SetTargetName(t, pageBackLabel.Name);
             Storyboard.SetTargetProperty(t, new PropertyPath(Canvas.OpacityProperty));
 
             x.Begin(this);
-            cl.BeginAnimation(TranslateTransform.XProperty, y);
+            backLabelTransform.BeginAnimation(TranslateTransform.XProperty, y);
         }
 
         private void SetBackImageOpacity(double d) {
             // The opacity change uses the same distance-based timing as the sliding label, so both
             // finish together.
-            double a = cl.X * -0.05;
+            double a = backLabelTransform.X * -0.05;
 
             Storyboard i = new Storyboard();
             DoubleAnimation t = new DoubleAnimation();
-            t.From = mc.Opacity;
+            t.From = pageBackButton.Opacity;
             t.To = d;
             t.Duration = new Duration(TimeSpan.FromSeconds(a));
             i.Children.Add(t);
-            Storyboard.SetTargetName(t, mc.Name);
+            Storyboard.SetTargetName(t, pageBackButton.Name);
             Storyboard.SetTargetProperty(t, new PropertyPath(Canvas.OpacityProperty));
             i.Begin(this);
         }
@@ -346,40 +346,40 @@ namespace WpfApplication1 {
         private void FadeBackImage(double d) {
             Storyboard i = new Storyboard();
             DoubleAnimation t = new DoubleAnimation();
-            t.From = mc.Opacity;
+            t.From = pageBackButton.Opacity;
             t.To = d;
             t.Duration = new Duration(TimeSpan.FromSeconds(0.5));
             i.Children.Add(t);
-            Storyboard.SetTargetName(t, mc.Name);
+            Storyboard.SetTargetName(t, pageBackButton.Name);
             Storyboard.SetTargetProperty(t, new PropertyPath(Canvas.OpacityProperty));
             i.Begin(this);
         }
 
         /// <summary>
-        /// bh is the page position, from -2 to 1. Back moves it up by one and Forward moves it down
+        /// pagePosition is the page position, from -2 to 1. Back moves it up by one and Forward moves it down
         /// by one. Each of irDeviceAnimationStep1 to 4 gets a pair of values that shift by 2000 per step, and
         /// the pairs here are the reverse of the matching Forward step.
         /// </summary>
         private void Back_MouseUp(object s, MouseButtonEventArgs e) {
-            if (bh == -2) {
+            if (pagePosition == -2) {
                 FadeForwardImage(0.2);
                 ShowBackLabel(c.t(1084678209));
                 irDeviceAnimationStep1(0, -2000);
                 irDeviceAnimationStep2(2000, 0);
                 irDeviceAnimationStep3(4000, 2000);
                 irDeviceAnimationStep4(6000, 4000);
-                bh = -1;
+                pagePosition = -1;
                 UpdateNavigationCursors();
-            } else if (bh == -1) {
+            } else if (pagePosition == -1) {
                 FadeForwardImage(0.2);
                 ShowBackLabel(c.t(1084678230));
                 irDeviceAnimationStep1(-2000, -4000);
                 irDeviceAnimationStep2(0, -2000);
                 irDeviceAnimationStep3(2000, 0);
                 irDeviceAnimationStep4(4000, 2000);
-                bh = 0;
+                pagePosition = 0;
                 UpdateNavigationCursors();
-            } else if (bh == 0) {
+            } else if (pagePosition == 0) {
                 HideBackLabel();
                 SetBackImageOpacity(0);
                 irDeviceAnimationStep1(-4000, -6000);
@@ -388,107 +388,107 @@ namespace WpfApplication1 {
                 irDeviceAnimationStep4(2000, 0);
                 // 1 is the last position reachable with Back. The back label is hidden and its
                 // image goes fully transparent, marking the end of the range.
-                bh = 1;
+                pagePosition = 1;
                 UpdateNavigationCursors();
             }
         }
 
         void Forward_MouseEnter(object s, MouseEventArgs e) {
-            if (bh == -1) { //如果Button_2_Forward_Button的頁面是-1
+            if (pagePosition == -1) { //如果Button_2_Forward_Button的頁面是-1
                 ShowForwardLabel(c.t(1084678249));
-            } else if (bh == 0) { //如果Button_2_Forward_Button的頁面是0
+            } else if (pagePosition == 0) { //如果Button_2_Forward_Button的頁面是0
                 ShowForwardLabel(c.t(1084680694));
-            } else if (bh == 1) { //如果Button_2_Forward_Button的頁面是1
+            } else if (pagePosition == 1) { //如果Button_2_Forward_Button的頁面是1
                 ShowForwardLabel(c.t(1084678209));
             }
         }
 
         private void ShowForwardLabel(string j) {
-            mf.Content = j;
-            mf.RenderTransform = cm;
+            pageForwardLabel.Content = j;
+            pageForwardLabel.RenderTransform = forwardLabelTransform;
             // This mirrors ShowBackLabel with a positive X running from 0 to 10. For example, at X
             // = 4 the duration is 0.5 - 0.2 = 0.3 s.
-            double a = 0.5 - cm.X * 0.05;
+            double a = 0.5 - forwardLabelTransform.X * 0.05;
 
             //動畫: 移動文字
             DoubleAnimation b = new DoubleAnimation();
-            b.From = cm.X;
+            b.From = forwardLabelTransform.X;
             b.To = 10.0;
             b.Duration = new Duration(TimeSpan.FromSeconds(a));
 
             //動畫: 文字出現
             Storyboard c = new Storyboard();
             DoubleAnimation d = new DoubleAnimation();
-            d.From = mf.Opacity;
+            d.From = pageForwardLabel.Opacity;
             d.To = 1.0;
             d.Duration = new Duration(TimeSpan.FromSeconds(a));
             c.Children.Add(d);
-            Storyboard.SetTargetName(d, mf.Name);
+            Storyboard.SetTargetName(d, pageForwardLabel.Name);
             Storyboard.SetTargetProperty(d, new PropertyPath(Canvas.OpacityProperty));
 
             DoubleAnimation e = new DoubleAnimation();
-            e.From = me.Opacity;
+            e.From = pageForwardButton.Opacity;
             e.To = 1.0;
             e.Duration = new Duration(TimeSpan.FromSeconds(a));
             c.Children.Add(e);
-            Storyboard.SetTargetName(e, me.Name);
+            Storyboard.SetTargetName(e, pageForwardButton.Name);
             Storyboard.SetTargetProperty(e, new PropertyPath(Canvas.OpacityProperty));
 
             c.Begin(this);
-            cm.BeginAnimation(TranslateTransform.XProperty, b);
+            forwardLabelTransform.BeginAnimation(TranslateTransform.XProperty, b);
         }
 
         private void Forward_MouseLeave(object s, MouseEventArgs e) {
-            // At bh -2 nothing happens, so Forward's image stays at the 0 set when that end was
+            // At pagePosition -2 nothing happens, so Forward's image stays at the 0 set when that end was
             // reached.
-            if (bh == -1) {
+            if (pagePosition == -1) {
                 HideForwardLabel();
                 SetForwardImageOpacity(0.2);
-            } else if (bh == 0) {
+            } else if (pagePosition == 0) {
                 HideForwardLabel();
                 SetForwardImageOpacity(0.2);
-            } else if (bh == 1) {
+            } else if (pagePosition == 1) {
                 HideForwardLabel();
                 SetForwardImageOpacity(0.2);
             }
         }
 
         private void HideForwardLabel() {
-            mf.RenderTransform = cm;
+            pageForwardLabel.RenderTransform = forwardLabelTransform;
             // The duration is proportional to the remaining distance. At X = 10 it is 0.5 s, and
             // at X = 0 it is instant.
-            double a = cm.X * 0.05;
+            double a = forwardLabelTransform.X * 0.05;
 
             //動畫: 移動文字
             DoubleAnimation b = new DoubleAnimation();
-            b.From = cm.X;
+            b.From = forwardLabelTransform.X;
             b.To = 0.0;
             b.Duration = new Duration(TimeSpan.FromSeconds(a));
 
             //動畫: 文字消失
             Storyboard c = new Storyboard();
             DoubleAnimation d = new DoubleAnimation();
-            d.From = mf.Opacity;
+            d.From = pageForwardLabel.Opacity;
             d.To = 0.0;
             d.Duration = new Duration(TimeSpan.FromSeconds(a));
             c.Children.Add(d);
-            Storyboard.SetTargetName(d, mf.Name);
+            Storyboard.SetTargetName(d, pageForwardLabel.Name);
             Storyboard.SetTargetProperty(d, new PropertyPath(Canvas.OpacityProperty));
 
             c.Begin(this);
-            cm.BeginAnimation(TranslateTransform.XProperty, b);
+            forwardLabelTransform.BeginAnimation(TranslateTransform.XProperty, b);
         }
 
         private void SetForwardImageOpacity(double d) { //不透明度變指定數
-            double a = cm.X * 0.05;
+            double a = forwardLabelTransform.X * 0.05;
 
             Storyboard i = new Storyboard();
             DoubleAnimation t = new DoubleAnimation();
-            t.From = me.Opacity;
+            t.From = pageForwardButton.Opacity;
             t.To = d;
             t.Duration = new Duration(TimeSpan.FromSeconds(a));
             i.Children.Add(t);
-            Storyboard.SetTargetName(t, me.Name);
+            Storyboard.SetTargetName(t, pageForwardButton.Name);
             Storyboard.SetTargetProperty(t, new PropertyPath(Canvas.OpacityProperty));
             i.Begin(this);
         }
@@ -496,17 +496,17 @@ namespace WpfApplication1 {
         private void FadeForwardImage(double d) { //不透明度變指定數
             Storyboard i = new Storyboard();
             DoubleAnimation t = new DoubleAnimation();
-            t.From = me.Opacity;
+            t.From = pageForwardButton.Opacity;
             t.To = d;
             t.Duration = new Duration(TimeSpan.FromSeconds(0.5));
             i.Children.Add(t);
-            Storyboard.SetTargetName(t, me.Name);
+            Storyboard.SetTargetName(t, pageForwardButton.Name);
             Storyboard.SetTargetProperty(t, new PropertyPath(Canvas.OpacityProperty));
             i.Begin(this);
         }
 
         private void Forward_MouseUp(object s, MouseButtonEventArgs e) {
-            if (bh == -1) {
+            if (pagePosition == -1) {
 
                 SetForwardImageOpacity(0);
                 HideForwardLabel();
@@ -517,9 +517,9 @@ namespace WpfApplication1 {
 
                 // -2 is the last position reachable with Forward. The forward image is faded to 0,
                 // as Back does at 1.
-                bh = -2;
+                pagePosition = -2;
                 UpdateNavigationCursors();
-            } else if (bh == 0) {
+            } else if (pagePosition == 0) {
                 HideForwardLabel();
                 // The forward label is hidden and shown again, so its text changes to the one for
                 // the new position.
@@ -530,9 +530,9 @@ namespace WpfApplication1 {
                 irDeviceAnimationStep3(0, 2000);
                 irDeviceAnimationStep4(2000, 4000);
 
-                bh = -1;
+                pagePosition = -1;
                 UpdateNavigationCursors();
-            } else if (bh == 1) { //如果Button_2_Forward_Button的頁面是1
+            } else if (pagePosition == 1) { //如果Button_2_Forward_Button的頁面是1
                 FadeBackImage(0.2);
                 ShowForwardLabel(c.t(1084680694));
 
@@ -541,7 +541,7 @@ namespace WpfApplication1 {
                 irDeviceAnimationStep3(-2000, 0);
                 irDeviceAnimationStep4(0, 2000);
 
-                bh = 0;
+                pagePosition = 0;
                 UpdateNavigationCursors();
                 FadeAllBack(0.5);
 
@@ -550,49 +550,49 @@ namespace WpfApplication1 {
 
         /// <summary>
         /// At each end, the button that cannot move further shows an arrow cursor instead of a
-        /// hand. This must be called after every change to bh.
+        /// hand. This must be called after every change to pagePosition.
         /// </summary>
         private void UpdateNavigationCursors() {
-            if (bh == -2) {
-                me.Cursor = Cursors.Arrow;
-                mc.Cursor = Cursors.Hand;
-            } else if (bh == -1) {
-                me.Cursor = Cursors.Hand;
-                mc.Cursor = Cursors.Hand;
-            } else if (bh == 0) {
-                me.Cursor = Cursors.Hand;
-                mc.Cursor = Cursors.Hand;
-            } else if (bh == 1) {
-                me.Cursor = Cursors.Hand;
-                mc.Cursor = Cursors.Arrow;
+            if (pagePosition == -2) {
+                pageForwardButton.Cursor = Cursors.Arrow;
+                pageBackButton.Cursor = Cursors.Hand;
+            } else if (pagePosition == -1) {
+                pageForwardButton.Cursor = Cursors.Hand;
+                pageBackButton.Cursor = Cursors.Hand;
+            } else if (pagePosition == 0) {
+                pageForwardButton.Cursor = Cursors.Hand;
+                pageBackButton.Cursor = Cursors.Hand;
+            } else if (pagePosition == 1) {
+                pageForwardButton.Cursor = Cursors.Hand;
+                pageBackButton.Cursor = Cursors.Arrow;
             }
         }
 
         /// <summary>
-        /// Rebuilds one page of bf track rows starting at library index bk. The bx, bz and bw
-        /// arrays are indexed relative to the page (k - bk), so each must hold at least bf entries.
-        /// When the method finishes, bk has moved forward by bf, so the next call continues with
+        /// Rebuilds one page of deviceCount track rows starting at library index nextRowNumber. The deviceKinds, deviceTitles and deviceAddresses
+        /// arrays are indexed relative to the page (k - nextRowNumber), so each must hold at least deviceCount entries.
+        /// When the method finishes, nextRowNumber has moved forward by deviceCount, so the next call continues with
         /// the following page.
         /// </summary>
-        private void LoadTrackList() {
-            gd.Children.Clear();
-            gg.Children.Clear();
+        private void LoadDeviceList() {
+            deviceListPanel.Children.Clear();
+            deviceListPanelAlt.Children.Clear();
 
-            int k = bk;
-            for (; k < bf + bk; k++) {
-                // av selects the style of the rows. When it is false, rows use white text and go
-                // into gd. When it is true, rows use black text and a different highlight image,
-                // and go into gg.
-                if (!av) {
+            int k = nextRowNumber;
+            for (; k < deviceCount + nextRowNumber; k++) {
+                // blackTextScheme selects the style of the rows. When it is false, rows use white text and go
+                // into deviceListPanel. When it is true, rows use black text and a different highlight image,
+                // and go into deviceListPanelAlt.
+                if (!blackTextScheme) {
                     BitmapImage l2 = new BitmapImage(); //(AlbumCover_Box)
                     l2.BeginInit();
-                    // bx must match one of these three values. Otherwise UriSource is never set,
+                    // deviceKinds must match one of these three values. Otherwise UriSource is never set,
                     // and EndInit throws because a BitmapImage needs a source.
-                    if (bx[k - bk] == c.t(1084680608)) {
+                    if (deviceKinds[k - nextRowNumber] == c.t(1084680608)) {
                         l2.UriSource = new Uri(c.t(1084678266), UriKind.Relative);
-                    } else if (bx[k - bk] == c.t(1084680632)) {
+                    } else if (deviceKinds[k - nextRowNumber] == c.t(1084680632)) {
                         l2.UriSource = new Uri(c.t(1084678302), UriKind.Relative);
-                    } else if (bx[k - bk] == c.t(1084680624)) {
+                    } else if (deviceKinds[k - nextRowNumber] == c.t(1084680624)) {
                         l2.UriSource = new Uri(c.t(1084678334), UriKind.Relative);
                     }
                     l2.EndInit();
@@ -609,7 +609,7 @@ namespace WpfApplication1 {
                     l3.Name = c.t(1084678354) + k;
                     l3.Width = 400;
                     l3.Height = 80;
-                    l3.Content = bz[k - bk];
+                    l3.Content = deviceTitles[k - nextRowNumber];
                     // The negative top margins pull the title, album and highlight back up over
                     // the 128-pixel cover, so the four elements stack as one row.
                     l3.Margin = new Thickness(208, -115, 0, 0);
@@ -623,7 +623,7 @@ namespace WpfApplication1 {
                     l4.Name = c.t(1084678386) + k;
                     l4.Width = 200;
                     l4.Height = 40;
-                    l4.Content = bw[k - bk];
+                    l4.Content = deviceAddresses[k - nextRowNumber];
                     l4.Margin = new Thickness(208, -50, 0, 0);
                     SolidColorBrush solidColorBrush = new SolidColorBrush();
                     solidColorBrush.Color = Color.FromArgb((byte)0x33, (byte)0xFF, (byte)0xFF, (byte)0xFF);
@@ -640,7 +640,7 @@ namespace WpfApplication1 {
                     Image l6 = new Image();
                     l6.Name = c.t(1084679965) + k;
                     // RegisterName makes the highlight image reachable by Storyboard.SetTargetName
-                    // in Track_MouseEnter and Track_MouseLeave. Clearing gd or gg does not
+                    // in DeviceRow_MouseEnter and DeviceRow_MouseLeave. Clearing deviceListPanel or deviceListPanelAlt does not
                     // unregister it, and WPF throws if the same name is registered twice. Each k
                     // must therefore be built only once for the life of the window.
                     RegisterName(l6.Name, l6);
@@ -648,9 +648,9 @@ namespace WpfApplication1 {
                     l6.Height = 140;
                     l6.Source = l5;
                     l6.Margin = new Thickness(40, -135, 0, 0);
-                    l6.MouseDown += Track_MouseDown;
-                    l6.MouseEnter += Track_MouseEnter;
-                    l6.MouseLeave += Track_MouseLeave;
+                    l6.MouseDown += DeviceRow_MouseDown;
+                    l6.MouseEnter += DeviceRow_MouseEnter;
+                    l6.MouseLeave += DeviceRow_MouseLeave;
                     l6.HorizontalAlignment = HorizontalAlignment.Left;
                     l6.VerticalAlignment = VerticalAlignment.Top;
                     l6.Cursor = Cursors.Hand;
@@ -658,18 +658,18 @@ namespace WpfApplication1 {
                     // leaving fades it out.
                     l6.Opacity = 0.0;
 
-                    gd.Children.Add(l1);
-                    gd.Children.Add(l3);
-                    gd.Children.Add(l4);
-                    gd.Children.Add(l6);
+                    deviceListPanel.Children.Add(l1);
+                    deviceListPanel.Children.Add(l3);
+                    deviceListPanel.Children.Add(l4);
+                    deviceListPanel.Children.Add(l6);
                 } else {
                     BitmapImage n = new BitmapImage(); //(AlbumCover_Box)
                     n.BeginInit();
-                    if (bx[k - bk] == c.t(1084680608)) {
+                    if (deviceKinds[k - nextRowNumber] == c.t(1084680608)) {
                         n.UriSource = new Uri(c.t(1084678266), UriKind.Relative);
-                    } else if (bx[k - bk] == c.t(1084680632)) {
+                    } else if (deviceKinds[k - nextRowNumber] == c.t(1084680632)) {
                         n.UriSource = new Uri(c.t(1084678302), UriKind.Relative);
-                    } else if (bx[k - bk] == c.t(1084680624)) {
+                    } else if (deviceKinds[k - nextRowNumber] == c.t(1084680624)) {
                         n.UriSource = new Uri(c.t(1084678334), UriKind.Relative);
                     }
                     n.EndInit();
@@ -686,7 +686,7 @@ namespace WpfApplication1 {
                     o.Name = c.t(1084678354) + k;
                     o.Width = 400;
                     o.Height = 80;
-                    o.Content = bz[k - bk];
+                    o.Content = deviceTitles[k - nextRowNumber];
                     o.Margin = new Thickness(208, -115, 0, 0);
                     o.Foreground = new SolidColorBrush(Colors.Black);
                     o.FontSize = 56;
@@ -698,7 +698,7 @@ namespace WpfApplication1 {
                     p.Name = c.t(1084678386) + k;
                     p.Width = 200;
                     p.Height = 40;
-                    p.Content = bw[k - bk];
+                    p.Content = deviceAddresses[k - nextRowNumber];
                     p.Margin = new Thickness(208, -50, 0, 0);
 
                     SolidColorBrush solidColorBrush = new SolidColorBrush();
@@ -720,45 +720,45 @@ namespace WpfApplication1 {
                     q1.Height = 140;
                     q1.Source = q2;
                     q1.Margin = new Thickness(40, -135, 0, 0);
-                    q1.MouseDown += Track_MouseDown;
-                    q1.MouseEnter += Track_MouseEnter;
-                    q1.MouseLeave += Track_MouseLeave;
+                    q1.MouseDown += DeviceRow_MouseDown;
+                    q1.MouseEnter += DeviceRow_MouseEnter;
+                    q1.MouseLeave += DeviceRow_MouseLeave;
                     q1.HorizontalAlignment = HorizontalAlignment.Left;
                     q1.VerticalAlignment = VerticalAlignment.Top;
                     q1.Cursor = Cursors.Hand;
                     q1.Opacity = 0.0;
 
-                    gg.Children.Add(m);
-                    gg.Children.Add(o);
-                    gg.Children.Add(p);
-                    gg.Children.Add(q1);
+                    deviceListPanelAlt.Children.Add(m);
+                    deviceListPanelAlt.Children.Add(o);
+                    deviceListPanelAlt.Children.Add(p);
+                    deviceListPanelAlt.Children.Add(q1);
                 }
             }
 
-            // k now equals the old bk + bf. Track_MouseDown relies on this advanced value to turn
+            // k now equals the old nextRowNumber + deviceCount. DeviceRow_MouseDown relies on this advanced value to turn
             // a row's name back into a page-relative index.
-            bk = k;
+            nextRowNumber = k;
 
         }
 
-        private void Track_MouseDown(object s, EventArgs e) {
-            // The first click on a track starts timer z and the playback handling, then sets an.
-            // Every later click goes to MMUp instead. While an is false, the button fade handlers
+        private void DeviceRow_MouseDown(object s, EventArgs e) {
+            // The first click on a device row starts deviceStatusTimer and the playback handling, then sets deviceSelected.
+            // Every later click goes to MMUp instead. While deviceSelected is false, the button fade handlers
             // further up do nothing.
-            if (!an) {
+            if (!deviceSelected) {
                 string j = ((Image)s).Name;
                 // TrimStart strips any leading run of these characters, not a fixed prefix. The
                 // parse only succeeds if everything before the digits in the name is made of them.
                 string k = j.TrimStart(new char[] { 'h', 'o', 'l' });
-                // This maps the number in the image name to a page-relative index: bf - 1 - (bk -
-                // 1 - k) = k - (bk - bf). For example, with bf 5, a page built from bk 10 (bk now
+                // This maps the number in the image name to a page-relative index: deviceCount - 1 - (nextRowNumber -
+                // 1 - k) = k - (nextRowNumber - deviceCount). For example, with deviceCount 5, a page built from nextRowNumber 10 (nextRowNumber now
                 // 15) and a name ending in 12, l = 4 - (14 - 12) = 2.
-                int l = bf - 1 - (bk - 1 - int.Parse(k));
-                bs = bw[l];
-                z.Start();
+                int l = deviceCount - 1 - (nextRowNumber - 1 - int.Parse(k));
+                selectedDeviceAddress = deviceAddresses[l];
+                deviceStatusTimer.Start();
 
                 Part1(l);
-                an = true;
+                deviceSelected = true;
             } else {
                 MMUp(null, null);
             }
@@ -766,20 +766,20 @@ namespace WpfApplication1 {
         }
 
         /// <summary>
-        /// z's tick: while a device is chosen (an), the device at bs is sent the player's state
-        /// every second. MMUp stops z when the device is let go.
+        /// deviceStatusTimer's tick: while a device is chosen (deviceSelected), the device at selectedDeviceAddress is sent the player's state
+        /// every second. MMUp stops deviceStatusTimer when the device is let go.
         /// </summary>
-        private void z_Tick(object s, EventArgs e) {
-            setOveraged(bs);
+        private void DeviceStatusTimerHandler(object s, EventArgs e) {
+            setOveraged(selectedDeviceAddress);
         }
 
-        private void Track_MouseLeave(object s, EventArgs e) {
+        private void DeviceRow_MouseLeave(object s, EventArgs e) {
             Image u = s as Image;
 
             Storyboard t = new Storyboard();
             DoubleAnimation a = new DoubleAnimation();
             // Starting from the current opacity lets a quick leave during the fade-in reverse
-            // smoothly. The target is resolved through the name registered in LoadTrackList.
+            // smoothly. The target is resolved through the name registered in LoadDeviceList.
             a.From = u.Opacity;
             a.To = 0.0;
             a.Duration = new Duration(TimeSpan.FromSeconds(0.5));
@@ -789,7 +789,7 @@ namespace WpfApplication1 {
             t.Begin(this);
         }
 
-        private void Track_MouseEnter(object s, EventArgs e) {
+        private void DeviceRow_MouseEnter(object s, EventArgs e) {
             Image u = s as Image;
             Storyboard t = new Storyboard();
             DoubleAnimation a = new DoubleAnimation();

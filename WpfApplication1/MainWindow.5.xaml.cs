@@ -16,16 +16,16 @@ namespace WpfApplication1
     /// </summary>
     public sealed partial class MainWindow : Window
     {
-        DispatcherTimer aa, ab;
-        bool am, ao = true, aq, ax;
-        int bj, bp, bq;
-        string ca = c.t(1084681027);
-        Storyboard cn = new Storyboard();
+        DispatcherTimer searchTimer, searchEndTimer;
+        bool deviceSearchActive, flashNotStarted = true, gradientEnabled, songInfoVisible;
+        int searchSecondsLeft, bp, bq;
+        string devicePlayState = c.t(1084681027);
+        Storyboard flashStoryboard = new Storyboard();
 
         #region Fading
         /// <summary>
-        /// Runs when the widget is in its default state (am false). It brings gi and gj to full
-        /// opacity and hides gl, gm, gd and gg, all over half a second.
+        /// Runs when the widget is in its default state (deviceSearchActive false). It brings searchingIcon and searchingLabel to full
+        /// opacity and hides searchDevicesButton, searchDevicesLabel, deviceListPanel and deviceListPanelAlt, all over half a second.
         /// </summary>
         private void FadeAll()
         {
@@ -33,7 +33,7 @@ namespace WpfApplication1
 
             FlashOverlay();
 
-            ab.Start();
+            searchEndTimer.Start();
 
             // Each animation targets an element by its Name, so every animated element needs an
             // x:Name in this window's name scope, because sb.Begin(this) resolves the names there.
@@ -45,51 +45,51 @@ namespace WpfApplication1
             // Starting From the current opacity lets a fade that interrupts a half-finished one
             // carry on from where it is, with no jump. This holds for every From = x.Opacity
             // below.
-            daVolLbl.From = gi.Opacity;
+            daVolLbl.From = searchingIcon.Opacity;
             daVolLbl.To = 1;
             daVolLbl.Duration = new Duration(TimeSpan.FromSeconds(0.5));
             sb.Children.Add(daVolLbl);
-            Storyboard.SetTargetName(daVolLbl, gi.Name);
+            Storyboard.SetTargetName(daVolLbl, searchingIcon.Name);
             Storyboard.SetTargetProperty(daVolLbl, new PropertyPath(Image.OpacityProperty));
 
             DoubleAnimation daVol = new DoubleAnimation();
-            daVol.From = gj.Opacity;
+            daVol.From = searchingLabel.Opacity;
             daVol.To = 1;
             daVol.Duration = new Duration(TimeSpan.FromSeconds(0.5));
             sb.Children.Add(daVol);
-            Storyboard.SetTargetName(daVol, gj.Name);
+            Storyboard.SetTargetName(daVol, searchingLabel.Name);
             Storyboard.SetTargetProperty(daVol, new PropertyPath(Image.OpacityProperty));
 
             DoubleAnimation dapBtn = new DoubleAnimation();
-            dapBtn.From = gl.Opacity;
+            dapBtn.From = searchDevicesButton.Opacity;
             dapBtn.To = 0;
             dapBtn.Duration = new Duration(TimeSpan.FromSeconds(0.5));
             sb.Children.Add(dapBtn);
-            Storyboard.SetTargetName(dapBtn, gl.Name);
+            Storyboard.SetTargetName(dapBtn, searchDevicesButton.Name);
             Storyboard.SetTargetProperty(dapBtn, new PropertyPath(Image.OpacityProperty));
 
             DoubleAnimation datitlelbl = new DoubleAnimation();
-            datitlelbl.From = gm.Opacity;
+            datitlelbl.From = searchDevicesLabel.Opacity;
             datitlelbl.To = 0;
             datitlelbl.Duration = new Duration(TimeSpan.FromSeconds(0.5));
             sb.Children.Add(datitlelbl);
-            Storyboard.SetTargetName(datitlelbl, gm.Name);
+            Storyboard.SetTargetName(datitlelbl, searchDevicesLabel.Name);
             Storyboard.SetTargetProperty(datitlelbl, new PropertyPath(Image.OpacityProperty));
 
             DoubleAnimation daalblbl = new DoubleAnimation();
-            daalblbl.From = gd.Opacity;
+            daalblbl.From = deviceListPanel.Opacity;
             daalblbl.To = 0;
             daalblbl.Duration = new Duration(TimeSpan.FromSeconds(0.5));
             sb.Children.Add(daalblbl);
-            Storyboard.SetTargetName(daalblbl, gd.Name);
+            Storyboard.SetTargetName(daalblbl, deviceListPanel.Name);
             Storyboard.SetTargetProperty(daalblbl, new PropertyPath(Image.OpacityProperty));
 
             DoubleAnimation daalbpnl = new DoubleAnimation();
-            daalbpnl.From = gg.Opacity;
+            daalbpnl.From = deviceListPanelAlt.Opacity;
             daalbpnl.To = 0;
             daalbpnl.Duration = new Duration(TimeSpan.FromSeconds(0.5));
             sb.Children.Add(daalbpnl);
-            Storyboard.SetTargetName(daalbpnl, gg.Name);
+            Storyboard.SetTargetName(daalbpnl, deviceListPanelAlt.Name);
             Storyboard.SetTargetProperty(daalbpnl, new PropertyPath(Image.OpacityProperty));
 
             // An animation keeps its final value after it ends, so this storyboard decides the
@@ -108,51 +108,51 @@ namespace WpfApplication1
             Storyboard sb = new Storyboard();
 
             DoubleAnimation daVolLbl = new DoubleAnimation();
-            daVolLbl.From = gi.Opacity;
+            daVolLbl.From = searchingIcon.Opacity;
             daVolLbl.To = 0;
             daVolLbl.Duration = new Duration(TimeSpan.FromSeconds(time));
             sb.Children.Add(daVolLbl);
-            Storyboard.SetTargetName(daVolLbl, gi.Name);
+            Storyboard.SetTargetName(daVolLbl, searchingIcon.Name);
             Storyboard.SetTargetProperty(daVolLbl, new PropertyPath(Image.OpacityProperty));
 
             DoubleAnimation daVol = new DoubleAnimation();
-            daVol.From = gj.Opacity;
+            daVol.From = searchingLabel.Opacity;
             daVol.To = 0;
             daVol.Duration = new Duration(TimeSpan.FromSeconds(time));
             sb.Children.Add(daVol);
-            Storyboard.SetTargetName(daVol, gj.Name);
+            Storyboard.SetTargetName(daVol, searchingLabel.Name);
             Storyboard.SetTargetProperty(daVol, new PropertyPath(Image.OpacityProperty));
 
-            // While am is set, only gi and gj fade out. gl, gd and gg keep whatever opacity
+            // While deviceSearchActive is set, only searchingIcon and searchingLabel fade out. searchDevicesButton, deviceListPanel and deviceListPanelAlt keep whatever opacity
             // earlier storyboards left them at, and the cursor is not switched.
-            if (!am)
+            if (!deviceSearchActive)
             {
                 DoubleAnimation dapBtn = new DoubleAnimation();
-                dapBtn.From = gl.Opacity;
-                // Resting opacity 0.2 keeps gl faintly visible as a clickable target.
-                // ArtistMouseLeave returns it to the same value.
+                dapBtn.From = searchDevicesButton.Opacity;
+                // Resting opacity 0.2 keeps searchDevicesButton faintly visible as a clickable target.
+                // SearchDevicesMouseLeave returns it to the same value.
                 dapBtn.To = 0.2;
                 dapBtn.Duration = new Duration(TimeSpan.FromSeconds(time));
                 sb.Children.Add(dapBtn);
-                Storyboard.SetTargetName(dapBtn, gl.Name);
+                Storyboard.SetTargetName(dapBtn, searchDevicesButton.Name);
                 Storyboard.SetTargetProperty(dapBtn, new PropertyPath(Image.OpacityProperty));
 
-                gl.Cursor = Cursors.Hand;
+                searchDevicesButton.Cursor = Cursors.Hand;
 
                 DoubleAnimation datitlelbl = new DoubleAnimation();
-                datitlelbl.From = gd.Opacity;
+                datitlelbl.From = deviceListPanel.Opacity;
                 datitlelbl.To = 1;
                 datitlelbl.Duration = new Duration(TimeSpan.FromSeconds(time));
                 sb.Children.Add(datitlelbl);
-                Storyboard.SetTargetName(datitlelbl, gd.Name);
+                Storyboard.SetTargetName(datitlelbl, deviceListPanel.Name);
                 Storyboard.SetTargetProperty(datitlelbl, new PropertyPath(Image.OpacityProperty));
 
                 DoubleAnimation daalblbl = new DoubleAnimation();
-                daalblbl.From = gg.Opacity;
+                daalblbl.From = deviceListPanelAlt.Opacity;
                 daalblbl.To = 1;
                 daalblbl.Duration = new Duration(TimeSpan.FromSeconds(time));
                 sb.Children.Add(daalblbl);
-                Storyboard.SetTargetName(daalblbl, gg.Name);
+                Storyboard.SetTargetName(daalblbl, deviceListPanelAlt.Name);
                 Storyboard.SetTargetProperty(daalblbl, new PropertyPath(Image.OpacityProperty));
             }
 
@@ -160,74 +160,74 @@ namespace WpfApplication1
         }
 
         /// <summary>
-        /// The hover fades do nothing once am is set, so after a click the mouse no longer changes
-        /// gl or gm.
+        /// The hover fades do nothing once deviceSearchActive is set, so after a click the mouse no longer changes
+        /// searchDevicesButton or searchDevicesLabel.
         /// </summary>
-        private void ArtistMouseEnter(object sender, MouseEventArgs e)
+        private void SearchDevicesMouseEnter(object sender, MouseEventArgs e)
         {
             //Fades in title text
-            if (am == false)
+            if (deviceSearchActive == false)
             {
                 Storyboard sb = new Storyboard();
 
                 DoubleAnimation dabuttonlbl = new DoubleAnimation();
-                dabuttonlbl.From = gl.Opacity;
+                dabuttonlbl.From = searchDevicesButton.Opacity;
                 dabuttonlbl.To = 1;
                 dabuttonlbl.Duration = new Duration(TimeSpan.FromSeconds(0.5));
                 sb.Children.Add(dabuttonlbl);
-                Storyboard.SetTargetName(dabuttonlbl, gl.Name);
+                Storyboard.SetTargetName(dabuttonlbl, searchDevicesButton.Name);
                 Storyboard.SetTargetProperty(dabuttonlbl, new PropertyPath(Image.OpacityProperty));
 
                 DoubleAnimation datitlelbl = new DoubleAnimation();
-                datitlelbl.From = gm.Opacity;
+                datitlelbl.From = searchDevicesLabel.Opacity;
                 datitlelbl.To = 1;
                 datitlelbl.Duration = new Duration(TimeSpan.FromSeconds(0.5));
                 sb.Children.Add(datitlelbl);
-                Storyboard.SetTargetName(datitlelbl, gm.Name);
+                Storyboard.SetTargetName(datitlelbl, searchDevicesLabel.Name);
                 Storyboard.SetTargetProperty(datitlelbl, new PropertyPath(Image.OpacityProperty));
 
                 sb.Begin(this);
             }
         }
 
-        private void ArtistMouseLeave(object sender, MouseEventArgs e)
+        private void SearchDevicesMouseLeave(object sender, MouseEventArgs e)
         {
             //Fades out title text
-            if (am == false)
+            if (deviceSearchActive == false)
             {
                 Storyboard sb = new Storyboard();
 
                 DoubleAnimation dabuttonlbl = new DoubleAnimation();
-                dabuttonlbl.From = gl.Opacity;
+                dabuttonlbl.From = searchDevicesButton.Opacity;
                 dabuttonlbl.To = 0.2;
                 dabuttonlbl.Duration = new Duration(TimeSpan.FromSeconds(0.5));
                 sb.Children.Add(dabuttonlbl);
-                Storyboard.SetTargetName(dabuttonlbl, gl.Name);
+                Storyboard.SetTargetName(dabuttonlbl, searchDevicesButton.Name);
                 Storyboard.SetTargetProperty(dabuttonlbl, new PropertyPath(Image.OpacityProperty));
 
                 DoubleAnimation datitlelbl = new DoubleAnimation();
-                datitlelbl.From = gm.Opacity;
+                datitlelbl.From = searchDevicesLabel.Opacity;
                 datitlelbl.To = 0;
                 datitlelbl.Duration = new Duration(TimeSpan.FromSeconds(0.5));
                 sb.Children.Add(datitlelbl);
-                Storyboard.SetTargetName(datitlelbl, gm.Name);
+                Storyboard.SetTargetName(datitlelbl, searchDevicesLabel.Name);
                 Storyboard.SetTargetProperty(datitlelbl, new PropertyPath(Image.OpacityProperty));
 
                 sb.Begin(this);
             }
         }
 
-        private void ArtistMouseUp(object sender, MouseButtonEventArgs e)
+        private void SearchDevicesMouseUp(object sender, MouseButtonEventArgs e)
         {
-            if (!am)
+            if (!deviceSearchActive)
             {
-                // am must be set before the calls below, because FadeAllBack and the hover
+                // deviceSearchActive must be set before the calls below, because FadeAllBack and the hover
                 // handlers check it and must already see the new state.
-                am = true;
-                gl.Cursor = Cursors.Arrow;
+                deviceSearchActive = true;
+                searchDevicesButton.Cursor = Cursors.Arrow;
 
                 DoubleAnimation da = new DoubleAnimation();
-                // The fade always runs from fully opaque, not from gk's current opacity, so gk
+                // The fade always runs from fully opaque, not from searchClickFlash's current opacity, so searchClickFlash
                 // jumps to 1 before fading if it was lower.
                 da.From = 1;
                 da.To = 0;
@@ -235,53 +235,53 @@ namespace WpfApplication1
 
                 Storyboard sb = new Storyboard();
                 sb.Children.Add(da);
-                Storyboard.SetTargetName(da, gk.Name);
+                Storyboard.SetTargetName(da, searchClickFlash.Name);
                 Storyboard.SetTargetProperty(da, new PropertyPath(Image.OpacityProperty));
                 sb.Begin(this);
-                mp();
-                mn();
+                ShowCurrentTrack();
+                RefreshPlayerButtons();
                 FadeAll();
                 iDevReset();
-                // bf and bj are set between iDevReset() and start() and before aa starts. If the calls are
+                // deviceCount and searchSecondsLeft are set between iDevReset() and start() and before searchTimer starts. If the calls are
                 // reordered, those methods or the timer see different values.
-                bf = 0;
+                deviceCount = 0;
                 start();
-                bj = 5;
-                aa.Start();
+                searchSecondsLeft = 5;
+                searchTimer.Start();
             }
         }
 
         /// <summary>
-        /// aa's tick. bj counts down the seconds that the devices have to answer start()'s
-        /// request; then aa stops and LoadTrackList lists the bf rows in gd or gg.
+        /// searchTimer's tick. searchSecondsLeft counts down the seconds that the devices have to answer start()'s
+        /// request; then searchTimer stops and LoadDeviceList lists the deviceCount rows in deviceListPanel or deviceListPanelAlt.
         /// </summary>
-        private void aa_Tick(object sender, EventArgs e)
+        private void SearchTimerHandler(object sender, EventArgs e)
         {
-            bj--;
-            if (bj > 0)
+            searchSecondsLeft--;
+            if (searchSecondsLeft > 0)
                 return;
-            aa.Stop();
+            searchTimer.Stop();
             // The answers Server collected become the rows: address, title and kind of each.
-            bf = Math.Min(IPCount, bw.Length);
-            for (int i = 0; i < bf; i++) {
-                bw[i] = ipList[i];
-                bz[i] = messageList[i];
-                bx[i] = nameBitList[i];
+            deviceCount = Math.Min(IPCount, deviceAddresses.Length);
+            for (int i = 0; i < deviceCount; i++) {
+                deviceAddresses[i] = ipList[i];
+                deviceTitles[i] = messageList[i];
+                deviceKinds[i] = nameBitList[i];
             }
-            LoadTrackList();
+            LoadDeviceList();
         }
 
         /// <summary>
-        /// ab's tick. FadeAll's artwork stays up until aa has counted bj down; then am is cleared,
-        /// so that FadeAllBack brings gl (with its hand cursor) and the rows in gd and gg back, and
-        /// a click on gl can search again.
+        /// searchEndTimer's tick. FadeAll's artwork stays up until searchTimer has counted searchSecondsLeft down; then deviceSearchActive is cleared,
+        /// so that FadeAllBack brings searchDevicesButton (with its hand cursor) and the rows in deviceListPanel and deviceListPanelAlt back, and
+        /// a click on searchDevicesButton can search again.
         /// </summary>
-        private void ab_Tick(object sender, EventArgs e)
+        private void SearchEndTimerHandler(object sender, EventArgs e)
         {
-            if (bj > 0)
+            if (searchSecondsLeft > 0)
                 return;
-            ab.Stop();
-            am = false;
+            searchEndTimer.Stop();
+            deviceSearchActive = false;
             FadeAllBack(0.5);
         }
         #endregion
@@ -289,28 +289,28 @@ namespace WpfApplication1
 
         #region MinMaxButtons
         /// <summary>
-        /// Only acts while an is set; MMUp clears an, and after that this handler is inert.
+        /// Only acts while deviceSelected is set; MMUp clears deviceSelected, and after that this handler is inert.
         /// </summary>
         private void MMExit(object sender, MouseEventArgs e)
         {
-            if (an)
+            if (deviceSelected)
             {
                 Storyboard sb = new Storyboard();
 
                 DoubleAnimation dApB = new DoubleAnimation();
-                dApB.From = gr.Opacity;
+                dApB.From = disconnectButton.Opacity;
                 dApB.To = 1;
                 dApB.Duration = new Duration(TimeSpan.FromSeconds(0.5));
                 sb.Children.Add(dApB);
-                Storyboard.SetTargetName(dApB, gr.Name);
+                Storyboard.SetTargetName(dApB, disconnectButton.Name);
                 Storyboard.SetTargetProperty(dApB, new PropertyPath(Image.OpacityProperty));
 
                 DoubleAnimation dApL = new DoubleAnimation();
-                dApL.From = gs.Opacity;
+                dApL.From = disconnectLabel.Opacity;
                 dApL.To = 1;
                 dApL.Duration = new Duration(TimeSpan.FromSeconds(0.5));
                 sb.Children.Add(dApL);
-                Storyboard.SetTargetName(dApL, gs.Name);
+                Storyboard.SetTargetName(dApL, disconnectLabel.Name);
                 Storyboard.SetTargetProperty(dApL, new PropertyPath(Image.OpacityProperty));
 
                 sb.Begin(this);
@@ -319,24 +319,24 @@ namespace WpfApplication1
 
         private void MMEnter(object sender, MouseEventArgs e)
         {
-            if (an)
+            if (deviceSelected)
             {
                 Storyboard sb = new Storyboard();
 
                 DoubleAnimation dApB = new DoubleAnimation();
-                dApB.From = gr.Opacity;
+                dApB.From = disconnectButton.Opacity;
                 dApB.To = 0.2;
                 dApB.Duration = new Duration(TimeSpan.FromSeconds(0.5));
                 sb.Children.Add(dApB);
-                Storyboard.SetTargetName(dApB, gr.Name);
+                Storyboard.SetTargetName(dApB, disconnectButton.Name);
                 Storyboard.SetTargetProperty(dApB, new PropertyPath(Image.OpacityProperty));
 
                 DoubleAnimation dApL = new DoubleAnimation();
-                dApL.From = gs.Opacity;
+                dApL.From = disconnectLabel.Opacity;
                 dApL.To = 0;
                 dApL.Duration = new Duration(TimeSpan.FromSeconds(0.5));
                 sb.Children.Add(dApL);
-                Storyboard.SetTargetName(dApL, gs.Name);
+                Storyboard.SetTargetName(dApL, disconnectLabel.Name);
                 Storyboard.SetTargetProperty(dApL, new PropertyPath(Image.OpacityProperty));
 
                 sb.Begin(this);
@@ -344,25 +344,25 @@ namespace WpfApplication1
         }
 
         /// <summary>
-        /// ShutInfo only animates while an is true, so it has to run before an is cleared here;
+        /// ShutInfo only animates while deviceSelected is true, so it has to run before deviceSelected is cleared here;
         /// with the order swapped, the panel would never fade out.
         /// </summary>
         private void MMUp(object sender, MouseButtonEventArgs e)
         {
-            if (an)
+            if (deviceSelected)
             {
-                z.Stop();
+                deviceStatusTimer.Stop();
                 ShutInfo();
-                an = false;
+                deviceSelected = false;
                 bp = 0;
                 bq = 0;
                 // All three fields get the same value from c.t.
-                ca = c.t(1084681027);
-                cb = c.t(1084681027);
-                cc = c.t(1084681027);
+                devicePlayState = c.t(1084681027);
+                deviceNextState = c.t(1084681027);
+                devicePrevState = c.t(1084681027);
                 reset();
-                mt(null, null);
-                mo();
+                NextButtonMouseLeave(null, null);
+                RefreshDeviceButtons();
             }
         }
         #endregion
@@ -370,84 +370,84 @@ namespace WpfApplication1
         #region Game Of Life
 
         /// <summary>
-        /// index must be valid for bx, bz and bw alike. bx[index] must be one of the three strings
+        /// index must be valid for deviceKinds, deviceTitles and deviceAddresses alike. deviceKinds[index] must be one of the three strings
         /// below: otherwise UriSource stays unset, and EndInit throws because the BitmapImage has
         /// no source.
         /// </summary>
         private void Part1(int index)
         {
-            if (!an)
+            if (!deviceSelected)
             {
                 //Gets Content of button
                 BitmapImage src = new BitmapImage();
                 src.BeginInit();
-                if (bx[index] == "GoL.Content")
+                if (deviceKinds[index] == "GoL.Content")
                 {
                     // The relative Uri is resolved against the application, so the image files
                     // must be available under these exact names.
                     src.UriSource = new Uri("GoL.png", UriKind.Relative);
                 }
-                else if (bx[index] == "GoL.Pause")
+                else if (deviceKinds[index] == "GoL.Pause")
                 {
                     src.UriSource = new Uri("GoLPause.png", UriKind.Relative);
                 }
-                else if (bx[index] == "GoL.Paused")
+                else if (deviceKinds[index] == "GoL.Paused")
                 {
                     src.UriSource = new Uri("GoLStart.png", UriKind.Relative);
                 }
                 src.EndInit();
 
-                go.Source = src;
+                connectedDeviceIcon.Source = src;
 
-                gp.Content = bz[index];
-                gq.Content = bw[index];
+                connectedDeviceTitle.Content = deviceTitles[index];
+                connectedDeviceAddress.Content = deviceAddresses[index];
 
                 Storyboard sb = new Storyboard();
 
                 DoubleAnimation daVolLbl = new DoubleAnimation();
-                daVolLbl.From = gn.Opacity;
+                daVolLbl.From = connectedDeviceCaption.Opacity;
                 daVolLbl.To = 1;
                 daVolLbl.Duration = new Duration(TimeSpan.FromSeconds(0.5));
                 sb.Children.Add(daVolLbl);
-                Storyboard.SetTargetName(daVolLbl, gn.Name);
+                Storyboard.SetTargetName(daVolLbl, connectedDeviceCaption.Name);
                 Storyboard.SetTargetProperty(daVolLbl, new PropertyPath(Image.OpacityProperty));
 
                 DoubleAnimation daVol = new DoubleAnimation();
-                daVol.From = go.Opacity;
+                daVol.From = connectedDeviceIcon.Opacity;
                 daVol.To = 1;
                 daVol.Duration = new Duration(TimeSpan.FromSeconds(0.5));
                 sb.Children.Add(daVol);
-                Storyboard.SetTargetName(daVol, go.Name);
+                Storyboard.SetTargetName(daVol, connectedDeviceIcon.Name);
                 Storyboard.SetTargetProperty(daVol, new PropertyPath(Image.OpacityProperty));
 
                 DoubleAnimation dapBtn = new DoubleAnimation();
-                dapBtn.From = gp.Opacity;
+                dapBtn.From = connectedDeviceTitle.Opacity;
                 dapBtn.To = 1;
                 dapBtn.Duration = new Duration(TimeSpan.FromSeconds(0.5));
                 sb.Children.Add(dapBtn);
-                Storyboard.SetTargetName(dapBtn, gp.Name);
+                Storyboard.SetTargetName(dapBtn, connectedDeviceTitle.Name);
                 Storyboard.SetTargetProperty(dapBtn, new PropertyPath(Image.OpacityProperty));
 
                 DoubleAnimation datitlelbl = new DoubleAnimation();
-                datitlelbl.From = gq.Opacity;
-                // gq and gr rest at 0.2, not 1, so they stay dim until MMExit raises them.
+                datitlelbl.From = connectedDeviceAddress.Opacity;
+                // connectedDeviceAddress and disconnectButton rest at 0.2, not 1, so they stay dim until MMExit raises them.
                 datitlelbl.To = 0.2;
                 datitlelbl.Duration = new Duration(TimeSpan.FromSeconds(0.5));
                 sb.Children.Add(datitlelbl);
-                Storyboard.SetTargetName(datitlelbl, gq.Name);
+                Storyboard.SetTargetName(datitlelbl, connectedDeviceAddress.Name);
                 Storyboard.SetTargetProperty(datitlelbl, new PropertyPath(Image.OpacityProperty));
 
                 DoubleAnimation daalblbl = new DoubleAnimation();
-                daalblbl.From = gr.Opacity;
+                daalblbl.From = disconnectButton.Opacity;
                 daalblbl.To = 0.2;
                 daalblbl.Duration = new Duration(TimeSpan.FromSeconds(0.5));
                 sb.Children.Add(daalblbl);
-                Storyboard.SetTargetName(daalblbl, gr.Name);
+                Storyboard.SetTargetName(daalblbl, disconnectButton.Name);
                 Storyboard.SetTargetProperty(daalblbl, new PropertyPath(Image.OpacityProperty));
 
                 sb.Begin(this);
 
-                gr.Cursor = Cursors.Hand;
+                disconnectButton.Cursor = Cursors.Hand;
             }
         }
 
@@ -457,61 +457,61 @@ namespace WpfApplication1
         /// </summary>
         private void ShutInfo()
         {
-            if (an)
+            if (deviceSelected)
             {
                 Storyboard sb = new Storyboard();
 
                 DoubleAnimation daVolLbl = new DoubleAnimation();
-                daVolLbl.From = gn.Opacity;
+                daVolLbl.From = connectedDeviceCaption.Opacity;
                 daVolLbl.To = 0;
                 daVolLbl.Duration = new Duration(TimeSpan.FromSeconds(2));
                 sb.Children.Add(daVolLbl);
-                Storyboard.SetTargetName(daVolLbl, gn.Name);
+                Storyboard.SetTargetName(daVolLbl, connectedDeviceCaption.Name);
                 Storyboard.SetTargetProperty(daVolLbl, new PropertyPath(Image.OpacityProperty));
 
                 DoubleAnimation daVol = new DoubleAnimation();
-                daVol.From = go.Opacity;
+                daVol.From = connectedDeviceIcon.Opacity;
                 daVol.To = 0;
                 daVol.Duration = new Duration(TimeSpan.FromSeconds(2));
                 sb.Children.Add(daVol);
-                Storyboard.SetTargetName(daVol, go.Name);
+                Storyboard.SetTargetName(daVol, connectedDeviceIcon.Name);
                 Storyboard.SetTargetProperty(daVol, new PropertyPath(Image.OpacityProperty));
 
                 DoubleAnimation dapBtn = new DoubleAnimation();
-                dapBtn.From = gp.Opacity;
+                dapBtn.From = connectedDeviceTitle.Opacity;
                 dapBtn.To = 0;
                 dapBtn.Duration = new Duration(TimeSpan.FromSeconds(2));
                 sb.Children.Add(dapBtn);
-                Storyboard.SetTargetName(dapBtn, gp.Name);
+                Storyboard.SetTargetName(dapBtn, connectedDeviceTitle.Name);
                 Storyboard.SetTargetProperty(dapBtn, new PropertyPath(Image.OpacityProperty));
 
                 DoubleAnimation datitlelbl = new DoubleAnimation();
-                datitlelbl.From = gq.Opacity;
+                datitlelbl.From = connectedDeviceAddress.Opacity;
                 datitlelbl.To = 0;
                 datitlelbl.Duration = new Duration(TimeSpan.FromSeconds(2));
                 sb.Children.Add(datitlelbl);
-                Storyboard.SetTargetName(datitlelbl, gq.Name);
+                Storyboard.SetTargetName(datitlelbl, connectedDeviceAddress.Name);
                 Storyboard.SetTargetProperty(datitlelbl, new PropertyPath(Image.OpacityProperty));
 
                 DoubleAnimation daalblbl = new DoubleAnimation();
-                daalblbl.From = gr.Opacity;
+                daalblbl.From = disconnectButton.Opacity;
                 daalblbl.To = 0;
                 daalblbl.Duration = new Duration(TimeSpan.FromSeconds(2));
                 sb.Children.Add(daalblbl);
-                Storyboard.SetTargetName(daalblbl, gr.Name);
+                Storyboard.SetTargetName(daalblbl, disconnectButton.Name);
                 Storyboard.SetTargetProperty(daalblbl, new PropertyPath(Image.OpacityProperty));
 
                 DoubleAnimation dabuttonlbl = new DoubleAnimation();
-                dabuttonlbl.From = gs.Opacity;
+                dabuttonlbl.From = disconnectLabel.Opacity;
                 dabuttonlbl.To = 0;
                 dabuttonlbl.Duration = new Duration(TimeSpan.FromSeconds(2));
                 sb.Children.Add(dabuttonlbl);
-                Storyboard.SetTargetName(dabuttonlbl, gs.Name);
+                Storyboard.SetTargetName(dabuttonlbl, disconnectLabel.Name);
                 Storyboard.SetTargetProperty(dabuttonlbl, new PropertyPath(Image.OpacityProperty));
 
                 sb.Begin(this);
 
-                gr.Cursor = Cursors.Arrow;
+                disconnectButton.Cursor = Cursors.Arrow;
             }
         }
         #endregion
@@ -519,11 +519,11 @@ namespace WpfApplication1
         #region GOL Settings
 
         /// <summary>
-        /// Only fades gh out while an is set; gh always starts from fully opaque.
+        /// Only fades golSettingsLabel out while deviceSelected is set; golSettingsLabel always starts from fully opaque.
         /// </summary>
         private void CloseSettings()
         {
-            if (an)
+            if (deviceSelected)
             {
                 DoubleAnimation FOO = new DoubleAnimation();
                 FOO.From = 1;
@@ -532,7 +532,7 @@ namespace WpfApplication1
 
                 Storyboard sProt = new Storyboard();
                 sProt.Children.Add(FOO);
-                Storyboard.SetTargetName(FOO, gh.Name);
+                Storyboard.SetTargetName(FOO, golSettingsLabel.Name);
                 Storyboard.SetTargetProperty(FOO, new PropertyPath(Image.OpacityProperty));
 
                 sProt.Begin(this);
@@ -540,13 +540,13 @@ namespace WpfApplication1
         }
 
         /// <summary>
-        /// cn is a storyboard kept in a field, so this method adds to it instead of building a new
-        /// one. With ao set, one more repeating animation is added and started, and then ao is
-        /// cleared. The next call with ao false stops cn.
+        /// flashStoryboard is a storyboard kept in a field, so this method adds to it instead of building a new
+        /// one. With flashNotStarted set, one more repeating animation is added and started, and then flashNotStarted is
+        /// cleared. The next call with flashNotStarted false stops flashStoryboard.
         /// </summary>
         private void FlashOverlay()
         {
-            if (ao)
+            if (flashNotStarted)
             {
                 DoubleAnimation Prot = new DoubleAnimation();
                 Prot.From = 1;
@@ -554,19 +554,19 @@ namespace WpfApplication1
                 // and then snaps back to 1.
                 Prot.To = 0.2;
                 Prot.RepeatBehavior = RepeatBehavior.Forever;
-                // One fade cycle lasts 3/7 of a second, about 0.43 s, so gl blinks roughly 2.33
-                // times a second until cn is stopped.
+                // One fade cycle lasts 3/7 of a second, about 0.43 s, so searchDevicesButton blinks roughly 2.33
+                // times a second until flashStoryboard is stopped.
                 Prot.Duration = new Duration(TimeSpan.FromSeconds(0.4285714286));
-                cn.Children.Add(Prot);
-                Storyboard.SetTargetName(Prot, gl.Name);
+                flashStoryboard.Children.Add(Prot);
+                Storyboard.SetTargetName(Prot, searchDevicesButton.Name);
                 Storyboard.SetTargetProperty(Prot, new PropertyPath(Image.OpacityProperty));
 
-                cn.Begin(this);
+                flashStoryboard.Begin(this);
 
-                ao = false;
+                flashNotStarted = false;
             }
-            else if (!ao)
-                cn.Stop(this);
+            else if (!flashNotStarted)
+                flashStoryboard.Stop(this);
         }
         #endregion
 
@@ -574,7 +574,7 @@ namespace WpfApplication1
 
         /// <summary>
         /// Saves the settings as one line of fields in a fixed order: three flags written as 1 or
-        /// 0, six values from hg, hk, ho, hu, hy and ic, ha and hc truncated to int, then be, then
+        /// 0, six values from firstRedSlider, firstGreenSlider, firstBlueSlider, secondRedSlider, secondGreenSlider and secondBlueSlider, blackOffsetSlider and middleOffsetSlider truncated to int, then selectedView, then
         /// the pause and lock flags. Whatever reads the file must split on the same separator and
         /// expect the fields in this order.
         /// </summary>
@@ -584,19 +584,19 @@ namespace WpfApplication1
             int itop;
             // Flags are written as 1 or 0 rather than True or False, so the reader has to compare
             // them against integers.
-            if (aq)
+            if (gradientEnabled)
                 itop = 1;
             else
                 itop = 0;
 
             int ipau;
-            if (av)
+            if (blackTextScheme)
                 ipau = 1;
             else
                 ipau = 0;
 
             int ilck;
-            if (ax)
+            if (songInfoVisible)
                 ilck = 1;
             else
                 ilck = 0;
@@ -610,7 +610,7 @@ namespace WpfApplication1
             // gives one empty entry at the end. (int) truncates toward zero, so a slider at 3.7 is
             // saved as 3. The other .Value fields use the default double-to-string formatting
             // under the current culture.
-            string sIO = itop + c.t(1084679955) + hg.Value + c.t(1084679955) + hk.Value + c.t(1084679955) + ho.Value + c.t(1084679955) + hu.Value + c.t(1084679955) + hy.Value + c.t(1084679955) + ic.Value + c.t(1084679955) + (int)ha.Value + c.t(1084679955) + (int)hc.Value + c.t(1084679955) + be + c.t(1084679955) + ipau + c.t(1084679955) + ilck + c.t(1084679955);
+            string sIO = itop + c.t(1084679955) + firstRedSlider.Value + c.t(1084679955) + firstGreenSlider.Value + c.t(1084679955) + firstBlueSlider.Value + c.t(1084679955) + secondRedSlider.Value + c.t(1084679955) + secondGreenSlider.Value + c.t(1084679955) + secondBlueSlider.Value + c.t(1084679955) + (int)blackOffsetSlider.Value + c.t(1084679955) + (int)middleOffsetSlider.Value + c.t(1084679955) + selectedView + c.t(1084679955) + ipau + c.t(1084679955) + ilck + c.t(1084679955);
 
             //Writes the settings file
             using (StreamWriter qr = new StreamWriter(taj))
@@ -618,40 +618,40 @@ namespace WpfApplication1
                 qr.Write(sIO);
             }
 
-            // ar is set only after the file is written and closed; if the write throws, neither ar
-            // nor om() is reached.
-            ar = true;
+            // settingsSaved is set only after the file is written and closed; if the write throws, neither settingsSaved
+            // nor FadeOutTimeTxt() is reached.
+            settingsSaved = true;
 
-            om();
+            FadeOutTimeTxt();
         }
 
         /// <summary>
-        /// Runs once the settings are saved (ar set): ld and le fade out, as ixmenuclosed_MouseDown
-        /// fades them while ar is false, and le stops showing a hand.
+        /// Runs once the settings are saved (settingsSaved set): hideButtonLabel and hideButton fade out, as ixmenuclosed_MouseDown
+        /// fades them while settingsSaved is false, and hideButton stops showing a hand.
         /// </summary>
-        private void om()
+        private void FadeOutTimeTxt()
         {
             Storyboard sb = new Storyboard();
 
             DoubleAnimation daTimeTxt = new DoubleAnimation();
-            daTimeTxt.From = ld.Opacity;
+            daTimeTxt.From = hideButtonLabel.Opacity;
             daTimeTxt.To = 0;
             daTimeTxt.Duration = new Duration(TimeSpan.FromSeconds(0.5));
             sb.Children.Add(daTimeTxt);
-            Storyboard.SetTargetName(daTimeTxt, ld.Name);
+            Storyboard.SetTargetName(daTimeTxt, hideButtonLabel.Name);
             Storyboard.SetTargetProperty(daTimeTxt, new PropertyPath(Label.OpacityProperty));
 
             DoubleAnimation daChangeTxt = new DoubleAnimation();
-            daChangeTxt.From = le.Opacity;
+            daChangeTxt.From = hideButton.Opacity;
             daChangeTxt.To = 0;
             daChangeTxt.Duration = new Duration(TimeSpan.FromSeconds(0.5));
             sb.Children.Add(daChangeTxt);
-            Storyboard.SetTargetName(daChangeTxt, le.Name);
+            Storyboard.SetTargetName(daChangeTxt, hideButton.Name);
             Storyboard.SetTargetProperty(daChangeTxt, new PropertyPath(Image.OpacityProperty));
 
             sb.Begin(this);
 
-            le.Cursor = Cursors.Arrow;
+            hideButton.Cursor = Cursors.Arrow;
         }
         #endregion
 

@@ -15,7 +15,7 @@ namespace WpfApplication1
     #region Shared
 
     /// <summary>
-    /// Fades the first group (ho, hp, hq and he) up to full opacity over half a second. It is meant
+    /// Fades the first group (firstBlueSlider, firstBlueSliderAlt, firstBlueLabel and firstColorLabel) up to full opacity over half a second. It is meant
     /// to run as a pointer handler, paired with DimFirstControlGroup.
     /// </summary>
     private void ShowFirstControlGroup(object sender, MouseEventArgs e)
@@ -23,14 +23,14 @@ namespace WpfApplication1
       #region Show controls
       // Runs only while this.aq is true. Otherwise the handler does nothing and the opacities stay
       // as they are, so no fade happens in either direction.
-      if (this.aq)
+      if (this.gradientEnabled)
       {
         Storyboard storyboard = new Storyboard();
         DoubleAnimation sliderAnimation = new DoubleAnimation();
         // Starting from the current Opacity rather than a fixed 0.2 lets the pointer re-enter
         // mid-fade without the control jumping. For example, if a dim has only reached 0.6, the
         // fade-in runs from 0.6 to 1.
-        sliderAnimation.From = this.ho.Opacity;
+        sliderAnimation.From = this.firstBlueSlider.Opacity;
         sliderAnimation.To = 1;
         // The duration is fixed, not the rate. A full swing from 0.2 to 1 moves 1.6 per second,
         // but a partial swing from 0.6 to 1 takes the same half second at 0.8 per second.
@@ -40,36 +40,36 @@ namespace WpfApplication1
         // SetTargetName resolves the name in the name scope of the element passed to Begin, which
         // here is the window. Each target must therefore have a non-empty Name registered in this
         // window's scope, or Begin throws.
-        Storyboard.SetTargetName(sliderAnimation, this.ho.Name);
+        Storyboard.SetTargetName(sliderAnimation, this.firstBlueSlider.Name);
         // OpacityProperty is inherited from UIElement, so the same property path works for sliders
         // and labels alike.
         Storyboard.SetTargetProperty(sliderAnimation, new PropertyPath(OpacityProperty));
 
         DoubleAnimation secondSliderAnimation = new DoubleAnimation();
-        secondSliderAnimation.From = this.hp.Opacity;
+        secondSliderAnimation.From = this.firstBlueSliderAlt.Opacity;
         secondSliderAnimation.To = 1;
         secondSliderAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 
         storyboard.Children.Add(secondSliderAnimation);
-        Storyboard.SetTargetName(secondSliderAnimation, this.hp.Name);
+        Storyboard.SetTargetName(secondSliderAnimation, this.firstBlueSliderAlt.Name);
         Storyboard.SetTargetProperty(secondSliderAnimation, new PropertyPath(OpacityProperty));
 
         DoubleAnimation labelAnimation = new DoubleAnimation();
-        labelAnimation.From = this.hq.Opacity;
+        labelAnimation.From = this.firstBlueLabel.Opacity;
         labelAnimation.To = 1;
         labelAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 
         storyboard.Children.Add(labelAnimation);
-        Storyboard.SetTargetName(labelAnimation, this.hq.Name);
+        Storyboard.SetTargetName(labelAnimation, this.firstBlueLabel.Name);
         Storyboard.SetTargetProperty(labelAnimation, new PropertyPath(OpacityProperty));
 
         DoubleAnimation captionAnimation = new DoubleAnimation();
-        captionAnimation.From = this.he.Opacity;
+        captionAnimation.From = this.firstColorLabel.Opacity;
         captionAnimation.To = 1;
         captionAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 
         storyboard.Children.Add(captionAnimation);
-        Storyboard.SetTargetName(captionAnimation, this.he.Name);
+        Storyboard.SetTargetName(captionAnimation, this.firstColorLabel.Name);
         Storyboard.SetTargetProperty(captionAnimation, new PropertyPath(OpacityProperty));
 
         // Begin with the default handoff replaces any clock still running on these same
@@ -89,45 +89,45 @@ namespace WpfApplication1
     private void DimFirstControlGroup(object sender, MouseEventArgs e)
     {
       #region Dim controls
-      if (this.aq)
+      if (this.gradientEnabled)
       {
         Storyboard storyboard = new Storyboard();
         DoubleAnimation sliderAnimation = new DoubleAnimation();
-        sliderAnimation.From = this.ho.Opacity;
+        sliderAnimation.From = this.firstBlueSlider.Opacity;
         // At 0.2 the controls stay faint but visible and still take pointer input. That is what
         // lets the pointer find them again to start the fade-in.
         sliderAnimation.To = 0.2;
         sliderAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 
         storyboard.Children.Add(sliderAnimation);
-        Storyboard.SetTargetName(sliderAnimation, this.ho.Name);
+        Storyboard.SetTargetName(sliderAnimation, this.firstBlueSlider.Name);
         Storyboard.SetTargetProperty(sliderAnimation, new PropertyPath(OpacityProperty));
 
         DoubleAnimation secondSliderAnimation = new DoubleAnimation();
-        secondSliderAnimation.From = this.hp.Opacity;
+        secondSliderAnimation.From = this.firstBlueSliderAlt.Opacity;
         secondSliderAnimation.To = 0.2;
         secondSliderAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 
         storyboard.Children.Add(secondSliderAnimation);
-        Storyboard.SetTargetName(secondSliderAnimation, this.hp.Name);
+        Storyboard.SetTargetName(secondSliderAnimation, this.firstBlueSliderAlt.Name);
         Storyboard.SetTargetProperty(secondSliderAnimation, new PropertyPath(OpacityProperty));
 
         DoubleAnimation labelAnimation = new DoubleAnimation();
-        labelAnimation.From = this.hq.Opacity;
+        labelAnimation.From = this.firstBlueLabel.Opacity;
         labelAnimation.To = 0.2;
         labelAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 
         storyboard.Children.Add(labelAnimation);
-        Storyboard.SetTargetName(labelAnimation, this.hq.Name);
+        Storyboard.SetTargetName(labelAnimation, this.firstBlueLabel.Name);
         Storyboard.SetTargetProperty(labelAnimation, new PropertyPath(OpacityProperty));
 
         DoubleAnimation captionAnimation = new DoubleAnimation();
-        captionAnimation.From = this.he.Opacity;
+        captionAnimation.From = this.firstColorLabel.Opacity;
         captionAnimation.To = 0.2;
         captionAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 
         storyboard.Children.Add(captionAnimation);
-        Storyboard.SetTargetName(captionAnimation, this.he.Name);
+        Storyboard.SetTargetName(captionAnimation, this.firstColorLabel.Name);
         Storyboard.SetTargetProperty(captionAnimation, new PropertyPath(OpacityProperty));
 
         // Handing over on the same properties lets this storyboard take over from a fade-in still
@@ -138,50 +138,50 @@ namespace WpfApplication1
     }
 
     /// <summary>
-    /// Second group: hu, hv, hw and hs.
+    /// Second group: secondRedSlider, secondRedSliderAlt, secondRedLabel and secondColorLabel.
     /// </summary>
     private void ShowSecondControlGroup(object sender, MouseEventArgs e)
     {
       #region Show controls
-      if (this.aq)
+      if (this.gradientEnabled)
       {
         Storyboard storyboard = new Storyboard();
         DoubleAnimation sliderAnimation = new DoubleAnimation();
-        sliderAnimation.From = this.hu.Opacity;
+        sliderAnimation.From = this.secondRedSlider.Opacity;
         sliderAnimation.To = 1;
         sliderAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 
         storyboard.Children.Add(sliderAnimation);
-        Storyboard.SetTargetName(sliderAnimation, this.hu.Name);
+        Storyboard.SetTargetName(sliderAnimation, this.secondRedSlider.Name);
         Storyboard.SetTargetProperty(sliderAnimation, new PropertyPath(OpacityProperty));
 
         DoubleAnimation secondSliderAnimation = new DoubleAnimation();
-        secondSliderAnimation.From = this.hv.Opacity;
+        secondSliderAnimation.From = this.secondRedSliderAlt.Opacity;
         secondSliderAnimation.To = 1;
         secondSliderAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 
         storyboard.Children.Add(secondSliderAnimation);
-        Storyboard.SetTargetName(secondSliderAnimation, this.hv.Name);
+        Storyboard.SetTargetName(secondSliderAnimation, this.secondRedSliderAlt.Name);
         Storyboard.SetTargetProperty(secondSliderAnimation, new PropertyPath(OpacityProperty));
 
         DoubleAnimation labelAnimation = new DoubleAnimation();
-        labelAnimation.From = this.hw.Opacity;
+        labelAnimation.From = this.secondRedLabel.Opacity;
         labelAnimation.To = 1;
         labelAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 
         storyboard.Children.Add(labelAnimation);
-        Storyboard.SetTargetName(labelAnimation, this.hw.Name);
+        Storyboard.SetTargetName(labelAnimation, this.secondRedLabel.Name);
         Storyboard.SetTargetProperty(labelAnimation, new PropertyPath(OpacityProperty));
 
         DoubleAnimation captionAnimation = new DoubleAnimation();
-        // hs is animated by the second, third and fourth groups alike. Moving between those groups
+        // secondColorLabel is animated by the second, third and fourth groups alike. Moving between those groups
         // restarts its fade from its current value, so it tracks whichever handler ran last.
-        captionAnimation.From = this.hs.Opacity;
+        captionAnimation.From = this.secondColorLabel.Opacity;
         captionAnimation.To = 1;
         captionAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 
         storyboard.Children.Add(captionAnimation);
-        Storyboard.SetTargetName(captionAnimation, this.hs.Name);
+        Storyboard.SetTargetName(captionAnimation, this.secondColorLabel.Name);
         Storyboard.SetTargetProperty(captionAnimation, new PropertyPath(OpacityProperty));
 
         storyboard.Begin(this);
@@ -192,43 +192,43 @@ namespace WpfApplication1
     private void DimSecondControlGroup(object sender, MouseEventArgs e)
     {
       #region Dim controls
-      if (this.aq)
+      if (this.gradientEnabled)
       {
         Storyboard storyboard = new Storyboard();
         DoubleAnimation sliderAnimation = new DoubleAnimation();
-        sliderAnimation.From = this.hu.Opacity;
+        sliderAnimation.From = this.secondRedSlider.Opacity;
         sliderAnimation.To = 0.2;
         sliderAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 
         storyboard.Children.Add(sliderAnimation);
-        Storyboard.SetTargetName(sliderAnimation, this.hu.Name);
+        Storyboard.SetTargetName(sliderAnimation, this.secondRedSlider.Name);
         Storyboard.SetTargetProperty(sliderAnimation, new PropertyPath(OpacityProperty));
 
         DoubleAnimation secondSliderAnimation = new DoubleAnimation();
-        secondSliderAnimation.From = this.hv.Opacity;
+        secondSliderAnimation.From = this.secondRedSliderAlt.Opacity;
         secondSliderAnimation.To = 0.2;
         secondSliderAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 
         storyboard.Children.Add(secondSliderAnimation);
-        Storyboard.SetTargetName(secondSliderAnimation, this.hv.Name);
+        Storyboard.SetTargetName(secondSliderAnimation, this.secondRedSliderAlt.Name);
         Storyboard.SetTargetProperty(secondSliderAnimation, new PropertyPath(OpacityProperty));
 
         DoubleAnimation labelAnimation = new DoubleAnimation();
-        labelAnimation.From = this.hw.Opacity;
+        labelAnimation.From = this.secondRedLabel.Opacity;
         labelAnimation.To = 0.2;
         labelAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 
         storyboard.Children.Add(labelAnimation);
-        Storyboard.SetTargetName(labelAnimation, this.hw.Name);
+        Storyboard.SetTargetName(labelAnimation, this.secondRedLabel.Name);
         Storyboard.SetTargetProperty(labelAnimation, new PropertyPath(OpacityProperty));
 
         DoubleAnimation captionAnimation = new DoubleAnimation();
-        captionAnimation.From = this.hs.Opacity;
+        captionAnimation.From = this.secondColorLabel.Opacity;
         captionAnimation.To = 0.2;
         captionAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 
         storyboard.Children.Add(captionAnimation);
-        Storyboard.SetTargetName(captionAnimation, this.hs.Name);
+        Storyboard.SetTargetName(captionAnimation, this.secondColorLabel.Name);
         Storyboard.SetTargetProperty(captionAnimation, new PropertyPath(OpacityProperty));
 
         storyboard.Begin(this);
@@ -237,50 +237,50 @@ namespace WpfApplication1
     }
 
     /// <summary>
-    /// Third group: hy, hz and ia, plus the shared hs.
+    /// Third group: secondGreenSlider, secondGreenSliderAlt and secondGreenLabel, plus the shared secondColorLabel.
     /// </summary>
     private void ShowThirdControlGroup(object sender, MouseEventArgs e)
     {
       #region Show controls
-      if (this.aq)
+      if (this.gradientEnabled)
       {
         Storyboard storyboard = new Storyboard();
         DoubleAnimation sliderAnimation = new DoubleAnimation();
-        sliderAnimation.From = this.hy.Opacity;
+        sliderAnimation.From = this.secondGreenSlider.Opacity;
         sliderAnimation.To = 1;
         sliderAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 
         storyboard.Children.Add(sliderAnimation);
-        Storyboard.SetTargetName(sliderAnimation, this.hy.Name);
+        Storyboard.SetTargetName(sliderAnimation, this.secondGreenSlider.Name);
         Storyboard.SetTargetProperty(sliderAnimation, new PropertyPath(OpacityProperty));
 
         DoubleAnimation secondSliderAnimation = new DoubleAnimation();
-        secondSliderAnimation.From = this.hz.Opacity;
+        secondSliderAnimation.From = this.secondGreenSliderAlt.Opacity;
         secondSliderAnimation.To = 1;
         secondSliderAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 
         storyboard.Children.Add(secondSliderAnimation);
-        Storyboard.SetTargetName(secondSliderAnimation, this.hz.Name);
+        Storyboard.SetTargetName(secondSliderAnimation, this.secondGreenSliderAlt.Name);
         Storyboard.SetTargetProperty(secondSliderAnimation, new PropertyPath(OpacityProperty));
 
         DoubleAnimation labelAnimation = new DoubleAnimation();
-        labelAnimation.From = this.ia.Opacity;
+        labelAnimation.From = this.secondGreenLabel.Opacity;
         labelAnimation.To = 1;
         labelAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 
         storyboard.Children.Add(labelAnimation);
-        Storyboard.SetTargetName(labelAnimation, this.ia.Name);
+        Storyboard.SetTargetName(labelAnimation, this.secondGreenLabel.Name);
         Storyboard.SetTargetProperty(labelAnimation, new PropertyPath(OpacityProperty));
 
         DoubleAnimation captionAnimation = new DoubleAnimation();
-        // hs is shared with the second and fourth groups, so entering or leaving here also changes
+        // secondColorLabel is shared with the second and fourth groups, so entering or leaving here also changes
         // it for them.
-        captionAnimation.From = this.hs.Opacity;
+        captionAnimation.From = this.secondColorLabel.Opacity;
         captionAnimation.To = 1;
         captionAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 
         storyboard.Children.Add(captionAnimation);
-        Storyboard.SetTargetName(captionAnimation, this.hs.Name);
+        Storyboard.SetTargetName(captionAnimation, this.secondColorLabel.Name);
         Storyboard.SetTargetProperty(captionAnimation, new PropertyPath(OpacityProperty));
 
         storyboard.Begin(this);
@@ -291,43 +291,43 @@ namespace WpfApplication1
     private void DimThirdControlGroup(object sender, MouseEventArgs e)
     {
       #region Dim controls
-      if (this.aq)
+      if (this.gradientEnabled)
       {
         Storyboard storyboard = new Storyboard();
         DoubleAnimation sliderAnimation = new DoubleAnimation();
-        sliderAnimation.From = this.hy.Opacity;
+        sliderAnimation.From = this.secondGreenSlider.Opacity;
         sliderAnimation.To = 0.2;
         sliderAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 
         storyboard.Children.Add(sliderAnimation);
-        Storyboard.SetTargetName(sliderAnimation, this.hy.Name);
+        Storyboard.SetTargetName(sliderAnimation, this.secondGreenSlider.Name);
         Storyboard.SetTargetProperty(sliderAnimation, new PropertyPath(OpacityProperty));
 
         DoubleAnimation secondSliderAnimation = new DoubleAnimation();
-        secondSliderAnimation.From = this.hz.Opacity;
+        secondSliderAnimation.From = this.secondGreenSliderAlt.Opacity;
         secondSliderAnimation.To = 0.2;
         secondSliderAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 
         storyboard.Children.Add(secondSliderAnimation);
-        Storyboard.SetTargetName(secondSliderAnimation, this.hz.Name);
+        Storyboard.SetTargetName(secondSliderAnimation, this.secondGreenSliderAlt.Name);
         Storyboard.SetTargetProperty(secondSliderAnimation, new PropertyPath(OpacityProperty));
 
         DoubleAnimation labelAnimation = new DoubleAnimation();
-        labelAnimation.From = this.ia.Opacity;
+        labelAnimation.From = this.secondGreenLabel.Opacity;
         labelAnimation.To = 0.2;
         labelAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 
         storyboard.Children.Add(labelAnimation);
-        Storyboard.SetTargetName(labelAnimation, this.ia.Name);
+        Storyboard.SetTargetName(labelAnimation, this.secondGreenLabel.Name);
         Storyboard.SetTargetProperty(labelAnimation, new PropertyPath(OpacityProperty));
 
         DoubleAnimation captionAnimation = new DoubleAnimation();
-        captionAnimation.From = this.hs.Opacity;
+        captionAnimation.From = this.secondColorLabel.Opacity;
         captionAnimation.To = 0.2;
         captionAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 
         storyboard.Children.Add(captionAnimation);
-        Storyboard.SetTargetName(captionAnimation, this.hs.Name);
+        Storyboard.SetTargetName(captionAnimation, this.secondColorLabel.Name);
         Storyboard.SetTargetProperty(captionAnimation, new PropertyPath(OpacityProperty));
 
         storyboard.Begin(this);
@@ -336,48 +336,48 @@ namespace WpfApplication1
     }
 
     /// <summary>
-    /// Fourth group: ic, id and ie, plus the shared hs.
+    /// Fourth group: secondBlueSlider, secondBlueSliderAlt and secondColorPreviewLabel, plus the shared secondColorLabel.
     /// </summary>
     private void ShowFourthControlGroup(object sender, MouseEventArgs e)
     {
       #region Show controls
-      if (this.aq)
+      if (this.gradientEnabled)
       {
         Storyboard storyboard = new Storyboard();
         DoubleAnimation sliderAnimation = new DoubleAnimation();
-        sliderAnimation.From = this.ic.Opacity;
+        sliderAnimation.From = this.secondBlueSlider.Opacity;
         sliderAnimation.To = 1;
         sliderAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 
         storyboard.Children.Add(sliderAnimation);
-        Storyboard.SetTargetName(sliderAnimation, this.ic.Name);
+        Storyboard.SetTargetName(sliderAnimation, this.secondBlueSlider.Name);
         Storyboard.SetTargetProperty(sliderAnimation, new PropertyPath(OpacityProperty));
 
         DoubleAnimation secondSliderAnimation = new DoubleAnimation();
-        secondSliderAnimation.From = this.id.Opacity;
+        secondSliderAnimation.From = this.secondBlueSliderAlt.Opacity;
         secondSliderAnimation.To = 1;
         secondSliderAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 
         storyboard.Children.Add(secondSliderAnimation);
-        Storyboard.SetTargetName(secondSliderAnimation, this.id.Name);
+        Storyboard.SetTargetName(secondSliderAnimation, this.secondBlueSliderAlt.Name);
         Storyboard.SetTargetProperty(secondSliderAnimation, new PropertyPath(OpacityProperty));
 
         DoubleAnimation labelAnimation = new DoubleAnimation();
-        labelAnimation.From = this.ie.Opacity;
+        labelAnimation.From = this.secondColorPreviewLabel.Opacity;
         labelAnimation.To = 1;
         labelAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 
         storyboard.Children.Add(labelAnimation);
-        Storyboard.SetTargetName(labelAnimation, this.ie.Name);
+        Storyboard.SetTargetName(labelAnimation, this.secondColorPreviewLabel.Name);
         Storyboard.SetTargetProperty(labelAnimation, new PropertyPath(OpacityProperty));
 
         DoubleAnimation captionAnimation = new DoubleAnimation();
-        captionAnimation.From = this.hs.Opacity;
+        captionAnimation.From = this.secondColorLabel.Opacity;
         captionAnimation.To = 1;
         captionAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 
         storyboard.Children.Add(captionAnimation);
-        Storyboard.SetTargetName(captionAnimation, this.hs.Name);
+        Storyboard.SetTargetName(captionAnimation, this.secondColorLabel.Name);
         Storyboard.SetTargetProperty(captionAnimation, new PropertyPath(OpacityProperty));
 
         storyboard.Begin(this);
@@ -388,43 +388,43 @@ namespace WpfApplication1
     private void DimFourthControlGroup(object sender, MouseEventArgs e)
     {
       #region Dim controls
-      if (this.aq)
+      if (this.gradientEnabled)
       {
         Storyboard storyboard = new Storyboard();
         DoubleAnimation sliderAnimation = new DoubleAnimation();
-        sliderAnimation.From = this.ic.Opacity;
+        sliderAnimation.From = this.secondBlueSlider.Opacity;
         sliderAnimation.To = 0.2;
         sliderAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 
         storyboard.Children.Add(sliderAnimation);
-        Storyboard.SetTargetName(sliderAnimation, this.ic.Name);
+        Storyboard.SetTargetName(sliderAnimation, this.secondBlueSlider.Name);
         Storyboard.SetTargetProperty(sliderAnimation, new PropertyPath(OpacityProperty));
 
         DoubleAnimation secondSliderAnimation = new DoubleAnimation();
-        secondSliderAnimation.From = this.id.Opacity;
+        secondSliderAnimation.From = this.secondBlueSliderAlt.Opacity;
         secondSliderAnimation.To = 0.2;
         secondSliderAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 
         storyboard.Children.Add(secondSliderAnimation);
-        Storyboard.SetTargetName(secondSliderAnimation, this.id.Name);
+        Storyboard.SetTargetName(secondSliderAnimation, this.secondBlueSliderAlt.Name);
         Storyboard.SetTargetProperty(secondSliderAnimation, new PropertyPath(OpacityProperty));
 
         DoubleAnimation labelAnimation = new DoubleAnimation();
-        labelAnimation.From = this.ie.Opacity;
+        labelAnimation.From = this.secondColorPreviewLabel.Opacity;
         labelAnimation.To = 0.2;
         labelAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 
         storyboard.Children.Add(labelAnimation);
-        Storyboard.SetTargetName(labelAnimation, this.ie.Name);
+        Storyboard.SetTargetName(labelAnimation, this.secondColorPreviewLabel.Name);
         Storyboard.SetTargetProperty(labelAnimation, new PropertyPath(OpacityProperty));
 
         DoubleAnimation captionAnimation = new DoubleAnimation();
-        captionAnimation.From = this.hs.Opacity;
+        captionAnimation.From = this.secondColorLabel.Opacity;
         captionAnimation.To = 0.2;
         captionAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 
         storyboard.Children.Add(captionAnimation);
-        Storyboard.SetTargetName(captionAnimation, this.hs.Name);
+        Storyboard.SetTargetName(captionAnimation, this.secondColorLabel.Name);
         Storyboard.SetTargetProperty(captionAnimation, new PropertyPath(OpacityProperty));
 
         storyboard.Begin(this);
@@ -433,30 +433,30 @@ namespace WpfApplication1
     }
 
     /// <summary>
-    /// The fifth group has only two controls, ha and hb, and no caption element.
+    /// The fifth group has only two controls, blackOffsetSlider and blackOffsetSliderAlt, and no caption element.
     /// </summary>
     private void ShowFifthControlGroup(object sender, MouseEventArgs e)
     {
       #region Show controls
-      if (this.aq)
+      if (this.gradientEnabled)
       {
         Storyboard storyboard = new Storyboard();
         DoubleAnimation sliderAnimation = new DoubleAnimation();
-        sliderAnimation.From = this.ha.Opacity;
+        sliderAnimation.From = this.blackOffsetSlider.Opacity;
         sliderAnimation.To = 1;
         sliderAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 
         storyboard.Children.Add(sliderAnimation);
-        Storyboard.SetTargetName(sliderAnimation, this.ha.Name);
+        Storyboard.SetTargetName(sliderAnimation, this.blackOffsetSlider.Name);
         Storyboard.SetTargetProperty(sliderAnimation, new PropertyPath(OpacityProperty));
 
         DoubleAnimation secondSliderAnimation = new DoubleAnimation();
-        secondSliderAnimation.From = this.hb.Opacity;
+        secondSliderAnimation.From = this.blackOffsetSliderAlt.Opacity;
         secondSliderAnimation.To = 1;
         secondSliderAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 
         storyboard.Children.Add(secondSliderAnimation);
-        Storyboard.SetTargetName(secondSliderAnimation, this.hb.Name);
+        Storyboard.SetTargetName(secondSliderAnimation, this.blackOffsetSliderAlt.Name);
         Storyboard.SetTargetProperty(secondSliderAnimation, new PropertyPath(OpacityProperty));
 
         storyboard.Begin(this);
@@ -467,25 +467,25 @@ namespace WpfApplication1
     private void DimFifthControlGroup(object sender, MouseEventArgs e)
     {
       #region Dim controls
-      if (this.aq)
+      if (this.gradientEnabled)
       {
         Storyboard storyboard = new Storyboard();
         DoubleAnimation sliderAnimation = new DoubleAnimation();
-        sliderAnimation.From = this.ha.Opacity;
+        sliderAnimation.From = this.blackOffsetSlider.Opacity;
         sliderAnimation.To = 0.2;
         sliderAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 
         storyboard.Children.Add(sliderAnimation);
-        Storyboard.SetTargetName(sliderAnimation, this.ha.Name);
+        Storyboard.SetTargetName(sliderAnimation, this.blackOffsetSlider.Name);
         Storyboard.SetTargetProperty(sliderAnimation, new PropertyPath(OpacityProperty));
 
         DoubleAnimation secondSliderAnimation = new DoubleAnimation();
-        secondSliderAnimation.From = this.hb.Opacity;
+        secondSliderAnimation.From = this.blackOffsetSliderAlt.Opacity;
         secondSliderAnimation.To = 0.2;
         secondSliderAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 
         storyboard.Children.Add(secondSliderAnimation);
-        Storyboard.SetTargetName(secondSliderAnimation, this.hb.Name);
+        Storyboard.SetTargetName(secondSliderAnimation, this.blackOffsetSliderAlt.Name);
         Storyboard.SetTargetProperty(secondSliderAnimation, new PropertyPath(OpacityProperty));
 
         storyboard.Begin(this);
@@ -494,31 +494,31 @@ namespace WpfApplication1
     }
 
     /// <summary>
-    /// The sixth group has two controls, hc and hd, with the same half-second fade to full opacity.
+    /// The sixth group has two controls, middleOffsetSlider and middleOffsetSliderAlt, with the same half-second fade to full opacity.
     /// It is gated by this.aq like the others.
     /// </summary>
     private void ShowSixthControlGroup(object sender, MouseEventArgs e)
     {
       #region Show controls
-      if (this.aq)
+      if (this.gradientEnabled)
       {
         Storyboard storyboard = new Storyboard();
         DoubleAnimation sliderAnimation = new DoubleAnimation();
-        sliderAnimation.From = this.hc.Opacity;
+        sliderAnimation.From = this.middleOffsetSlider.Opacity;
         sliderAnimation.To = 1;
         sliderAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 
         storyboard.Children.Add(sliderAnimation);
-        Storyboard.SetTargetName(sliderAnimation, this.hc.Name);
+        Storyboard.SetTargetName(sliderAnimation, this.middleOffsetSlider.Name);
         Storyboard.SetTargetProperty(sliderAnimation, new PropertyPath(OpacityProperty));
 
         DoubleAnimation secondSliderAnimation = new DoubleAnimation();
-        secondSliderAnimation.From = this.hd.Opacity;
+        secondSliderAnimation.From = this.middleOffsetSliderAlt.Opacity;
         secondSliderAnimation.To = 1;
         secondSliderAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 
         storyboard.Children.Add(secondSliderAnimation);
-        Storyboard.SetTargetName(secondSliderAnimation, this.hd.Name);
+        Storyboard.SetTargetName(secondSliderAnimation, this.middleOffsetSliderAlt.Name);
         Storyboard.SetTargetProperty(secondSliderAnimation, new PropertyPath(OpacityProperty));
 
         storyboard.Begin(this);

@@ -9,16 +9,16 @@ namespace WpfApplication1
 {
 	public sealed partial class MainWindow : Window
 	{
-		bool au;
+		bool isFullScreen;
 
 		/// <summary>
-		/// While aq is true, any pointer movement over the window fades hc and hd toward 0.2. Each
+		/// While gradientEnabled is true, any pointer movement over the window fades middleOffsetSlider and middleOffsetSliderAlt toward 0.2. Each
 		/// move starts a new storyboard from the current opacity, so repeated events do not make
 		/// the fade jump.
 		/// </summary>
 		private void Window_MouseMove_1(object sender, MouseEventArgs e)
 		{
-			if (aq == true)
+			if (gradientEnabled == true)
 			{
 				Storyboard storyboard = new Storyboard();
 
@@ -26,23 +26,23 @@ namespace WpfApplication1
 				// Every animation in this file starts From the element's current Opacity. A
 				// storyboard that begins mid-fade therefore continues from where the last one
 				// stopped instead of snapping.
-				animations1.From = hc.Opacity;
+				animations1.From = middleOffsetSlider.Opacity;
 				animations1.To = 0.2;
 
 				animations1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 				storyboard.Children.Add(animations1);
 				// SetTargetName resolves the name against the scope passed to Begin(this). The
 				// element's Name must stay registered in the window, or Begin throws.
-				Storyboard.SetTargetName(animations1, hc.Name);
+				Storyboard.SetTargetName(animations1, middleOffsetSlider.Name);
 				Storyboard.SetTargetProperty(animations1, new PropertyPath(OpacityProperty));
 
 				DoubleAnimation animations2 = new DoubleAnimation();
-				animations2.From = hd.Opacity;
+				animations2.From = middleOffsetSliderAlt.Opacity;
 				animations2.To = 0.2;
 
 				animations2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 				storyboard.Children.Add(animations2);
-				Storyboard.SetTargetName(animations2, hd.Name);
+				Storyboard.SetTargetName(animations2, middleOffsetSliderAlt.Name);
 				Storyboard.SetTargetProperty(animations2, new PropertyPath(OpacityProperty));
 
 				// Begin with the window as containing object lets the target names set above be
@@ -53,26 +53,26 @@ namespace WpfApplication1
 
 		private void cursordisappearingCounter_MouseMove(object sender, MouseEventArgs e)
 		{
-			if (ar == false)
+			if (settingsSaved == false)
 			{
 				Storyboard storyboard = new Storyboard();
 
 				DoubleAnimation animations1 = new DoubleAnimation();
-				animations1.From = le.Opacity;
+				animations1.From = hideButton.Opacity;
 				animations1.To = 1;
 
 				animations1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 				storyboard.Children.Add(animations1);
-				Storyboard.SetTargetName(animations1, le.Name);
+				Storyboard.SetTargetName(animations1, hideButton.Name);
 				Storyboard.SetTargetProperty(animations1, new PropertyPath(OpacityProperty));
 
 				DoubleAnimation animations2 = new DoubleAnimation();
-				animations2.From = ld.Opacity;
+				animations2.From = hideButtonLabel.Opacity;
 				animations2.To = 1;
 
 				animations2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 				storyboard.Children.Add(animations2);
-				Storyboard.SetTargetName(animations2, ld.Name);
+				Storyboard.SetTargetName(animations2, hideButtonLabel.Name);
 				Storyboard.SetTargetProperty(animations2, new PropertyPath(OpacityProperty));
 
 				storyboard.Begin(this);
@@ -88,47 +88,47 @@ namespace WpfApplication1
 		}
 
 		/// <summary>
-		/// When ar is false, pressing the menu image fades le and ld out over 2 seconds. That is
+		/// When settingsSaved is false, pressing the menu image fades hideButton and hideButtonLabel out over 2 seconds. That is
 		/// slower than the 0.5-second fades used elsewhere.
 		/// </summary>
 		private void ixmenuclosed_MouseDown(object sender, MouseButtonEventArgs e)
 		{
-			if (ar == false)
+			if (settingsSaved == false)
 			{
 				Storyboard storyboard = new Storyboard();
 
 				DoubleAnimation animations1 = new DoubleAnimation();
-				animations1.From = le.Opacity;
+				animations1.From = hideButton.Opacity;
 				animations1.To = 0;
 
 				animations1.Duration = new Duration(TimeSpan.FromSeconds(2));
 				storyboard.Children.Add(animations1);
-				Storyboard.SetTargetName(animations1, le.Name);
+				Storyboard.SetTargetName(animations1, hideButton.Name);
 				Storyboard.SetTargetProperty(animations1, new PropertyPath(OpacityProperty));
 
 				DoubleAnimation animations2 = new DoubleAnimation();
-				animations2.From = ld.Opacity;
+				animations2.From = hideButtonLabel.Opacity;
 				animations2.To = 0;
 
 				animations2.Duration = new Duration(TimeSpan.FromSeconds(2));
 				storyboard.Children.Add(animations2);
-				Storyboard.SetTargetName(animations2, ld.Name);
+				Storyboard.SetTargetName(animations2, hideButtonLabel.Name);
 				Storyboard.SetTargetProperty(animations2, new PropertyPath(OpacityProperty));
 
 				// The label text is replaced before the fade starts, so the new text is what fades
 				// out.
-				ld.Content = "拡大/縮小の切り替え";
+				hideButtonLabel.Content = "拡大/縮小の切り替え";
 
 				storyboard.Begin(this);
 
 				songinfocursorShow();
 
-				le.Cursor = Cursors.Arrow;
+				hideButton.Cursor = Cursors.Arrow;
 			}
 		}
 
 		/// <summary>
-		/// Hovering the song-info cursor brings lg and lf to full opacity. Leaving returns them to
+		/// Hovering the song-info cursor brings unhideButton and unhideButtonLabel to full opacity. Leaving returns them to
 		/// 0.5, which matches their starting opacity in the markup.
 		/// </summary>
 		private void songinfocursor_MouseEnter(object sender, MouseEventArgs e)
@@ -136,21 +136,21 @@ namespace WpfApplication1
 			Storyboard storyboard = new Storyboard();
 
 			DoubleAnimation animations1 = new DoubleAnimation();
-			animations1.From = lg.Opacity;
+			animations1.From = unhideButton.Opacity;
 			animations1.To = 1;
 
 			animations1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 			storyboard.Children.Add(animations1);
-			Storyboard.SetTargetName(animations1, lg.Name);
+			Storyboard.SetTargetName(animations1, unhideButton.Name);
 			Storyboard.SetTargetProperty(animations1, new PropertyPath(OpacityProperty));
 
 			DoubleAnimation animations2 = new DoubleAnimation();
-			animations2.From = lf.Opacity;
+			animations2.From = unhideButtonLabel.Opacity;
 			animations2.To = 1;
 
 			animations2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 			storyboard.Children.Add(animations2);
-			Storyboard.SetTargetName(animations2, lf.Name);
+			Storyboard.SetTargetName(animations2, unhideButtonLabel.Name);
 			Storyboard.SetTargetProperty(animations2, new PropertyPath(OpacityProperty));
 
 			storyboard.Begin(this);
@@ -161,77 +161,77 @@ namespace WpfApplication1
 			Storyboard storyboard = new Storyboard();
 
 			DoubleAnimation animations1 = new DoubleAnimation();
-			animations1.From = lg.Opacity;
+			animations1.From = unhideButton.Opacity;
 			animations1.To = 0.5;
 
 			animations1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 			storyboard.Children.Add(animations1);
-			Storyboard.SetTargetName(animations1, lg.Name);
+			Storyboard.SetTargetName(animations1, unhideButton.Name);
 			Storyboard.SetTargetProperty(animations1, new PropertyPath(OpacityProperty));
 
 			DoubleAnimation animations2 = new DoubleAnimation();
-			animations2.From = lf.Opacity;
+			animations2.From = unhideButtonLabel.Opacity;
 			animations2.To = 0.5;
 
 			animations2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 			storyboard.Children.Add(animations2);
-			Storyboard.SetTargetName(animations2, lf.Name);
+			Storyboard.SetTargetName(animations2, unhideButtonLabel.Name);
 			Storyboard.SetTargetProperty(animations2, new PropertyPath(OpacityProperty));
 
 			storyboard.Begin(this);
 		}
 
 		/// <summary>
-		/// Releasing the menu image resets the display to view 1 with the info panel shown. aq is
-		/// cleared before ApplyColors() runs, so pointer moves no longer dim hc and hd.
+		/// Releasing the menu image resets the display to view 1 with the info panel shown. gradientEnabled is
+		/// cleared before ApplyColors() runs, so pointer moves no longer dim middleOffsetSlider and middleOffsetSliderAlt.
 		/// </summary>
 		private void ixmenuclosed_MouseUp(object sender, MouseButtonEventArgs e)
 		{
-			if (av == true)
+			if (blackTextScheme == true)
 			{
-				// ToggleColorScheme runs only when av is true. All the other steps run every time.
+				// ToggleColorScheme runs only when blackTextScheme is true. All the other steps run every time.
 				ToggleColorScheme();
 			}
-			aq = false;
+			gradientEnabled = false;
 			ApplyColors();
 			songinfocursorHide();
 			stagecmdHide();
-			// be is set before btnHover(1). This matches the view-1 handler, which
+			// selectedView is set before btnHover(1). This matches the view-1 handler, which
 			// leaves both calls in step with each other.
-			be = 1;
+			selectedView = 1;
 			btnHover(1);
-			// ax and cy.Opacity are set together here, as in songinfocursor_MouseUp, and then
+			// songInfoVisible and songInfoLabel.Opacity are set together here, as in songinfocursor_MouseUp, and then
 			// Clockwindow runs after both are set.
-			ax = true;
-			cy.Opacity = 1;
+			songInfoVisible = true;
+			songInfoLabel.Opacity = 1;
 			Clockwindow();
 			hideTimer();
 		}
 
 		private void mapmenu1cursor_MouseEnter(object sender, MouseEventArgs e)
 		{
-			// No hover fade happens for the view that is already chosen (be == 1), so its
+			// No hover fade happens for the view that is already chosen (selectedView == 1), so its
 			// highlight is not dimmed.
-			if (be != 1)
+			if (selectedView != 1)
 			{
 				Storyboard storyboard = new Storyboard();
 
 				DoubleAnimation animations1 = new DoubleAnimation();
-				animations1.From = ii.Opacity;
+				animations1.From = view1Icon.Opacity;
 				animations1.To = 0.5;
 
 				animations1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 				storyboard.Children.Add(animations1);
-				Storyboard.SetTargetName(animations1, ii.Name);
+				Storyboard.SetTargetName(animations1, view1Icon.Name);
 				Storyboard.SetTargetProperty(animations1, new PropertyPath(OpacityProperty));
 
 				DoubleAnimation animations2 = new DoubleAnimation();
-				animations2.From = ij.Opacity;
+				animations2.From = view1Label.Opacity;
 				animations2.To = 0.5;
 
 				animations2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 				storyboard.Children.Add(animations2);
-				Storyboard.SetTargetName(animations2, ij.Name);
+				Storyboard.SetTargetName(animations2, view1Label.Name);
 				Storyboard.SetTargetProperty(animations2, new PropertyPath(OpacityProperty));
 				storyboard.Begin(this);
 			}
@@ -239,26 +239,26 @@ namespace WpfApplication1
 
 		private void mapmenu1cursor_MouseLeave(object sender, MouseEventArgs e)
 		{
-			if (be != 1)
+			if (selectedView != 1)
 			{
 				Storyboard storyboard = new Storyboard();
 
 				DoubleAnimation animations1 = new DoubleAnimation();
-				animations1.From = ii.Opacity;
+				animations1.From = view1Icon.Opacity;
 				animations1.To = 0.2;
 
 				animations1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 				storyboard.Children.Add(animations1);
-				Storyboard.SetTargetName(animations1, ii.Name);
+				Storyboard.SetTargetName(animations1, view1Icon.Name);
 				Storyboard.SetTargetProperty(animations1, new PropertyPath(OpacityProperty));
 
 				DoubleAnimation animations2 = new DoubleAnimation();
-				animations2.From = ij.Opacity;
+				animations2.From = view1Label.Opacity;
 				animations2.To = 0.2;
 
 				animations2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 				storyboard.Children.Add(animations2);
-				Storyboard.SetTargetName(animations2, ij.Name);
+				Storyboard.SetTargetName(animations2, view1Label.Name);
 				Storyboard.SetTargetProperty(animations2, new PropertyPath(OpacityProperty));
 				storyboard.Begin(this);
 			}
@@ -268,38 +268,38 @@ namespace WpfApplication1
 		{
 			// Choosing the view that is already active does nothing, not even restarting the hide
 			// timer.
-			if (be != 1)
+			if (selectedView != 1)
 			{
-				// btnHover is called before be is updated, so during that call be
+				// btnHover is called before selectedView is updated, so during that call selectedView
 				// still holds the previous choice.
 				btnHover(1);
-				be = 1;
+				selectedView = 1;
 				hideTimer();
 			}
 		}
 
 		private void mapmenu2cursor_MouseEnter(object sender, MouseEventArgs e)
 		{
-			if (be != 2)
+			if (selectedView != 2)
 			{
 				Storyboard storyboard = new Storyboard();
 
 				DoubleAnimation animations1 = new DoubleAnimation();
-				animations1.From = im.Opacity;
+				animations1.From = view2Icon.Opacity;
 				animations1.To = 0.5;
 
 				animations1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 				storyboard.Children.Add(animations1);
-				Storyboard.SetTargetName(animations1, im.Name);
+				Storyboard.SetTargetName(animations1, view2Icon.Name);
 				Storyboard.SetTargetProperty(animations1, new PropertyPath(OpacityProperty));
 
 				DoubleAnimation animations2 = new DoubleAnimation();
-				animations2.From = io.Opacity;
+				animations2.From = view2Label.Opacity;
 				animations2.To = 0.5;
 
 				animations2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 				storyboard.Children.Add(animations2);
-				Storyboard.SetTargetName(animations2, io.Name);
+				Storyboard.SetTargetName(animations2, view2Label.Name);
 				Storyboard.SetTargetProperty(animations2, new PropertyPath(OpacityProperty));
 				storyboard.Begin(this);
 			}
@@ -307,26 +307,26 @@ namespace WpfApplication1
 
 		private void mapmenu2cursor_MouseLeave(object sender, MouseEventArgs e)
 		{
-			if (be != 2)
+			if (selectedView != 2)
 			{
 				Storyboard storyboard = new Storyboard();
 
 				DoubleAnimation animations1 = new DoubleAnimation();
-				animations1.From = im.Opacity;
+				animations1.From = view2Icon.Opacity;
 				animations1.To = 0.2;
 
 				animations1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 				storyboard.Children.Add(animations1);
-				Storyboard.SetTargetName(animations1, im.Name);
+				Storyboard.SetTargetName(animations1, view2Icon.Name);
 				Storyboard.SetTargetProperty(animations1, new PropertyPath(OpacityProperty));
 
 				DoubleAnimation animations2 = new DoubleAnimation();
-				animations2.From = io.Opacity;
+				animations2.From = view2Label.Opacity;
 				animations2.To = 0.2;
 
 				animations2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 				storyboard.Children.Add(animations2);
-				Storyboard.SetTargetName(animations2, io.Name);
+				Storyboard.SetTargetName(animations2, view2Label.Name);
 				Storyboard.SetTargetProperty(animations2, new PropertyPath(OpacityProperty));
 				storyboard.Begin(this);
 			}
@@ -335,36 +335,36 @@ namespace WpfApplication1
 		private void mapmenu2cursor_MouseUp(object sender, MouseButtonEventArgs e)
 		{
 			// Same rule as view 1: re-selecting view 2 is ignored.
-			if (be != 2)
+			if (selectedView != 2)
 			{
 				btnHover(2);
-				be = 2;
+				selectedView = 2;
 				hideTimer();
 			}
 		}
 
 		private void stagecmd2cursor_MouseEnter(object sender, MouseEventArgs e)
 		{
-			if (be != 3)
+			if (selectedView != 3)
 			{
 				Storyboard storyboard = new Storyboard();
 
 				DoubleAnimation animations1 = new DoubleAnimation();
-				animations1.From = ir.Opacity;
+				animations1.From = view3Icon.Opacity;
 				animations1.To = 0.5;
 
 				animations1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 				storyboard.Children.Add(animations1);
-				Storyboard.SetTargetName(animations1, ir.Name);
+				Storyboard.SetTargetName(animations1, view3Icon.Name);
 				Storyboard.SetTargetProperty(animations1, new PropertyPath(OpacityProperty));
 
 				DoubleAnimation animations2 = new DoubleAnimation();
-				animations2.From = it.Opacity;
+				animations2.From = view3Label.Opacity;
 				animations2.To = 0.5;
 
 				animations2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 				storyboard.Children.Add(animations2);
-				Storyboard.SetTargetName(animations2, it.Name);
+				Storyboard.SetTargetName(animations2, view3Label.Name);
 				Storyboard.SetTargetProperty(animations2, new PropertyPath(OpacityProperty));
 				storyboard.Begin(this);
 			}
@@ -372,26 +372,26 @@ namespace WpfApplication1
 
 		private void stagecmd2cursor_MouseLeave(object sender, MouseEventArgs e)
 		{
-			if (be != 3)
+			if (selectedView != 3)
 			{
 				Storyboard storyboard = new Storyboard();
 
 				DoubleAnimation animations1 = new DoubleAnimation();
-				animations1.From = ir.Opacity;
+				animations1.From = view3Icon.Opacity;
 				animations1.To = 0.2;
 
 				animations1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 				storyboard.Children.Add(animations1);
-				Storyboard.SetTargetName(animations1, ir.Name);
+				Storyboard.SetTargetName(animations1, view3Icon.Name);
 				Storyboard.SetTargetProperty(animations1, new PropertyPath(OpacityProperty));
 
 				DoubleAnimation animations2 = new DoubleAnimation();
-				animations2.From = it.Opacity;
+				animations2.From = view3Label.Opacity;
 				animations2.To = 0.2;
 
 				animations2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 				storyboard.Children.Add(animations2);
-				Storyboard.SetTargetName(animations2, it.Name);
+				Storyboard.SetTargetName(animations2, view3Label.Name);
 				Storyboard.SetTargetProperty(animations2, new PropertyPath(OpacityProperty));
 				storyboard.Begin(this);
 			}
@@ -399,27 +399,27 @@ namespace WpfApplication1
 
 		private void stagecmd2cursor_MouseUp(object sender, MouseButtonEventArgs e)
 		{
-			// Same rule as view 1: re-selecting view 3 is ignored. This handler drives be value 3
+			// Same rule as view 1: re-selecting view 3 is ignored. This handler drives selectedView value 3
 			// even though its name says stagecmd2.
-			if (be != 3)
+			if (selectedView != 3)
 			{
 				btnHover(3);
-				be = 3;
+				selectedView = 3;
 				hideTimer();
 			}
 		}
 
 		private void WindowSizeChange()
 		{
-			if (au == true)
+			if (isFullScreen == true)
 			{
-				au = false;
+				isFullScreen = false;
 				// Height is derived from width at a 16:10 ratio. On a 1920-pixel-wide primary
 				// screen this gives 1536 x 960 for the content area.
 				double width = SystemParameters.PrimaryScreenWidth * 0.8;
 				double height = width / 1.6;
-				cr.Width = width;
-				cr.Height = height;
+				contentViewbox.Width = width;
+				contentViewbox.Height = height;
 				// The window gets 10 extra width and 30 extra height beyond the content area,
 				// presumably for the border and title bar of SingleBorderWindow. Setting MaxWidth
 				// and MaxHeight to the same values stops the grip from resizing the window past
@@ -437,7 +437,7 @@ namespace WpfApplication1
 
 				// This shows the new content size, e.g. "1536x960". The storyboard below then
 				// fades it out over 5 seconds.
-				lx.Content = string.Concat(width, "x", height);
+				windowSizeLabel.Content = string.Concat(width, "x", height);
 
 				DoubleAnimation animations = new DoubleAnimation();
 				animations.From = 1;
@@ -446,19 +446,19 @@ namespace WpfApplication1
 
 				Storyboard storyboard = new Storyboard();
 				storyboard.Children.Add(animations);
-				Storyboard.SetTargetName(animations, lx.Name);
+				Storyboard.SetTargetName(animations, windowSizeLabel.Name);
 				Storyboard.SetTargetProperty(animations, new PropertyPath(OpacityProperty));
 
 				storyboard.Begin(this);
-				// This return is required. au was just set to false, so falling through would hit
+				// This return is required. isFullScreen was just set to false, so falling through would hit
 				// the next check and switch straight back to full screen.
 				return;
 			}
-			// au only ever holds true or false here, so each call flips between the sized window
+			// isFullScreen only ever holds true or false here, so each call flips between the sized window
 			// and full screen.
-			if (au == false)
+			if (isFullScreen == false)
 			{
-				au = true;
+				isFullScreen = true;
 				WindowMaxSize();
 				WindowState = WindowState.Maximized;
 				WindowStyle = WindowStyle.None;
@@ -470,21 +470,21 @@ namespace WpfApplication1
 			Storyboard storyboard = new Storyboard();
 
 			DoubleAnimation animations1 = new DoubleAnimation();
-			animations1.From = iy.Opacity;
+			animations1.From = schemeToggleButton.Opacity;
 			animations1.To = 1;
 
 			animations1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 			storyboard.Children.Add(animations1);
-			Storyboard.SetTargetName(animations1, iy.Name);
+			Storyboard.SetTargetName(animations1, schemeToggleButton.Name);
 			Storyboard.SetTargetProperty(animations1, new PropertyPath(OpacityProperty));
 
 			DoubleAnimation animations2 = new DoubleAnimation();
-			animations2.From = iz.Opacity;
+			animations2.From = schemeToggleLabel.Opacity;
 			animations2.To = 1;
 
 			animations2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 			storyboard.Children.Add(animations2);
-			Storyboard.SetTargetName(animations2, iz.Name);
+			Storyboard.SetTargetName(animations2, schemeToggleLabel.Name);
 			Storyboard.SetTargetProperty(animations2, new PropertyPath(OpacityProperty));
 			storyboard.Begin(this);
 		}
@@ -494,27 +494,27 @@ namespace WpfApplication1
 			Storyboard storyboard = new Storyboard();
 
 			DoubleAnimation animations1 = new DoubleAnimation();
-			animations1.From = iy.Opacity;
+			animations1.From = schemeToggleButton.Opacity;
 			animations1.To = 0.2;
 
 			animations1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 			storyboard.Children.Add(animations1);
-			Storyboard.SetTargetName(animations1, iy.Name);
+			Storyboard.SetTargetName(animations1, schemeToggleButton.Name);
 			Storyboard.SetTargetProperty(animations1, new PropertyPath(OpacityProperty));
 
 			DoubleAnimation animations2 = new DoubleAnimation();
-			animations2.From = iz.Opacity;
+			animations2.From = schemeToggleLabel.Opacity;
 			animations2.To = 0.2;
 
 			animations2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 			storyboard.Children.Add(animations2);
-			Storyboard.SetTargetName(animations2, iz.Name);
+			Storyboard.SetTargetName(animations2, schemeToggleLabel.Name);
 			Storyboard.SetTargetProperty(animations2, new PropertyPath(OpacityProperty));
 			storyboard.Begin(this);
 		}
 
 		/// <summary>
-		/// This handler is not guarded by be, so every click runs ToggleColorScheme and restarts the hide
+		/// This handler is not guarded by selectedView, so every click runs ToggleColorScheme and restarts the hide
 		/// timer.
 		/// </summary>
 		private void stagecmd3cursor_MouseUp(object sender, MouseButtonEventArgs e)
@@ -523,7 +523,7 @@ namespace WpfApplication1
 			hideTimer();
 
 			DoubleAnimation animations = new DoubleAnimation();
-			// The fade always starts from 1 rather than ix's current opacity, so ix jumps to full
+			// The fade always starts from 1 rather than schemeToggleFlash's current opacity, so schemeToggleFlash jumps to full
 			// before fading out.
 			animations.From = 1;
 			animations.To = 0;
@@ -531,7 +531,7 @@ namespace WpfApplication1
 
 			Storyboard storyboard = new Storyboard();
 			storyboard.Children.Add(animations);
-			Storyboard.SetTargetName(animations, ix.Name);
+			Storyboard.SetTargetName(animations, schemeToggleFlash.Name);
 			Storyboard.SetTargetProperty(animations, new PropertyPath(OpacityProperty));
 
 			storyboard.Begin(this);
@@ -542,31 +542,31 @@ namespace WpfApplication1
 			Storyboard storyboard = new Storyboard();
 
 			DoubleAnimation animations1 = new DoubleAnimation();
-			animations1.From = jb.Opacity;
+			animations1.From = infoPanelCheck.Opacity;
 			animations1.To = 0.2;
 
 			animations1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 			storyboard.Children.Add(animations1);
-			Storyboard.SetTargetName(animations1, jb.Name);
+			Storyboard.SetTargetName(animations1, infoPanelCheck.Name);
 			Storyboard.SetTargetProperty(animations1, new PropertyPath(OpacityProperty));
 
 			DoubleAnimation animations2 = new DoubleAnimation();
-			animations2.From = jd.Opacity;
+			animations2.From = infoPanelHint.Opacity;
 			animations2.To = 1;
 
 			animations2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 			storyboard.Children.Add(animations2);
-			Storyboard.SetTargetName(animations2, jd.Name);
+			Storyboard.SetTargetName(animations2, infoPanelHint.Name);
 			Storyboard.SetTargetProperty(animations2, new PropertyPath(OpacityProperty));
 
-			// The text shown depends on ax and is set before the fade so the new content fades in.
-			if (ax == false)
+			// The text shown depends on songInfoVisible and is set before the fade so the new content fades in.
+			if (songInfoVisible == false)
 			{
-				jd.Content = c.t(1084679979);
+				infoPanelHint.Content = c.t(1084679979);
 			}
 			else
 			{
-				jd.Content = c.t(1084679998);
+				infoPanelHint.Content = c.t(1084679998);
 			}
 
 			storyboard.Begin(this);
@@ -577,10 +577,10 @@ namespace WpfApplication1
 			Storyboard storyboard = new Storyboard();
 
 			DoubleAnimation animations1 = new DoubleAnimation();
-			animations1.From = jb.Opacity;
-			// On leave, jb returns to 1 when ax is true and to 0 otherwise. This keeps jb in step
+			animations1.From = infoPanelCheck.Opacity;
+			// On leave, infoPanelCheck returns to 1 when songInfoVisible is true and to 0 otherwise. This keeps infoPanelCheck in step
 			// with the show or hide state chosen in songinfocursor_MouseUp.
-			if (ax == false)
+			if (songInfoVisible == false)
 			{
 				animations1.To = 0;
 			}
@@ -591,16 +591,16 @@ namespace WpfApplication1
 
 			animations1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 			storyboard.Children.Add(animations1);
-			Storyboard.SetTargetName(animations1, jb.Name);
+			Storyboard.SetTargetName(animations1, infoPanelCheck.Name);
 			Storyboard.SetTargetProperty(animations1, new PropertyPath(OpacityProperty));
 
 			DoubleAnimation animations2 = new DoubleAnimation();
-			animations2.From = jd.Opacity;
+			animations2.From = infoPanelHint.Opacity;
 			animations2.To = 0;
 
 			animations2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 			storyboard.Children.Add(animations2);
-			Storyboard.SetTargetName(animations2, jd.Name);
+			Storyboard.SetTargetName(animations2, infoPanelHint.Name);
 			Storyboard.SetTargetProperty(animations2, new PropertyPath(OpacityProperty));
 
 			storyboard.Begin(this);
@@ -609,19 +609,19 @@ namespace WpfApplication1
 		private void songinfocursor_MouseUp(object sender, MouseButtonEventArgs e)
 		{
 
-			// This toggles ax, cy.Opacity and the jd text together. Each call flips the panel
-			// state, and Clockwindow then runs with the new ax value.
-			if (ax == false)
+			// This toggles songInfoVisible, songInfoLabel.Opacity and the infoPanelHint text together. Each call flips the panel
+			// state, and Clockwindow then runs with the new songInfoVisible value.
+			if (songInfoVisible == false)
 			{
-				jd.Content = "情報表示";
-				ax = true;
-				cy.Opacity = 1;
+				infoPanelHint.Content = "情報表示";
+				songInfoVisible = true;
+				songInfoLabel.Opacity = 1;
 			}
 			else
 			{
-				jd.Content = "情報非表示";
-				ax = false;
-				cy.Opacity = 0;
+				infoPanelHint.Content = "情報非表示";
+				songInfoVisible = false;
+				songInfoLabel.Opacity = 0;
 			}
 			Clockwindow();
 			hideTimer();
@@ -630,7 +630,7 @@ namespace WpfApplication1
 		DispatcherTimer cursortimer, menutimer;
 
 		/// <summary>
-		/// Starts a one-second countdown; when it runs out, fadeTimeTxt returns le and ld to half
+		/// Starts a one-second countdown; when it runs out, fadeTimeTxt returns hideButton and hideButtonLabel to half
 		/// opacity. A new call restarts the countdown.
 		/// </summary>
 		private void timer1()
@@ -675,28 +675,28 @@ namespace WpfApplication1
 		}
 
 		/// <summary>
-		/// Brings lg and lf to 0.5, their resting opacity in the markup.
+		/// Brings unhideButton and unhideButtonLabel to 0.5, their resting opacity in the markup.
 		/// </summary>
 		private void songinfocursorShow()
 		{
 			Storyboard storyboard = new Storyboard();
 
 			DoubleAnimation animations1 = new DoubleAnimation();
-			animations1.From = lg.Opacity;
+			animations1.From = unhideButton.Opacity;
 			animations1.To = 0.5;
 
 			animations1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 			storyboard.Children.Add(animations1);
-			Storyboard.SetTargetName(animations1, lg.Name);
+			Storyboard.SetTargetName(animations1, unhideButton.Name);
 			Storyboard.SetTargetProperty(animations1, new PropertyPath(OpacityProperty));
 
 			DoubleAnimation animations2 = new DoubleAnimation();
-			animations2.From = lf.Opacity;
+			animations2.From = unhideButtonLabel.Opacity;
 			animations2.To = 0.5;
 
 			animations2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 			storyboard.Children.Add(animations2);
-			Storyboard.SetTargetName(animations2, lf.Name);
+			Storyboard.SetTargetName(animations2, unhideButtonLabel.Name);
 			Storyboard.SetTargetProperty(animations2, new PropertyPath(OpacityProperty));
 
 			storyboard.Begin(this);
@@ -707,65 +707,65 @@ namespace WpfApplication1
 			Storyboard storyboard = new Storyboard();
 
 			DoubleAnimation animations1 = new DoubleAnimation();
-			animations1.From = lg.Opacity;
+			animations1.From = unhideButton.Opacity;
 			animations1.To = 0;
 
 			animations1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 			storyboard.Children.Add(animations1);
-			Storyboard.SetTargetName(animations1, lg.Name);
+			Storyboard.SetTargetName(animations1, unhideButton.Name);
 			Storyboard.SetTargetProperty(animations1, new PropertyPath(OpacityProperty));
 
 			DoubleAnimation animations2 = new DoubleAnimation();
-			animations2.From = lf.Opacity;
+			animations2.From = unhideButtonLabel.Opacity;
 			animations2.To = 0;
 
 			animations2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 			storyboard.Children.Add(animations2);
-			Storyboard.SetTargetName(animations2, lf.Name);
+			Storyboard.SetTargetName(animations2, unhideButtonLabel.Name);
 			Storyboard.SetTargetProperty(animations2, new PropertyPath(OpacityProperty));
 
 			storyboard.Begin(this);
 		}
 
 		/// <summary>
-		/// Fades out iy and iz, the stage command cursor that stagecmd3cursor_MouseEnter brings up.
+		/// Fades out schemeToggleButton and schemeToggleLabel, the stage command cursor that stagecmd3cursor_MouseEnter brings up.
 		/// </summary>
 		private void stagecmdHide()
 		{
 			Storyboard storyboard = new Storyboard();
 
 			DoubleAnimation animations1 = new DoubleAnimation();
-			animations1.From = iy.Opacity;
+			animations1.From = schemeToggleButton.Opacity;
 			animations1.To = 0;
 
 			animations1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 			storyboard.Children.Add(animations1);
-			Storyboard.SetTargetName(animations1, iy.Name);
+			Storyboard.SetTargetName(animations1, schemeToggleButton.Name);
 			Storyboard.SetTargetProperty(animations1, new PropertyPath(OpacityProperty));
 
 			DoubleAnimation animations2 = new DoubleAnimation();
-			animations2.From = iz.Opacity;
+			animations2.From = schemeToggleLabel.Opacity;
 			animations2.To = 0;
 
 			animations2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 			storyboard.Children.Add(animations2);
-			Storyboard.SetTargetName(animations2, iz.Name);
+			Storyboard.SetTargetName(animations2, schemeToggleLabel.Name);
 			Storyboard.SetTargetProperty(animations2, new PropertyPath(OpacityProperty));
 
 			storyboard.Begin(this);
 		}
 
 		/// <summary>
-		/// Brings the info panel's switch in line with ax, as AnimateGradientToggle does for aq:
-		/// jb goes to 1 or 0, ja and jc to 1 or 0.2, and the jd hint fades out over 2 seconds.
+		/// Brings the info panel's switch in line with songInfoVisible, as AnimateGradientToggle does for gradientEnabled:
+		/// infoPanelCheck goes to 1 or 0, infoPanelTitle and infoPanelButton to 1 or 0.2, and the infoPanelHint hint fades out over 2 seconds.
 		/// </summary>
 		private void Clockwindow()
 		{
 			Storyboard storyboard = new Storyboard();
 
 			DoubleAnimation animations1 = new DoubleAnimation();
-			animations1.From = jb.Opacity;
-			if (ax == true)
+			animations1.From = infoPanelCheck.Opacity;
+			if (songInfoVisible == true)
 			{
 				animations1.To = 1;
 			}
@@ -776,12 +776,12 @@ namespace WpfApplication1
 
 			animations1.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 			storyboard.Children.Add(animations1);
-			Storyboard.SetTargetName(animations1, jb.Name);
+			Storyboard.SetTargetName(animations1, infoPanelCheck.Name);
 			Storyboard.SetTargetProperty(animations1, new PropertyPath(OpacityProperty));
 
 			DoubleAnimation animations2 = new DoubleAnimation();
-			animations2.From = jc.Opacity;
-			if (ax == true)
+			animations2.From = infoPanelButton.Opacity;
+			if (songInfoVisible == true)
 			{
 				animations2.To = 1;
 			}
@@ -792,12 +792,12 @@ namespace WpfApplication1
 
 			animations2.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 			storyboard.Children.Add(animations2);
-			Storyboard.SetTargetName(animations2, jc.Name);
+			Storyboard.SetTargetName(animations2, infoPanelButton.Name);
 			Storyboard.SetTargetProperty(animations2, new PropertyPath(OpacityProperty));
 
 			DoubleAnimation animations3 = new DoubleAnimation();
-			animations3.From = ja.Opacity;
-			if (ax == true)
+			animations3.From = infoPanelTitle.Opacity;
+			if (songInfoVisible == true)
 			{
 				animations3.To = 1;
 			}
@@ -808,16 +808,16 @@ namespace WpfApplication1
 
 			animations3.Duration = new Duration(TimeSpan.FromSeconds(0.5));
 			storyboard.Children.Add(animations3);
-			Storyboard.SetTargetName(animations3, ja.Name);
+			Storyboard.SetTargetName(animations3, infoPanelTitle.Name);
 			Storyboard.SetTargetProperty(animations3, new PropertyPath(OpacityProperty));
 
 			DoubleAnimation animations4 = new DoubleAnimation();
-			animations4.From = jd.Opacity;
+			animations4.From = infoPanelHint.Opacity;
 			animations4.To = 0;
 
 			animations4.Duration = new Duration(TimeSpan.FromSeconds(2));
 			storyboard.Children.Add(animations4);
-			Storyboard.SetTargetName(animations4, jd.Name);
+			Storyboard.SetTargetName(animations4, infoPanelHint.Name);
 			Storyboard.SetTargetProperty(animations4, new PropertyPath(OpacityProperty));
 
 			storyboard.Begin(this);
@@ -825,19 +825,19 @@ namespace WpfApplication1
 
 		/// <summary>
 		/// Lifts the size limits that WindowSizeChange sets for the sized window, so the maximized
-		/// window can fill the screen, and gives cr the full screen size.
+		/// window can fill the screen, and gives contentViewbox the full screen size.
 		/// </summary>
 		private void WindowMaxSize()
 		{
 			this.MaxWidth = double.PositiveInfinity;
 			this.MaxHeight = double.PositiveInfinity;
-			cr.Width = SystemParameters.PrimaryScreenWidth;
-			cr.Height = SystemParameters.PrimaryScreenHeight;
+			contentViewbox.Width = SystemParameters.PrimaryScreenWidth;
+			contentViewbox.Height = SystemParameters.PrimaryScreenHeight;
 		}
 
 		/// <summary>
 		/// Pressing the song-info cursor undoes ixmenuclosed_MouseDown: the cursor is hidden again,
-		/// and le and ld come back at 0.5 with the "&lt; hide" text and a hand cursor.
+		/// and hideButton and hideButtonLabel come back at 0.5 with the "&lt; hide" text and a hand cursor.
 		/// </summary>
 		private void image61_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
 		{

@@ -70,7 +70,7 @@ namespace WpfApplication1
             sb.Begin(mainWindow);
         }
 
-        void Keydown(object sender, KeyEventArgs e)
+        void mainWindow_KeyUp(object sender, KeyEventArgs e)
         {
 
             // Space picks a volume action by strip position: down at state 1, up everywhere else.
@@ -82,7 +82,7 @@ namespace WpfApplication1
                 }
                 else
                 {
-                    mk();
+                    PlayPause();
                 }
             }
             else
@@ -175,7 +175,7 @@ namespace WpfApplication1
                         }
                         else
                         {
-                            ml();
+                            NextTrack();
                         }
 
 
@@ -188,7 +188,7 @@ namespace WpfApplication1
                         }
                         else
                         {
-                            mm();
+                            PreviousTrack();
                         }
                     }
                     else if (e.Key == Key.Subtract)
@@ -267,9 +267,9 @@ namespace WpfApplication1
         }
         void GetVolumedown()
         {
-            // The device's play button: es fades as ew and fa do for its next and previous
+            // The device's play button: devicePlayClickFlash fades as deviceNextClickFlash and devicePrevClickFlash do for its next and previous
             // buttons. No file holds the command for it, so none is sent.
-            if (an && ca != c.t(1084681027))
+            if (deviceSelected && devicePlayState != c.t(1084681027))
             {
                 Storyboard sb = new Storyboard();
                 {
@@ -278,7 +278,7 @@ namespace WpfApplication1
                     doubleAnimation.To = 0.0;
                     doubleAnimation.Duration = new Duration(TimeSpan.FromSeconds(0.5));
                     sb.Children.Add(doubleAnimation);
-                    Storyboard.SetTargetName(doubleAnimation, es.Name);
+                    Storyboard.SetTargetName(doubleAnimation, devicePlayClickFlash.Name);
                     Storyboard.SetTargetProperty(doubleAnimation,
                         new PropertyPath(OpacityProperty));
                 }
@@ -287,11 +287,11 @@ namespace WpfApplication1
         }
         void SetVolumetxt()
         {
-            fm.Content = PlayerPos.ToString();
+            deviceVolumeLabel.Content = PlayerPos.ToString();
         }
         void GetVolumetxt()
         {
-            ed.Content = iapp.SoundVolume.ToString();
+            volumeLabel.Content = iapp.SoundVolume.ToString();
         }
         void ShowState()
         {
@@ -481,9 +481,9 @@ namespace WpfApplication1
                 // Only after the old values are captured is the new preset made current.
                 iapp.CurrentEQPreset = curreq;
 
-                // av selects which of the two slider sets is written. EQSlider then copies it to
+                // blackTextScheme selects which of the two slider sets is written. EQSlider then copies it to
                 // the other set.
-                if (!av)
+                if (!blackTextScheme)
                 {
                     Preamp.Value = t1;
                     Band32.Value = t2;
@@ -497,7 +497,7 @@ namespace WpfApplication1
                     Band8K.Value = t10;
                     Band16K.Value = t11;
                 }
-                else if (av)
+                else if (blackTextScheme)
                 {
                     APreamp.Value = t1;
                     AB32.Value = t2;
@@ -538,7 +538,7 @@ namespace WpfApplication1
             try
             {
                 IITEQPreset p = iapp.CurrentEQPreset;
-                if (!av)
+                if (!blackTextScheme)
                 {
                     // Unlike ShowEQ, the value keeps its fraction: a band of 2.7 gives 1470.
                     Preamp.Value = p.Preamp * 100 + 1200;
@@ -553,7 +553,7 @@ namespace WpfApplication1
                     Band8K.Value = p.Band9 * 100 + 1200;
                     Band16K.Value = p.Band10 * 100 + 1200;
                 }
-                else if (av)
+                else if (blackTextScheme)
                 {
                     APreamp.Value = p.Preamp * 100 + 1200;
                     AB32.Value = p.Band1 * 100 + 1200;
@@ -662,9 +662,9 @@ namespace WpfApplication1
 
         void EQSlider(object sender, RoutedPropertyChangedEventArgs<double> e)
         {
-            // av decides which set is the source. The other set is overwritten to mirror it, and
+            // blackTextScheme decides which set is the source. The other set is overwritten to mirror it, and
             // both are then written back to curreq.
-            if (!av)
+            if (!blackTextScheme)
             {
                 APreamp.Value = Preamp.Value;
                 AB32.Value = Band32.Value;
@@ -694,7 +694,7 @@ namespace WpfApplication1
                 }
                 catch { }
             }
-            else if (av)
+            else if (blackTextScheme)
             {
                 Preamp.Value = APreamp.Value;
                 Band32.Value = AB32.Value;

@@ -15,7 +15,7 @@ namespace WpfApplication1
         /// Shrinks minicon from 24 to 22 in 0.1 s as feedback on pressing it. The target is found by
         /// name through Begin(this), so minicon must carry a registered Name in this window's namescope.
         /// </summary>
-        private void mo(object sender, System.Windows.Input.MouseButtonEventArgs e)
+        private void MinIconMouseDown(object sender, System.Windows.Input.MouseButtonEventArgs e)
         {
 
             System.Windows.Media.Animation.Storyboard storyboard = new System.Windows.Media.Animation.Storyboard();
@@ -44,7 +44,7 @@ namespace WpfApplication1
         /// here; the window state changes right away, without waiting 0.1 s for the animation to
         /// finish.
         /// </summary>
-        private void mp(object sender, System.Windows.Input.MouseButtonEventArgs e)
+        private void MinIconMouseUp(object sender, System.Windows.Input.MouseButtonEventArgs e)
         {
 
             System.Windows.Media.Animation.Storyboard storyboard = new System.Windows.Media.Animation.Storyboard();
@@ -73,7 +73,7 @@ namespace WpfApplication1
         }
 
         /// <summary>
-        /// Press and release on exampleicon give the same 24 to 22 and back feedback as mo and mp
+        /// Press and release on exampleicon give the same 24 to 22 and back feedback as MinIconMouseDown and MinIconMouseUp
         /// give minicon; releasing it switches between the sized window and full screen.
         /// </summary>
         private void image68_MouseLeftButtonDown(object sender, System.Windows.Input.MouseButtonEventArgs e)
@@ -111,10 +111,10 @@ namespace WpfApplication1
         }
 
         /// <summary>
-        /// Hover-enter for dk grows it to 72 by 72. It only applies when playbuttonstate holds one of the three
+        /// Hover-enter for playButton grows it to 72 by 72. It only applies when playbuttonstate holds one of the three
         /// recognised values, so a dimmed play button stays the same size.
         /// </summary>
-        private void mq(object sender, System.Windows.Input.MouseEventArgs e)
+        private void PlayButtonMouseEnter(object sender, System.Windows.Input.MouseEventArgs e)
         {
             try
             {
@@ -127,19 +127,19 @@ namespace WpfApplication1
                     System.Windows.Media.Animation.DoubleAnimation heightAnimation = new System.Windows.Media.Animation.DoubleAnimation();
                     // Starting From at the current size, rather than a fixed 64, lets a hover that
                     // begins mid-animation continue without a visible jump.
-                    heightAnimation.From = dk.Height;
+                    heightAnimation.From = playButton.Height;
                     heightAnimation.To = 72;
                     heightAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.1));
                     storyboard.Children.Add(heightAnimation);
-                    System.Windows.Media.Animation.Storyboard.SetTargetName(heightAnimation, dk.Name);
+                    System.Windows.Media.Animation.Storyboard.SetTargetName(heightAnimation, playButton.Name);
                     System.Windows.Media.Animation.Storyboard.SetTargetProperty(heightAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.HeightProperty));
 
                     System.Windows.Media.Animation.DoubleAnimation widthAnimation = new System.Windows.Media.Animation.DoubleAnimation();
-                    widthAnimation.From = dk.Width;
+                    widthAnimation.From = playButton.Width;
                     widthAnimation.To = 72;
                     widthAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.1));
                     storyboard.Children.Add(widthAnimation);
-                    System.Windows.Media.Animation.Storyboard.SetTargetName(widthAnimation, dk.Name);
+                    System.Windows.Media.Animation.Storyboard.SetTargetName(widthAnimation, playButton.Name);
                     System.Windows.Media.Animation.Storyboard.SetTargetProperty(widthAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.WidthProperty));
 
                     storyboard.Begin(this);
@@ -150,10 +150,10 @@ namespace WpfApplication1
         }
 
         /// <summary>
-        /// Hover-leave for dk shrinks it back to the 64 by 64 resting size, under the same
+        /// Hover-leave for playButton shrinks it back to the 64 by 64 resting size, under the same
         /// three-value condition as the hover-enter.
         /// </summary>
-        private void mr(object sender, System.Windows.Input.MouseEventArgs e)
+        private void PlayButtonMouseLeave(object sender, System.Windows.Input.MouseEventArgs e)
         {
             try
             {
@@ -162,19 +162,19 @@ namespace WpfApplication1
                     System.Windows.Media.Animation.Storyboard storyboard = new System.Windows.Media.Animation.Storyboard();
 
                     System.Windows.Media.Animation.DoubleAnimation heightAnimation = new System.Windows.Media.Animation.DoubleAnimation();
-                    heightAnimation.From = dk.Height;
+                    heightAnimation.From = playButton.Height;
                     heightAnimation.To = 64;
                     heightAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.1));
                     storyboard.Children.Add(heightAnimation);
-                    System.Windows.Media.Animation.Storyboard.SetTargetName(heightAnimation, dk.Name);
+                    System.Windows.Media.Animation.Storyboard.SetTargetName(heightAnimation, playButton.Name);
                     System.Windows.Media.Animation.Storyboard.SetTargetProperty(heightAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.HeightProperty));
 
                     System.Windows.Media.Animation.DoubleAnimation widthAnimation = new System.Windows.Media.Animation.DoubleAnimation();
-                    widthAnimation.From = dk.Width;
+                    widthAnimation.From = playButton.Width;
                     widthAnimation.To = 64;
                     widthAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.1));
                     storyboard.Children.Add(widthAnimation);
-                    System.Windows.Media.Animation.Storyboard.SetTargetName(widthAnimation, dk.Name);
+                    System.Windows.Media.Animation.Storyboard.SetTargetName(widthAnimation, playButton.Name);
                     System.Windows.Media.Animation.Storyboard.SetTargetProperty(widthAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.WidthProperty));
 
                     storyboard.Begin(this);
@@ -185,20 +185,19 @@ namespace WpfApplication1
         }
 
         /// <summary>
-        /// Click on dk. This overload takes MouseButtonEventArgs, unlike the hover handler mq above
-        /// that takes MouseEventArgs; the parameter type tells them apart.
+        /// Click on playButton.
         /// </summary>
-        private void mq(object sender, System.Windows.Input.MouseButtonEventArgs e)
+        private void PlayButtonMouseDown(object sender, System.Windows.Input.MouseButtonEventArgs e)
         {
-            mk();
+            PlayPause();
         }
 
         /// <summary>
         /// Play/pause action. It acts only when the cached playbuttonstate is one of the three recognised
-        /// values, fades dk out, issues the command that matches the freshly read state, then
-        /// repaints through mp and mn.
+        /// values, fades playButton out, issues the command that matches the freshly read state, then
+        /// repaints through ShowCurrentTrack and RefreshPlayerButtons.
         /// </summary>
-        private void mk()
+        private void PlayPause()
         {
 
             try
@@ -212,10 +211,10 @@ namespace WpfApplication1
 
                     System.Windows.Media.Animation.Storyboard fadeStoryboard = new System.Windows.Media.Animation.Storyboard();
                     fadeStoryboard.Children.Add(fadeAnimation);
-                    System.Windows.Media.Animation.Storyboard.SetTargetName(fadeAnimation, di.Name);
+                    System.Windows.Media.Animation.Storyboard.SetTargetName(fadeAnimation, playClickFlash.Name);
                     System.Windows.Media.Animation.Storyboard.SetTargetProperty(fadeAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.OpacityProperty));
-                    // The 0.5 s fade from 1 to 0 is started but not awaited. mn below sets
-                    // dk.Opacity directly while this animation still holds the property, so the
+                    // The 0.5 s fade from 1 to 0 is started but not awaited. RefreshPlayerButtons below sets
+                    // playButton.Opacity directly while this animation still holds the property, so the
                     // animated value can hide the value set locally.
                     fadeStoryboard.Begin(this);
 
@@ -223,7 +222,7 @@ namespace WpfApplication1
                     {
                         // The state is read again just before acting, so the command follows the
                         // player's current state instead of the value cached at the last refresh.
-                        iapp.GetPlayerButtonsState(out ag, out playbuttonstate, out ah);
+                        iapp.GetPlayerButtonsState(out previousEnabled, out playbuttonstate, out nextEnabled);
 
                         // The first two states both toggle with PlayPause and the third calls
                         // Pause. Each call has its own empty catch, so a failed command still
@@ -248,41 +247,41 @@ namespace WpfApplication1
                     }
                     catch { }
 
-                    // mp() is the parameterless overload, which re-reads the track and shows it.
-                    // mn then re-reads the state and repaints, so the button reflects the
+                    // ShowCurrentTrack re-reads the track and shows it.
+                    // RefreshPlayerButtons then re-reads the state and repaints, so the button reflects the
                     // result of the command.
-                    mp();
-                    mn();
+                    ShowCurrentTrack();
+                    RefreshPlayerButtons();
                 }
             }
             catch { }
         }
 
         /// <summary>
-        /// Hover-enter for dp, only while ah is true. Next and previous are wider than tall: they
+        /// Hover-enter for nextButton, only while nextEnabled is true. Next and previous are wider than tall: they
         /// grow to 115 by 72 from a 103 by 64 rest. Both sizes keep about a 1.6 width-to-height
         /// ratio.
         /// </summary>
-        private void ms(object sender, System.Windows.Input.MouseEventArgs e)
+        private void NextButtonMouseEnter(object sender, System.Windows.Input.MouseEventArgs e)
         {
-            if (ah == true)
+            if (nextEnabled == true)
             {
                 System.Windows.Media.Animation.Storyboard storyboard = new System.Windows.Media.Animation.Storyboard();
 
                 System.Windows.Media.Animation.DoubleAnimation heightAnimation = new System.Windows.Media.Animation.DoubleAnimation();
-                heightAnimation.From = dp.Height;
+                heightAnimation.From = nextButton.Height;
                 heightAnimation.To = 72;
                 heightAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.1));
                 storyboard.Children.Add(heightAnimation);
-                System.Windows.Media.Animation.Storyboard.SetTargetName(heightAnimation, dp.Name);
+                System.Windows.Media.Animation.Storyboard.SetTargetName(heightAnimation, nextButton.Name);
                 System.Windows.Media.Animation.Storyboard.SetTargetProperty(heightAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.HeightProperty));
 
                 System.Windows.Media.Animation.DoubleAnimation widthAnimation = new System.Windows.Media.Animation.DoubleAnimation();
-                widthAnimation.From = dp.Width;
+                widthAnimation.From = nextButton.Width;
                 widthAnimation.To = 115;
                 widthAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.1));
                 storyboard.Children.Add(widthAnimation);
-                System.Windows.Media.Animation.Storyboard.SetTargetName(widthAnimation, dp.Name);
+                System.Windows.Media.Animation.Storyboard.SetTargetName(widthAnimation, nextButton.Name);
                 System.Windows.Media.Animation.Storyboard.SetTargetProperty(widthAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.WidthProperty));
 
                 storyboard.Begin(this);
@@ -290,29 +289,29 @@ namespace WpfApplication1
         }
 
         /// <summary>
-        /// Hover-leave for dp, returning it to 103 by 64.
+        /// Hover-leave for nextButton, returning it to 103 by 64.
         /// </summary>
-        private void mt(object sender, System.Windows.Input.MouseEventArgs e)
+        private void NextButtonMouseLeave(object sender, System.Windows.Input.MouseEventArgs e)
         {
-            if (ah == true)
+            if (nextEnabled == true)
             {
                 System.Windows.Media.Animation.Storyboard storyboard = new System.Windows.Media.Animation.Storyboard();
 
 
                 System.Windows.Media.Animation.DoubleAnimation heightAnimation = new System.Windows.Media.Animation.DoubleAnimation();
-                heightAnimation.From = dp.Height;
+                heightAnimation.From = nextButton.Height;
                 heightAnimation.To = 64;
                 heightAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.1));
                 storyboard.Children.Add(heightAnimation);
-                System.Windows.Media.Animation.Storyboard.SetTargetName(heightAnimation, dp.Name);
+                System.Windows.Media.Animation.Storyboard.SetTargetName(heightAnimation, nextButton.Name);
                 System.Windows.Media.Animation.Storyboard.SetTargetProperty(heightAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.HeightProperty));
 
                 System.Windows.Media.Animation.DoubleAnimation widthAnimation = new System.Windows.Media.Animation.DoubleAnimation();
-                widthAnimation.From = dp.Width;
+                widthAnimation.From = nextButton.Width;
                 widthAnimation.To = 103;
                 widthAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.1));
                 storyboard.Children.Add(widthAnimation);
-                System.Windows.Media.Animation.Storyboard.SetTargetName(widthAnimation, dp.Name);
+                System.Windows.Media.Animation.Storyboard.SetTargetName(widthAnimation, nextButton.Name);
                 System.Windows.Media.Animation.Storyboard.SetTargetProperty(widthAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.WidthProperty));
 
                 storyboard.Begin(this);
@@ -320,21 +319,20 @@ namespace WpfApplication1
         }
 
         /// <summary>
-        /// Click on dp, the next-track button. It is an overload of the hover-leave mr for dk and
-        /// is told apart by MouseButtonEventArgs.
+        /// Click on nextButton, the next-track button.
         /// </summary>
-        private void mr(object sender, System.Windows.Input.MouseButtonEventArgs e)
+        private void NextButtonMouseDown(object sender, System.Windows.Input.MouseButtonEventArgs e)
         {
-            ml();
+            NextTrack();
         }
 
         /// <summary>
-        /// Next-track action, gated on the cached ah. It fades dm rather than dp, skips to the next
+        /// Next-track action, gated on the cached nextEnabled. It fades nextClickFlash rather than nextButton, skips to the next
         /// track, then refreshes. A failed NextTrack is ignored and the refresh still runs.
         /// </summary>
-        private void ml()
+        private void NextTrack()
         {
-            if (ah == true)
+            if (nextEnabled == true)
             {
 
                 System.Windows.Media.Animation.DoubleAnimation fadeAnimation = new System.Windows.Media.Animation.DoubleAnimation();
@@ -344,7 +342,7 @@ namespace WpfApplication1
 
                 System.Windows.Media.Animation.Storyboard fadeStoryboard = new System.Windows.Media.Animation.Storyboard();
                 fadeStoryboard.Children.Add(fadeAnimation);
-                System.Windows.Media.Animation.Storyboard.SetTargetName(fadeAnimation, dm.Name);
+                System.Windows.Media.Animation.Storyboard.SetTargetName(fadeAnimation, nextClickFlash.Name);
                 System.Windows.Media.Animation.Storyboard.SetTargetProperty(fadeAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.OpacityProperty));
                 fadeStoryboard.Begin(this);
 
@@ -354,35 +352,35 @@ namespace WpfApplication1
                 }
                 catch { }
 
-                mp();
-                mn();
+                ShowCurrentTrack();
+                RefreshPlayerButtons();
             }
         }
 
         /// <summary>
-        /// Hover-enter for dt, the previous button, gated on ag, with the same 115 by 72 target as
-        /// dp.
+        /// Hover-enter for prevButton, the previous button, gated on previousEnabled, with the same 115 by 72 target as
+        /// nextButton.
         /// </summary>
-        private void mu(object sender, System.Windows.Input.MouseEventArgs e)
+        private void PrevButtonMouseEnter(object sender, System.Windows.Input.MouseEventArgs e)
         {
-            if (ag == true)
+            if (previousEnabled == true)
             {
                 System.Windows.Media.Animation.Storyboard storyboard = new System.Windows.Media.Animation.Storyboard();
 
                 System.Windows.Media.Animation.DoubleAnimation heightAnimation = new System.Windows.Media.Animation.DoubleAnimation();
-                heightAnimation.From = dt.Height;
+                heightAnimation.From = prevButton.Height;
                 heightAnimation.To = 72;
                 heightAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.1));
                 storyboard.Children.Add(heightAnimation);
-                System.Windows.Media.Animation.Storyboard.SetTargetName(heightAnimation, dt.Name);
+                System.Windows.Media.Animation.Storyboard.SetTargetName(heightAnimation, prevButton.Name);
                 System.Windows.Media.Animation.Storyboard.SetTargetProperty(heightAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.HeightProperty));
 
                 System.Windows.Media.Animation.DoubleAnimation widthAnimation = new System.Windows.Media.Animation.DoubleAnimation();
-                widthAnimation.From = dt.Width;
+                widthAnimation.From = prevButton.Width;
                 widthAnimation.To = 115;
                 widthAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.1));
                 storyboard.Children.Add(widthAnimation);
-                System.Windows.Media.Animation.Storyboard.SetTargetName(widthAnimation, dt.Name);
+                System.Windows.Media.Animation.Storyboard.SetTargetName(widthAnimation, prevButton.Name);
                 System.Windows.Media.Animation.Storyboard.SetTargetProperty(widthAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.WidthProperty));
 
                 storyboard.Begin(this);
@@ -390,29 +388,29 @@ namespace WpfApplication1
         }
 
         /// <summary>
-        /// Hover-leave for dt, returning it to 103 by 64.
+        /// Hover-leave for prevButton, returning it to 103 by 64.
         /// </summary>
-        private void mv(object sender, System.Windows.Input.MouseEventArgs e)
+        private void PrevButtonMouseLeave(object sender, System.Windows.Input.MouseEventArgs e)
         {
-            if (ag == true)
+            if (previousEnabled == true)
             {
                 System.Windows.Media.Animation.Storyboard storyboard = new System.Windows.Media.Animation.Storyboard();
 
 
                 System.Windows.Media.Animation.DoubleAnimation heightAnimation = new System.Windows.Media.Animation.DoubleAnimation();
-                heightAnimation.From = dt.Height;
+                heightAnimation.From = prevButton.Height;
                 heightAnimation.To = 64;
                 heightAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.1));
                 storyboard.Children.Add(heightAnimation);
-                System.Windows.Media.Animation.Storyboard.SetTargetName(heightAnimation, dt.Name);
+                System.Windows.Media.Animation.Storyboard.SetTargetName(heightAnimation, prevButton.Name);
                 System.Windows.Media.Animation.Storyboard.SetTargetProperty(heightAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.HeightProperty));
 
                 System.Windows.Media.Animation.DoubleAnimation widthAnimation = new System.Windows.Media.Animation.DoubleAnimation();
-                widthAnimation.From = dt.Width;
+                widthAnimation.From = prevButton.Width;
                 widthAnimation.To = 103;
                 widthAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.1));
                 storyboard.Children.Add(widthAnimation);
-                System.Windows.Media.Animation.Storyboard.SetTargetName(widthAnimation, dt.Name);
+                System.Windows.Media.Animation.Storyboard.SetTargetName(widthAnimation, prevButton.Name);
                 System.Windows.Media.Animation.Storyboard.SetTargetProperty(widthAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.WidthProperty));
 
                 storyboard.Begin(this);
@@ -420,12 +418,11 @@ namespace WpfApplication1
         }
 
         /// <summary>
-        /// Click on dt. This is an overload of the hover-enter ms for dp and is told apart by
-        /// MouseButtonEventArgs.
+        /// Click on prevButton.
         /// </summary>
-        private void ms(object sender, System.Windows.Input.MouseButtonEventArgs e)
+        private void PrevButtonMouseDown(object sender, System.Windows.Input.MouseButtonEventArgs e)
         {
-            mm();
+            PreviousTrack();
         }
 
         /// <summary>
@@ -443,7 +440,7 @@ namespace WpfApplication1
         }
 
         /// <summary>
-        /// em and en are one position slider per colour scheme; the one that moves sets the
+        /// positionSlider and positionSliderAlt are one position slider per colour scheme; the one that moves sets the
         /// player's position in seconds.
         /// </summary>
         private void slider2_ValueChanged(object sender, System.Windows.RoutedPropertyChangedEventArgs<double> e)
@@ -467,12 +464,12 @@ namespace WpfApplication1
         }
 
         /// <summary>
-        /// Previous-track action, gated on ag. It fades dr, calls PreviousTrack and refreshes.
+        /// Previous-track action, gated on previousEnabled. It fades prevClickFlash, calls PreviousTrack and refreshes.
         /// Errors from the player call are swallowed, so the UI is always repainted afterwards.
         /// </summary>
-        private void mm()
+        private void PreviousTrack()
         {
-            if (ag == true)
+            if (previousEnabled == true)
             {
                 System.Windows.Media.Animation.DoubleAnimation fadeAnimation = new System.Windows.Media.Animation.DoubleAnimation();
                 fadeAnimation.From = 1;
@@ -481,7 +478,7 @@ namespace WpfApplication1
 
                 System.Windows.Media.Animation.Storyboard fadeStoryboard = new System.Windows.Media.Animation.Storyboard();
                 fadeStoryboard.Children.Add(fadeAnimation);
-                System.Windows.Media.Animation.Storyboard.SetTargetName(fadeAnimation, dr.Name);
+                System.Windows.Media.Animation.Storyboard.SetTargetName(fadeAnimation, prevClickFlash.Name);
                 System.Windows.Media.Animation.Storyboard.SetTargetProperty(fadeAnimation, new System.Windows.PropertyPath(System.Windows.Controls.Image.OpacityProperty));
                 fadeStoryboard.Begin(this);
 
@@ -491,17 +488,17 @@ namespace WpfApplication1
                 }
                 catch { }
 
-                mp();
-                mn();
+                ShowCurrentTrack();
+                RefreshPlayerButtons();
             }
         }
 
         /// <summary>
         /// Re-reads the current track after an action and shows its name, artist and album in
-        /// tpdispseg, arstdispseg and albmdispseg. With no current track the labels are cleared; mn
+        /// tpdispseg, arstdispseg and albmdispseg. With no current track the labels are cleared; RefreshPlayerButtons
         /// then shows the message if the player cannot be reached.
         /// </summary>
-        private void mp()
+        private void ShowCurrentTrack()
         {
             try
             {
@@ -520,26 +517,26 @@ namespace WpfApplication1
         }
 
         /// <summary>
-        /// Re-reads ag, playbuttonstate and ah from the player before repainting, so the three buttons show the
+        /// Re-reads previousEnabled, playbuttonstate and nextEnabled from the player before repainting, so the three buttons show the
         /// state after the last action rather than the state from before it. If the read or any
         /// image load throws, the catch path replaces the play, next and previous refresh with a
         /// message and cover art, and the buttons keep whatever images they had.
         /// </summary>
-        private void mn()
+        private void RefreshPlayerButtons()
         {
 
             //Play Button
 
             try
             {
-                // The out parameters overwrite the fields ag, playbuttonstate and ah. Every hover and click
+                // The out parameters overwrite the fields previousEnabled, playbuttonstate and nextEnabled. Every hover and click
                 // handler tests these fields, so the enabled state they see comes from this call.
-                iapp.GetPlayerButtonsState(out ag, out playbuttonstate, out ah);
+                iapp.GetPlayerButtonsState(out previousEnabled, out playbuttonstate, out nextEnabled);
 
-                // The av flag chooses between two image sets for the same button layout. Both
+                // The blackTextScheme flag chooses between two image sets for the same button layout. Both
                 // branches apply the same opacity and cursor rules and differ only in their image
                 // paths.
-                if (av == false)
+                if (blackTextScheme == false)
                 {
                     // Two of the three recognised playbuttonstate values share one image and the middle value
                     // uses another. Any other playbuttonstate value falls through to the last branch, which
@@ -550,9 +547,9 @@ namespace WpfApplication1
                         playButtonImage.BeginInit();
                         playButtonImage.UriSource = new System.Uri(c.t(1084680860), UriKind.Relative);
                         playButtonImage.EndInit();
-                        dk.Source = playButtonImage;
-                        dk.Opacity = 1;
-                        dk.Cursor = System.Windows.Input.Cursors.Hand;
+                        playButton.Source = playButtonImage;
+                        playButton.Opacity = 1;
+                        playButton.Cursor = System.Windows.Input.Cursors.Hand;
                     }
 
                     else if (playbuttonstate.ToString() == c.t(1084680770))
@@ -561,9 +558,9 @@ namespace WpfApplication1
                         playButtonImage.BeginInit();
                         playButtonImage.UriSource = new System.Uri(c.t(1084680866), UriKind.Relative);
                         playButtonImage.EndInit();
-                        dk.Source = playButtonImage;
-                        dk.Opacity = 1.0;
-                        dk.Cursor = System.Windows.Input.Cursors.Hand;
+                        playButton.Source = playButtonImage;
+                        playButton.Opacity = 1.0;
+                        playButton.Cursor = System.Windows.Input.Cursors.Hand;
                     }
 
                     else if (playbuttonstate.ToString() == c.t(1084680831))
@@ -572,9 +569,9 @@ namespace WpfApplication1
                         playButtonImage.BeginInit();
                         playButtonImage.UriSource = new System.Uri(c.t(1084680860), UriKind.Relative);
                         playButtonImage.EndInit();
-                        dk.Source = playButtonImage;
-                        dk.Opacity = 1;
-                        dk.Cursor = System.Windows.Input.Cursors.Hand;
+                        playButton.Source = playButtonImage;
+                        playButton.Opacity = 1;
+                        playButton.Cursor = System.Windows.Input.Cursors.Hand;
                     }
 
                     else
@@ -583,9 +580,9 @@ namespace WpfApplication1
                         playButtonImage.BeginInit();
                         playButtonImage.UriSource = new System.Uri(c.t(1084680866), UriKind.Relative);
                         playButtonImage.EndInit();
-                        dk.Source = playButtonImage;
-                        dk.Opacity = 0.3;
-                        dk.Cursor = System.Windows.Input.Cursors.Arrow;
+                        playButton.Source = playButtonImage;
+                        playButton.Opacity = 0.3;
+                        playButton.Cursor = System.Windows.Input.Cursors.Arrow;
                     }
 
                     //Next Button
@@ -594,20 +591,20 @@ namespace WpfApplication1
                     nextButtonImage.BeginInit();
                     nextButtonImage.UriSource = new System.Uri(c.t(1084680905), UriKind.Relative);
                     nextButtonImage.EndInit();
-                    dp.Source = nextButtonImage;
+                    nextButton.Source = nextButtonImage;
 
-                    // The next image is always assigned; only opacity and cursor follow ah. The
-                    // two branches cover true and false, so every value of ah is handled.
-                    if (ah == true)
+                    // The next image is always assigned; only opacity and cursor follow nextEnabled. The
+                    // two branches cover true and false, so every value of nextEnabled is handled.
+                    if (nextEnabled == true)
                     {
-                        dp.Opacity = 1;
-                        dp.Cursor = System.Windows.Input.Cursors.Hand;
+                        nextButton.Opacity = 1;
+                        nextButton.Cursor = System.Windows.Input.Cursors.Hand;
                     }
 
-                    else if (ah == false)
+                    else if (nextEnabled == false)
                     {
-                        dp.Opacity = 0.3;
-                        dp.Cursor = System.Windows.Input.Cursors.Arrow;
+                        nextButton.Opacity = 0.3;
+                        nextButton.Cursor = System.Windows.Input.Cursors.Arrow;
                     }
 
                     //Previous Button
@@ -616,20 +613,20 @@ namespace WpfApplication1
                     previousButtonImage.BeginInit();
                     previousButtonImage.UriSource = new System.Uri(c.t(1084680912), UriKind.Relative);
                     previousButtonImage.EndInit();
-                    dt.Source = previousButtonImage;
+                    prevButton.Source = previousButtonImage;
 
-                    // The previous button follows ag, the first out value, just as the next button
-                    // follows ah. The hover and click handlers for dt and dp test the same flags.
-                    if (ag == true)
+                    // The previous button follows previousEnabled, the first out value, just as the next button
+                    // follows nextEnabled. The hover and click handlers for prevButton and nextButton test the same flags.
+                    if (previousEnabled == true)
                     {
-                        dt.Opacity = 1;
-                        dt.Cursor = System.Windows.Input.Cursors.Hand;
+                        prevButton.Opacity = 1;
+                        prevButton.Cursor = System.Windows.Input.Cursors.Hand;
                     }
 
-                    else if (ag == false)
+                    else if (previousEnabled == false)
                     {
-                        dt.Opacity = 0.3;
-                        dt.Cursor = System.Windows.Input.Cursors.Arrow;
+                        prevButton.Opacity = 0.3;
+                        prevButton.Cursor = System.Windows.Input.Cursors.Arrow;
                     }
                 }
 
@@ -641,9 +638,9 @@ namespace WpfApplication1
                         playButtonImage.BeginInit();
                         playButtonImage.UriSource = new System.Uri(c.t(1084680947), UriKind.Relative);
                         playButtonImage.EndInit();
-                        dk.Source = playButtonImage;
-                        dk.Opacity = 1;
-                        dk.Cursor = System.Windows.Input.Cursors.Hand;
+                        playButton.Source = playButtonImage;
+                        playButton.Opacity = 1;
+                        playButton.Cursor = System.Windows.Input.Cursors.Hand;
                     }
 
                     else if (playbuttonstate.ToString() == c.t(1084680770))
@@ -652,9 +649,9 @@ namespace WpfApplication1
                         playButtonImage.BeginInit();
                         playButtonImage.UriSource = new System.Uri(c.t(1084680494), UriKind.Relative);
                         playButtonImage.EndInit();
-                        dk.Source = playButtonImage;
-                        dk.Opacity = 1;
-                        dk.Cursor = System.Windows.Input.Cursors.Hand;
+                        playButton.Source = playButtonImage;
+                        playButton.Opacity = 1;
+                        playButton.Cursor = System.Windows.Input.Cursors.Hand;
                     }
 
                     else if (playbuttonstate.ToString() == c.t(1084680831))
@@ -663,9 +660,9 @@ namespace WpfApplication1
                         playButtonImage.BeginInit();
                         playButtonImage.UriSource = new System.Uri(c.t(1084680947), UriKind.Relative);
                         playButtonImage.EndInit();
-                        dk.Source = playButtonImage;
-                        dk.Opacity = 1;
-                        dk.Cursor = System.Windows.Input.Cursors.Hand;
+                        playButton.Source = playButtonImage;
+                        playButton.Opacity = 1;
+                        playButton.Cursor = System.Windows.Input.Cursors.Hand;
                     }
 
                     else
@@ -674,9 +671,9 @@ namespace WpfApplication1
                         playButtonImage.BeginInit();
                         playButtonImage.UriSource = new System.Uri(c.t(1084680494), UriKind.Relative);
                         playButtonImage.EndInit();
-                        dk.Source = playButtonImage;
-                        dk.Opacity = 0.3;
-                        dk.Cursor = System.Windows.Input.Cursors.Arrow;
+                        playButton.Source = playButtonImage;
+                        playButton.Opacity = 0.3;
+                        playButton.Cursor = System.Windows.Input.Cursors.Arrow;
                     }
 
                     //Next Button
@@ -685,18 +682,18 @@ namespace WpfApplication1
                     nextButtonImage.BeginInit();
                     nextButtonImage.UriSource = new System.Uri(c.t(1084680522), UriKind.Relative);
                     nextButtonImage.EndInit();
-                    dp.Source = nextButtonImage;
+                    nextButton.Source = nextButtonImage;
 
-                    if (ah == true)
+                    if (nextEnabled == true)
                     {
-                        dp.Opacity = 1;
-                        dp.Cursor = System.Windows.Input.Cursors.Hand;
+                        nextButton.Opacity = 1;
+                        nextButton.Cursor = System.Windows.Input.Cursors.Hand;
                     }
 
-                    else if (ah == false)
+                    else if (nextEnabled == false)
                     {
-                        dp.Opacity = 0.3;
-                        dp.Cursor = System.Windows.Input.Cursors.Arrow;
+                        nextButton.Opacity = 0.3;
+                        nextButton.Cursor = System.Windows.Input.Cursors.Arrow;
                     }
 
                     //Previous Button
@@ -705,18 +702,18 @@ namespace WpfApplication1
                     previousButtonImage.BeginInit();
                     previousButtonImage.UriSource = new System.Uri(c.t(1084680550), UriKind.Relative);
                     previousButtonImage.EndInit();
-                    dt.Source = previousButtonImage;
+                    prevButton.Source = previousButtonImage;
 
-                    if (ag == true)
+                    if (previousEnabled == true)
                     {
-                        dt.Opacity = 1;
-                        dt.Cursor = System.Windows.Input.Cursors.Hand;
+                        prevButton.Opacity = 1;
+                        prevButton.Cursor = System.Windows.Input.Cursors.Hand;
                     }
 
-                    else if (ag == false)
+                    else if (previousEnabled == false)
                     {
-                        dt.Opacity = 0.3;
-                        dt.Cursor = System.Windows.Input.Cursors.Arrow;
+                        prevButton.Opacity = 0.3;
+                        prevButton.Cursor = System.Windows.Input.Cursors.Arrow;
                     }
                 }
 
@@ -738,196 +735,196 @@ namespace WpfApplication1
                 image2.Source = coverImage;
             }
 
-            // This runs after the try/catch, whether or not the player answered. When an is false,
-            // eu, ey and fc are dimmed and given arrow cursors, overriding any opacity mo set
+            // This runs after the try/catch, whether or not the player answered. When deviceSelected is false,
+            // devicePlayButton, deviceNextButton and devicePrevButton are dimmed and given arrow cursors, overriding any opacity RefreshDeviceButtons set
             // earlier.
-            if (an == false)
+            if (deviceSelected == false)
             {
-                eu.Opacity = 0.3;
-                eu.Cursor = System.Windows.Input.Cursors.Arrow;
-                ey.Opacity = 0.3;
-                ey.Cursor = System.Windows.Input.Cursors.Arrow;
-                fc.Opacity = 0.3;
-                fc.Cursor = System.Windows.Input.Cursors.Arrow;
+                devicePlayButton.Opacity = 0.3;
+                devicePlayButton.Cursor = System.Windows.Input.Cursors.Arrow;
+                deviceNextButton.Opacity = 0.3;
+                deviceNextButton.Cursor = System.Windows.Input.Cursors.Arrow;
+                devicePrevButton.Opacity = 0.3;
+                devicePrevButton.Cursor = System.Windows.Input.Cursors.Arrow;
             }
         }
 
         /// <summary>
-        /// Repaints eu, ey and fc from the string fields ca, cb and cc, in the same av-dependent
-        /// style and with the same image paths as the player buttons in mn. Nothing here queries
-        /// the player; it relies on ca, cb and cc being set beforehand.
+        /// Repaints devicePlayButton, deviceNextButton and devicePrevButton from the string fields devicePlayState, deviceNextState and devicePrevState, in the same blackTextScheme-dependent
+        /// style and with the same image paths as the player buttons in RefreshPlayerButtons. Nothing here queries
+        /// the player; it relies on devicePlayState, deviceNextState and devicePrevState being set beforehand.
         /// </summary>
-        private void mo()
+        private void RefreshDeviceButtons()
         {
-            if (av == false)
+            if (blackTextScheme == false)
             {
-                // The ca checks form an else-if chain with no final else. If ca matches none of
-                // the four strings, eu keeps its previous image, opacity and cursor.
-                if (ca == c.t(1084680608))
+                // The devicePlayState checks form an else-if chain with no final else. If devicePlayState matches none of
+                // the four strings, devicePlayButton keeps its previous image, opacity and cursor.
+                if (devicePlayState == c.t(1084680608))
                 {
                     System.Windows.Media.Imaging.BitmapImage firstToggleImage = new System.Windows.Media.Imaging.BitmapImage();
                     firstToggleImage.BeginInit();
                     firstToggleImage.UriSource = new System.Uri(c.t(1084680860), UriKind.Relative);
                     firstToggleImage.EndInit();
-                    eu.Source = firstToggleImage;
-                    eu.Opacity = 1;
-                    eu.Cursor = System.Windows.Input.Cursors.Hand;
+                    devicePlayButton.Source = firstToggleImage;
+                    devicePlayButton.Opacity = 1;
+                    devicePlayButton.Cursor = System.Windows.Input.Cursors.Hand;
                 }
 
-                else if (ca == c.t(1084680632))
+                else if (devicePlayState == c.t(1084680632))
                 {
                     System.Windows.Media.Imaging.BitmapImage firstToggleImage = new System.Windows.Media.Imaging.BitmapImage();
                     firstToggleImage.BeginInit();
                     firstToggleImage.UriSource = new System.Uri(c.t(1084680866), UriKind.Relative);
                     firstToggleImage.EndInit();
-                    eu.Source = firstToggleImage;
-                    eu.Opacity = 1;
-                    eu.Cursor = System.Windows.Input.Cursors.Hand;
+                    devicePlayButton.Source = firstToggleImage;
+                    devicePlayButton.Opacity = 1;
+                    devicePlayButton.Cursor = System.Windows.Input.Cursors.Hand;
                 }
 
-                else if (ca == c.t(1084680624))
+                else if (devicePlayState == c.t(1084680624))
                 {
                     System.Windows.Media.Imaging.BitmapImage firstToggleImage = new System.Windows.Media.Imaging.BitmapImage();
                     firstToggleImage.BeginInit();
                     firstToggleImage.UriSource = new System.Uri(c.t(1084680860), UriKind.Relative);
                     firstToggleImage.EndInit();
-                    eu.Source = firstToggleImage;
-                    eu.Opacity = 1;
-                    eu.Cursor = System.Windows.Input.Cursors.Hand;
+                    devicePlayButton.Source = firstToggleImage;
+                    devicePlayButton.Opacity = 1;
+                    devicePlayButton.Cursor = System.Windows.Input.Cursors.Hand;
                 }
 
-                else if (ca == c.t(1084681027))
+                else if (devicePlayState == c.t(1084681027))
                 {
                     System.Windows.Media.Imaging.BitmapImage firstToggleImage = new System.Windows.Media.Imaging.BitmapImage();
                     firstToggleImage.BeginInit();
                     firstToggleImage.UriSource = new System.Uri(c.t(1084680866), UriKind.Relative);
                     firstToggleImage.EndInit();
-                    eu.Source = firstToggleImage;
-                    eu.Opacity = 0.3;
-                    eu.Cursor = System.Windows.Input.Cursors.Arrow;
+                    devicePlayButton.Source = firstToggleImage;
+                    devicePlayButton.Opacity = 0.3;
+                    devicePlayButton.Cursor = System.Windows.Input.Cursors.Arrow;
                 }
 
                 System.Windows.Media.Imaging.BitmapImage secondToggleImage = new System.Windows.Media.Imaging.BitmapImage();
                 secondToggleImage.BeginInit();
                 secondToggleImage.UriSource = new System.Uri(c.t(1084680905), UriKind.Relative);
                 secondToggleImage.EndInit();
-                ey.Source = secondToggleImage;
+                deviceNextButton.Source = secondToggleImage;
 
-                // The ey image is always replaced, but opacity and cursor change only for the two
-                // recognised cb values. Any other value leaves the earlier opacity in place.
-                if (cb == c.t(1084680608))
+                // The deviceNextButton image is always replaced, but opacity and cursor change only for the two
+                // recognised deviceNextState values. Any other value leaves the earlier opacity in place.
+                if (deviceNextState == c.t(1084680608))
                 {
-                    ey.Opacity = 1;
-                    ey.Cursor = System.Windows.Input.Cursors.Hand;
+                    deviceNextButton.Opacity = 1;
+                    deviceNextButton.Cursor = System.Windows.Input.Cursors.Hand;
                 }
 
-                else if (cb == c.t(1084681027))
+                else if (deviceNextState == c.t(1084681027))
                 {
-                    ey.Opacity = 0.3;
-                    ey.Cursor = System.Windows.Input.Cursors.Arrow;
+                    deviceNextButton.Opacity = 0.3;
+                    deviceNextButton.Cursor = System.Windows.Input.Cursors.Arrow;
                 }
 
                 System.Windows.Media.Imaging.BitmapImage thirdToggleImage = new System.Windows.Media.Imaging.BitmapImage();
                 thirdToggleImage.BeginInit();
                 thirdToggleImage.UriSource = new System.Uri(c.t(1084680912), UriKind.Relative);
                 thirdToggleImage.EndInit();
-                fc.Source = thirdToggleImage;
+                devicePrevButton.Source = thirdToggleImage;
 
-                // The same rule applies to fc and cc: values other than the two listed leave
+                // The same rule applies to devicePrevButton and devicePrevState: values other than the two listed leave
                 // opacity and cursor unchanged.
-                if (cc == c.t(1084680608))
+                if (devicePrevState == c.t(1084680608))
                 {
-                    fc.Opacity = 1;
-                    fc.Cursor = System.Windows.Input.Cursors.Hand;
+                    devicePrevButton.Opacity = 1;
+                    devicePrevButton.Cursor = System.Windows.Input.Cursors.Hand;
                 }
 
-                else if (cc == c.t(1084681027))
+                else if (devicePrevState == c.t(1084681027))
                 {
-                    fc.Opacity = 0.3;
-                    fc.Cursor = System.Windows.Input.Cursors.Arrow;
+                    devicePrevButton.Opacity = 0.3;
+                    devicePrevButton.Cursor = System.Windows.Input.Cursors.Arrow;
                 }
             }
 
             else
             {
-                if (ca == c.t(1084680608))
+                if (devicePlayState == c.t(1084680608))
                 {
                     System.Windows.Media.Imaging.BitmapImage firstToggleImage = new System.Windows.Media.Imaging.BitmapImage();
                     firstToggleImage.BeginInit();
                     firstToggleImage.UriSource = new System.Uri(c.t(1084680947), UriKind.Relative);
                     firstToggleImage.EndInit();
-                    eu.Source = firstToggleImage;
-                    eu.Opacity = 1;
-                    eu.Cursor = System.Windows.Input.Cursors.Hand;
+                    devicePlayButton.Source = firstToggleImage;
+                    devicePlayButton.Opacity = 1;
+                    devicePlayButton.Cursor = System.Windows.Input.Cursors.Hand;
                 }
 
-                else if (ca == c.t(1084680632))
+                else if (devicePlayState == c.t(1084680632))
                 {
                     System.Windows.Media.Imaging.BitmapImage firstToggleImage = new System.Windows.Media.Imaging.BitmapImage();
                     firstToggleImage.BeginInit();
                     firstToggleImage.UriSource = new System.Uri(c.t(1084680494), UriKind.Relative);
                     firstToggleImage.EndInit();
-                    eu.Source = firstToggleImage;
-                    eu.Opacity = 1;
-                    eu.Cursor = System.Windows.Input.Cursors.Hand;
+                    devicePlayButton.Source = firstToggleImage;
+                    devicePlayButton.Opacity = 1;
+                    devicePlayButton.Cursor = System.Windows.Input.Cursors.Hand;
                 }
 
-                else if (ca == c.t(1084680624))
+                else if (devicePlayState == c.t(1084680624))
                 {
                     System.Windows.Media.Imaging.BitmapImage firstToggleImage = new System.Windows.Media.Imaging.BitmapImage();
                     firstToggleImage.BeginInit();
                     firstToggleImage.UriSource = new System.Uri(c.t(1084680947), UriKind.Relative);
                     firstToggleImage.EndInit();
-                    eu.Source = firstToggleImage;
-                    eu.Opacity = 1;
-                    eu.Cursor = System.Windows.Input.Cursors.Hand;
+                    devicePlayButton.Source = firstToggleImage;
+                    devicePlayButton.Opacity = 1;
+                    devicePlayButton.Cursor = System.Windows.Input.Cursors.Hand;
                 }
 
-                else if (ca == c.t(1084681027))
+                else if (devicePlayState == c.t(1084681027))
                 {
                     System.Windows.Media.Imaging.BitmapImage firstToggleImage = new System.Windows.Media.Imaging.BitmapImage();
                     firstToggleImage.BeginInit();
                     firstToggleImage.UriSource = new System.Uri(c.t(1084680494), UriKind.Relative);
                     firstToggleImage.EndInit();
-                    eu.Source = firstToggleImage;
-                    eu.Opacity = 0.3;
-                    eu.Cursor = System.Windows.Input.Cursors.Arrow;
+                    devicePlayButton.Source = firstToggleImage;
+                    devicePlayButton.Opacity = 0.3;
+                    devicePlayButton.Cursor = System.Windows.Input.Cursors.Arrow;
                 }
 
                 System.Windows.Media.Imaging.BitmapImage secondToggleImage = new System.Windows.Media.Imaging.BitmapImage();
                 secondToggleImage.BeginInit();
                 secondToggleImage.UriSource = new System.Uri(c.t(1084680522), UriKind.Relative);
                 secondToggleImage.EndInit();
-                ey.Source = secondToggleImage;
+                deviceNextButton.Source = secondToggleImage;
 
-                if (cb == c.t(1084680608))
+                if (deviceNextState == c.t(1084680608))
                 {
-                    ey.Opacity = 1;
-                    ey.Cursor = System.Windows.Input.Cursors.Hand;
+                    deviceNextButton.Opacity = 1;
+                    deviceNextButton.Cursor = System.Windows.Input.Cursors.Hand;
                 }
 
-                else if (cb == c.t(1084681027))
+                else if (deviceNextState == c.t(1084681027))
                 {
-                    ey.Opacity = 0.3;
-                    ey.Cursor = System.Windows.Input.Cursors.Arrow;
+                    deviceNextButton.Opacity = 0.3;
+                    deviceNextButton.Cursor = System.Windows.Input.Cursors.Arrow;
                 }
 
                 System.Windows.Media.Imaging.BitmapImage thirdToggleImage = new System.Windows.Media.Imaging.BitmapImage();
                 thirdToggleImage.BeginInit();
                 thirdToggleImage.UriSource = new System.Uri(c.t(1084680550), UriKind.Relative);
                 thirdToggleImage.EndInit();
-                fc.Source = thirdToggleImage;
+                devicePrevButton.Source = thirdToggleImage;
 
-                if (cc == c.t(1084680608))
+                if (devicePrevState == c.t(1084680608))
                 {
-                    fc.Opacity = 1;
-                    fc.Cursor = System.Windows.Input.Cursors.Hand;
+                    devicePrevButton.Opacity = 1;
+                    devicePrevButton.Cursor = System.Windows.Input.Cursors.Hand;
                 }
 
-                else if (cc == c.t(1084681027))
+                else if (devicePrevState == c.t(1084681027))
                 {
-                    fc.Opacity = 0.3;
-                    fc.Cursor = System.Windows.Input.Cursors.Arrow;
+                    devicePrevButton.Opacity = 0.3;
+                    devicePrevButton.Cursor = System.Windows.Input.Cursors.Arrow;
                 }
             }
         }

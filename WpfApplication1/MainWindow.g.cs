@@ -72,7 +72,7 @@ namespace WpfApplication1 {
         
         
         #line 14 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Viewbox cr;
+        internal System.Windows.Controls.Viewbox contentViewbox;
         
         #line default
         #line hidden
@@ -107,7 +107,7 @@ namespace WpfApplication1 {
         
         
         #line 23 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label cy;
+        internal System.Windows.Controls.Label songInfoLabel;
         
         #line default
         #line hidden
@@ -177,7 +177,7 @@ namespace WpfApplication1 {
         
         
         #line 38 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image di;
+        internal System.Windows.Controls.Image playClickFlash;
         
         #line default
         #line hidden
@@ -191,7 +191,7 @@ namespace WpfApplication1 {
         
         
         #line 41 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image dk;
+        internal System.Windows.Controls.Image playButton;
         
         #line default
         #line hidden
@@ -205,7 +205,7 @@ namespace WpfApplication1 {
         
         
         #line 44 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image dm;
+        internal System.Windows.Controls.Image nextClickFlash;
         
         #line default
         #line hidden
@@ -219,7 +219,7 @@ namespace WpfApplication1 {
         
         
         #line 47 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image dp;
+        internal System.Windows.Controls.Image nextButton;
         
         #line default
         #line hidden
@@ -233,7 +233,7 @@ namespace WpfApplication1 {
         
         
         #line 50 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image dr;
+        internal System.Windows.Controls.Image prevClickFlash;
         
         #line default
         #line hidden
@@ -247,7 +247,7 @@ namespace WpfApplication1 {
         
         
         #line 53 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image dt;
+        internal System.Windows.Controls.Image prevButton;
         
         #line default
         #line hidden
@@ -317,7 +317,7 @@ namespace WpfApplication1 {
         
         
         #line 69 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label ed;
+        internal System.Windows.Controls.Label volumeLabel;
         
         #line default
         #line hidden
@@ -380,14 +380,14 @@ namespace WpfApplication1 {
         
         
         #line 83 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider em;
+        internal System.Windows.Controls.Slider positionSlider;
         
         #line default
         #line hidden
         
         
         #line 84 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider en;
+        internal System.Windows.Controls.Slider positionSliderAlt;
         
         #line default
         #line hidden
@@ -422,7 +422,7 @@ namespace WpfApplication1 {
         
         
         #line 90 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image es;
+        internal System.Windows.Controls.Image devicePlayClickFlash;
         
         #line default
         #line hidden
@@ -436,7 +436,7 @@ namespace WpfApplication1 {
         
         
         #line 93 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image eu;
+        internal System.Windows.Controls.Image devicePlayButton;
         
         #line default
         #line hidden
@@ -450,7 +450,7 @@ namespace WpfApplication1 {
         
         
         #line 96 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image ew;
+        internal System.Windows.Controls.Image deviceNextClickFlash;
         
         #line default
         #line hidden
@@ -464,7 +464,7 @@ namespace WpfApplication1 {
         
         
         #line 99 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image ey;
+        internal System.Windows.Controls.Image deviceNextButton;
         
         #line default
         #line hidden
@@ -478,7 +478,7 @@ namespace WpfApplication1 {
         
         
         #line 102 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image fa;
+        internal System.Windows.Controls.Image devicePrevClickFlash;
         
         #line default
         #line hidden
@@ -492,7 +492,7 @@ namespace WpfApplication1 {
         
         
         #line 105 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image fc;
+        internal System.Windows.Controls.Image devicePrevButton;
         
         #line default
         #line hidden
@@ -562,7 +562,7 @@ namespace WpfApplication1 {
         
         
         #line 121 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label fm;
+        internal System.Windows.Controls.Label deviceVolumeLabel;
         
         #line default
         #line hidden
@@ -625,14 +625,14 @@ namespace WpfApplication1 {
         
         
         #line 135 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider fv;
+        internal System.Windows.Controls.Slider devicePositionSlider;
         
         #line default
         #line hidden
         
         
         #line 136 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider fw;
+        internal System.Windows.Controls.Slider devicePositionSliderAlt;
         
         #line default
         #line hidden
@@ -667,7 +667,7 @@ namespace WpfApplication1 {
         
         
         #line 142 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Border gb;
+        internal System.Windows.Controls.Border deviceListBorder;
         
         #line default
         #line hidden
@@ -681,14 +681,14 @@ namespace WpfApplication1 {
         
         
         #line 144 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.StackPanel gd;
+        internal System.Windows.Controls.StackPanel deviceListPanel;
         
         #line default
         #line hidden
         
         
         #line 147 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Border ge;
+        internal System.Windows.Controls.Border deviceListBorderAlt;
         
         #line default
         #line hidden
@@ -702,91 +702,91 @@ namespace WpfApplication1 {
         
         
         #line 149 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.StackPanel gg;
+        internal System.Windows.Controls.StackPanel deviceListPanelAlt;
         
         #line default
         #line hidden
         
         
         #line 152 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label gh;
+        internal System.Windows.Controls.Label golSettingsLabel;
         
         #line default
         #line hidden
         
         
         #line 153 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image gi;
+        internal System.Windows.Controls.Image searchingIcon;
         
         #line default
         #line hidden
         
         
         #line 154 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label gj;
+        internal System.Windows.Controls.Label searchingLabel;
         
         #line default
         #line hidden
         
         
         #line 155 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image gk;
+        internal System.Windows.Controls.Image searchClickFlash;
         
         #line default
         #line hidden
         
         
         #line 156 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image gl;
+        internal System.Windows.Controls.Image searchDevicesButton;
         
         #line default
         #line hidden
         
         
         #line 157 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label gm;
+        internal System.Windows.Controls.Label searchDevicesLabel;
         
         #line default
         #line hidden
         
         
         #line 158 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label gn;
+        internal System.Windows.Controls.Label connectedDeviceCaption;
         
         #line default
         #line hidden
         
         
         #line 159 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image go;
+        internal System.Windows.Controls.Image connectedDeviceIcon;
         
         #line default
         #line hidden
         
         
         #line 160 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label gp;
+        internal System.Windows.Controls.Label connectedDeviceTitle;
         
         #line default
         #line hidden
         
         
         #line 161 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label gq;
+        internal System.Windows.Controls.Label connectedDeviceAddress;
         
         #line default
         #line hidden
         
         
         #line 162 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image gr;
+        internal System.Windows.Controls.Image disconnectButton;
         
         #line default
         #line hidden
         
         
         #line 163 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label gs;
+        internal System.Windows.Controls.Label disconnectLabel;
         
         #line default
         #line hidden
@@ -800,294 +800,294 @@ namespace WpfApplication1 {
         
         
         #line 165 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label gu;
+        internal System.Windows.Controls.Label gradientToggleLabel;
         
         #line default
         #line hidden
         
         
         #line 166 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image gv;
+        internal System.Windows.Controls.Image gradientOnIcon;
         
         #line default
         #line hidden
         
         
         #line 167 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image gw;
+        internal System.Windows.Controls.Image gradientToggleButton;
         
         #line default
         #line hidden
         
         
         #line 168 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label gx;
+        internal System.Windows.Controls.Label gradientHintLabel;
         
         #line default
         #line hidden
         
         
         #line 169 "..\..\MainWindow.xaml"
-        internal System.Windows.Shapes.Rectangle gy;
+        internal System.Windows.Shapes.Rectangle gradientPreview;
         
         #line default
         #line hidden
         
         
         #line 170 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label gz;
+        internal System.Windows.Controls.Label gradientOffsetsLabel;
         
         #line default
         #line hidden
         
         
         #line 171 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider ha;
+        internal System.Windows.Controls.Slider blackOffsetSlider;
         
         #line default
         #line hidden
         
         
         #line 172 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider hb;
+        internal System.Windows.Controls.Slider blackOffsetSliderAlt;
         
         #line default
         #line hidden
         
         
         #line 173 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider hc;
+        internal System.Windows.Controls.Slider middleOffsetSlider;
         
         #line default
         #line hidden
         
         
         #line 174 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider hd;
+        internal System.Windows.Controls.Slider middleOffsetSliderAlt;
         
         #line default
         #line hidden
         
         
         #line 175 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label he;
+        internal System.Windows.Controls.Label firstColorLabel;
         
         #line default
         #line hidden
         
         
         #line 176 "..\..\MainWindow.xaml"
-        internal System.Windows.Shapes.Rectangle hf;
+        internal System.Windows.Shapes.Rectangle firstRedOutline;
         
         #line default
         #line hidden
         
         
         #line 177 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider hg;
+        internal System.Windows.Controls.Slider firstRedSlider;
         
         #line default
         #line hidden
         
         
         #line 178 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider hh;
+        internal System.Windows.Controls.Slider firstRedSliderAlt;
         
         #line default
         #line hidden
         
         
         #line 179 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label hi;
+        internal System.Windows.Controls.Label firstRedLabel;
         
         #line default
         #line hidden
         
         
         #line 180 "..\..\MainWindow.xaml"
-        internal System.Windows.Shapes.Rectangle hj;
+        internal System.Windows.Shapes.Rectangle firstGreenOutline;
         
         #line default
         #line hidden
         
         
         #line 181 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider hk;
+        internal System.Windows.Controls.Slider firstGreenSlider;
         
         #line default
         #line hidden
         
         
         #line 182 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider hl;
+        internal System.Windows.Controls.Slider firstGreenSliderAlt;
         
         #line default
         #line hidden
         
         
         #line 183 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label hm;
+        internal System.Windows.Controls.Label firstGreenLabel;
         
         #line default
         #line hidden
         
         
         #line 184 "..\..\MainWindow.xaml"
-        internal System.Windows.Shapes.Rectangle hn;
+        internal System.Windows.Shapes.Rectangle firstBlueOutline;
         
         #line default
         #line hidden
         
         
         #line 185 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider ho;
+        internal System.Windows.Controls.Slider firstBlueSlider;
         
         #line default
         #line hidden
         
         
         #line 186 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider hp;
+        internal System.Windows.Controls.Slider firstBlueSliderAlt;
         
         #line default
         #line hidden
         
         
         #line 187 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label hq;
+        internal System.Windows.Controls.Label firstBlueLabel;
         
         #line default
         #line hidden
         
         
         #line 188 "..\..\MainWindow.xaml"
-        internal System.Windows.Shapes.Rectangle hr;
+        internal System.Windows.Shapes.Rectangle firstColorPreview;
         
         #line default
         #line hidden
         
         
         #line 189 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label hs;
+        internal System.Windows.Controls.Label secondColorLabel;
         
         #line default
         #line hidden
         
         
         #line 190 "..\..\MainWindow.xaml"
-        internal System.Windows.Shapes.Rectangle ht;
+        internal System.Windows.Shapes.Rectangle secondRedOutline;
         
         #line default
         #line hidden
         
         
         #line 191 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider hu;
+        internal System.Windows.Controls.Slider secondRedSlider;
         
         #line default
         #line hidden
         
         
         #line 192 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider hv;
+        internal System.Windows.Controls.Slider secondRedSliderAlt;
         
         #line default
         #line hidden
         
         
         #line 193 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label hw;
+        internal System.Windows.Controls.Label secondRedLabel;
         
         #line default
         #line hidden
         
         
         #line 194 "..\..\MainWindow.xaml"
-        internal System.Windows.Shapes.Rectangle hx;
+        internal System.Windows.Shapes.Rectangle secondGreenOutline;
         
         #line default
         #line hidden
         
         
         #line 195 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider hy;
+        internal System.Windows.Controls.Slider secondGreenSlider;
         
         #line default
         #line hidden
         
         
         #line 196 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider hz;
+        internal System.Windows.Controls.Slider secondGreenSliderAlt;
         
         #line default
         #line hidden
         
         
         #line 197 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label ia;
+        internal System.Windows.Controls.Label secondGreenLabel;
         
         #line default
         #line hidden
         
         
         #line 198 "..\..\MainWindow.xaml"
-        internal System.Windows.Shapes.Rectangle ib;
+        internal System.Windows.Shapes.Rectangle secondBlueOutline;
         
         #line default
         #line hidden
         
         
         #line 199 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider ic;
+        internal System.Windows.Controls.Slider secondBlueSlider;
         
         #line default
         #line hidden
         
         
         #line 200 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Slider id;
+        internal System.Windows.Controls.Slider secondBlueSliderAlt;
         
         #line default
         #line hidden
         
         
         #line 201 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label ie;
+        internal System.Windows.Controls.Label secondColorPreviewLabel;
         
         #line default
         #line hidden
         
         
         #line 202 "..\..\MainWindow.xaml"
-        internal System.Windows.Shapes.Rectangle ig;
+        internal System.Windows.Shapes.Rectangle secondColorPreview;
         
         #line default
         #line hidden
         
         
         #line 203 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label ih;
+        internal System.Windows.Controls.Label viewMenuTitle;
         
         #line default
         #line hidden
         
         
         #line 204 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image ii;
+        internal System.Windows.Controls.Image view1Icon;
         
         #line default
         #line hidden
         
         
         #line 205 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label ij;
+        internal System.Windows.Controls.Label view1Label;
         
         #line default
         #line hidden
         
         
         #line 206 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image ik;
+        internal System.Windows.Controls.Image view1Check;
         
         #line default
         #line hidden
@@ -1101,21 +1101,21 @@ namespace WpfApplication1 {
         
         
         #line 208 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image im;
+        internal System.Windows.Controls.Image view2Icon;
         
         #line default
         #line hidden
         
         
         #line 209 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label io;
+        internal System.Windows.Controls.Label view2Label;
         
         #line default
         #line hidden
         
         
         #line 210 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image ip;
+        internal System.Windows.Controls.Image view2Check;
         
         #line default
         #line hidden
@@ -1129,21 +1129,21 @@ namespace WpfApplication1 {
         
         
         #line 212 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image ir;
+        internal System.Windows.Controls.Image view3Icon;
         
         #line default
         #line hidden
         
         
         #line 213 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label it;
+        internal System.Windows.Controls.Label view3Label;
         
         #line default
         #line hidden
         
         
         #line 214 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image iu;
+        internal System.Windows.Controls.Image view3Check;
         
         #line default
         #line hidden
@@ -1157,56 +1157,56 @@ namespace WpfApplication1 {
         
         
         #line 216 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label iw;
+        internal System.Windows.Controls.Label viewMenuCaption;
         
         #line default
         #line hidden
         
         
         #line 217 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image ix;
+        internal System.Windows.Controls.Image schemeToggleFlash;
         
         #line default
         #line hidden
         
         
         #line 218 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image iy;
+        internal System.Windows.Controls.Image schemeToggleButton;
         
         #line default
         #line hidden
         
         
         #line 219 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label iz;
+        internal System.Windows.Controls.Label schemeToggleLabel;
         
         #line default
         #line hidden
         
         
         #line 220 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label ja;
+        internal System.Windows.Controls.Label infoPanelTitle;
         
         #line default
         #line hidden
         
         
         #line 221 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image jb;
+        internal System.Windows.Controls.Image infoPanelCheck;
         
         #line default
         #line hidden
         
         
         #line 222 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image jc;
+        internal System.Windows.Controls.Image infoPanelButton;
         
         #line default
         #line hidden
         
         
         #line 223 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label jd;
+        internal System.Windows.Controls.Label infoPanelHint;
         
         #line default
         #line hidden
@@ -1241,7 +1241,7 @@ namespace WpfApplication1 {
         
         
         #line 228 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image ji;
+        internal System.Windows.Controls.Image preampIcon;
         
         #line default
         #line hidden
@@ -1262,35 +1262,35 @@ namespace WpfApplication1 {
         
         
         #line 231 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label jl;
+        internal System.Windows.Controls.Label preampLabel;
         
         #line default
         #line hidden
         
         
         #line 232 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label jm;
+        internal System.Windows.Controls.Label eqScaleTopLabel;
         
         #line default
         #line hidden
         
         
         #line 233 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label jn;
+        internal System.Windows.Controls.Label eqScaleMidLabel;
         
         #line default
         #line hidden
         
         
         #line 234 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label jo;
+        internal System.Windows.Controls.Label eqScaleBottomLabel;
         
         #line default
         #line hidden
         
         
         #line 235 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image jp;
+        internal System.Windows.Controls.Image band32Icon;
         
         #line default
         #line hidden
@@ -1311,14 +1311,14 @@ namespace WpfApplication1 {
         
         
         #line 238 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label js;
+        internal System.Windows.Controls.Label band32Label;
         
         #line default
         #line hidden
         
         
         #line 239 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image jt;
+        internal System.Windows.Controls.Image band64Icon;
         
         #line default
         #line hidden
@@ -1339,14 +1339,14 @@ namespace WpfApplication1 {
         
         
         #line 242 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label jw;
+        internal System.Windows.Controls.Label band64Label;
         
         #line default
         #line hidden
         
         
         #line 243 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image jx;
+        internal System.Windows.Controls.Image band128Icon;
         
         #line default
         #line hidden
@@ -1367,14 +1367,14 @@ namespace WpfApplication1 {
         
         
         #line 246 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label ka;
+        internal System.Windows.Controls.Label band128Label;
         
         #line default
         #line hidden
         
         
         #line 247 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image kb;
+        internal System.Windows.Controls.Image band256Icon;
         
         #line default
         #line hidden
@@ -1395,14 +1395,14 @@ namespace WpfApplication1 {
         
         
         #line 250 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label ke;
+        internal System.Windows.Controls.Label band256Label;
         
         #line default
         #line hidden
         
         
         #line 251 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image kf;
+        internal System.Windows.Controls.Image band512Icon;
         
         #line default
         #line hidden
@@ -1423,14 +1423,14 @@ namespace WpfApplication1 {
         
         
         #line 254 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label ki;
+        internal System.Windows.Controls.Label band512Label;
         
         #line default
         #line hidden
         
         
         #line 255 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image kj;
+        internal System.Windows.Controls.Image band1KIcon;
         
         #line default
         #line hidden
@@ -1451,14 +1451,14 @@ namespace WpfApplication1 {
         
         
         #line 258 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label km;
+        internal System.Windows.Controls.Label band1KLabel;
         
         #line default
         #line hidden
         
         
         #line 259 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image kn;
+        internal System.Windows.Controls.Image band2KIcon;
         
         #line default
         #line hidden
@@ -1479,14 +1479,14 @@ namespace WpfApplication1 {
         
         
         #line 262 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label kq;
+        internal System.Windows.Controls.Label band2KLabel;
         
         #line default
         #line hidden
         
         
         #line 263 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image kr;
+        internal System.Windows.Controls.Image band4KIcon;
         
         #line default
         #line hidden
@@ -1507,14 +1507,14 @@ namespace WpfApplication1 {
         
         
         #line 266 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label ku;
+        internal System.Windows.Controls.Label band4KLabel;
         
         #line default
         #line hidden
         
         
         #line 267 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image kv;
+        internal System.Windows.Controls.Image band8KIcon;
         
         #line default
         #line hidden
@@ -1535,14 +1535,14 @@ namespace WpfApplication1 {
         
         
         #line 270 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label ky;
+        internal System.Windows.Controls.Label band8KLabel;
         
         #line default
         #line hidden
         
         
         #line 271 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image kz;
+        internal System.Windows.Controls.Image band16KIcon;
         
         #line default
         #line hidden
@@ -1563,42 +1563,42 @@ namespace WpfApplication1 {
         
         
         #line 274 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label lc;
+        internal System.Windows.Controls.Label band16KLabel;
         
         #line default
         #line hidden
         
         
         #line 275 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label ld;
+        internal System.Windows.Controls.Label hideButtonLabel;
         
         #line default
         #line hidden
         
         
         #line 276 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image le;
+        internal System.Windows.Controls.Image hideButton;
         
         #line default
         #line hidden
         
         
         #line 277 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label lf;
+        internal System.Windows.Controls.Label unhideButtonLabel;
         
         #line default
         #line hidden
         
         
         #line 278 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image lg;
+        internal System.Windows.Controls.Image unhideButton;
         
         #line default
         #line hidden
         
         
         #line 279 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Border lh;
+        internal System.Windows.Controls.Border playlistsBorder;
         
         #line default
         #line hidden
@@ -1619,7 +1619,7 @@ namespace WpfApplication1 {
         
         
         #line 284 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Border lk;
+        internal System.Windows.Controls.Border playlistsBorderAlt;
         
         #line default
         #line hidden
@@ -1640,7 +1640,7 @@ namespace WpfApplication1 {
         
         
         #line 289 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Border ln;
+        internal System.Windows.Controls.Border tracksBorder;
         
         #line default
         #line hidden
@@ -1661,7 +1661,7 @@ namespace WpfApplication1 {
         
         
         #line 294 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Border lq;
+        internal System.Windows.Controls.Border tracksBorderAlt;
         
         #line default
         #line hidden
@@ -1710,7 +1710,7 @@ namespace WpfApplication1 {
         
         
         #line 303 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label lx;
+        internal System.Windows.Controls.Label windowSizeLabel;
         
         #line default
         #line hidden
@@ -1738,35 +1738,35 @@ namespace WpfApplication1 {
         
         
         #line 307 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image mb;
+        internal System.Windows.Controls.Image pageNavIcon;
         
         #line default
         #line hidden
         
         
         #line 308 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image mc;
+        internal System.Windows.Controls.Image pageBackButton;
         
         #line default
         #line hidden
         
         
         #line 309 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label md;
+        internal System.Windows.Controls.Label pageBackLabel;
         
         #line default
         #line hidden
         
         
         #line 310 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Image me;
+        internal System.Windows.Controls.Image pageForwardButton;
         
         #line default
         #line hidden
         
         
         #line 311 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label mf;
+        internal System.Windows.Controls.Label pageForwardLabel;
         
         #line default
         #line hidden
@@ -1803,7 +1803,7 @@ namespace WpfApplication1 {
         
         
         #line 16 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Canvas vr;
+        internal System.Windows.Controls.Canvas backLayerCanvas;
         
         #line default
         #line hidden
@@ -2445,14 +2445,14 @@ namespace WpfApplication1 {
         
         
         #line 295 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label ladandj;
+        internal System.Windows.Controls.Label loadingLabel;
         
         #line default
         #line hidden
         
         
         #line 296 "..\..\MainWindow.xaml"
-        internal System.Windows.Controls.Label app;
+        internal System.Windows.Controls.Label nowPlayingLabel;
         
         #line default
         #line hidden

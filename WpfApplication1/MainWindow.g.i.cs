@@ -13,7 +13,7 @@ using System.Windows.Media.Animation;
 using System.Windows.Threading;
 
 public sealed partial class MainWindow : Window, System.Windows.Markup.IComponentConnector {
-    private bool at = true;
+    private bool settingsLoading = true;
 
     private void CompleteSettingsFile() {
         string settingsPath = System.IO.Directory.GetCurrentDirectory() + c.t(1084681146);
@@ -25,21 +25,21 @@ public sealed partial class MainWindow : Window, System.Windows.Markup.IComponen
         };
         reader.Dispose();
         int gradientFlag;
-        if ((aq)) {
+        if ((gradientEnabled)) {
             gradientFlag = 1;
         }
         else {
             gradientFlag = 0;
         };
         int alternateFlag;
-        if ((av)) {
+        if ((blackTextScheme)) {
             alternateFlag = 1;
         }
         else {
             alternateFlag = 0;
         };
         int extraFlag;
-        if ((ax)) {
+        if ((songInfoVisible)) {
             extraFlag = 1;
         }
         else {
@@ -61,26 +61,26 @@ public sealed partial class MainWindow : Window, System.Windows.Markup.IComponen
             return;
         };
         if ((int.Parse(fields[0]) == 0)) {
-            aq = false;
+            gradientEnabled = false;
         }
         else {
             if ((int.Parse(fields[0]) == 1)) {
-                aq = true;
+                gradientEnabled = true;
             };
         };
-        if ((aq)) {
+        if ((gradientEnabled)) {
             gradientFlag = 1;
         }
         else {
             gradientFlag = 0;
         };
-        if ((av)) {
+        if ((blackTextScheme)) {
             alternateFlag = 1;
         }
         else {
             alternateFlag = 0;
         };
-        if ((ax)) {
+        if ((songInfoVisible)) {
             extraFlag = 1;
         }
         else {
@@ -94,31 +94,31 @@ public sealed partial class MainWindow : Window, System.Windows.Markup.IComponen
                     content = gradientFlag + c.t(1084679955);
                 };
                 if ((fields.Length < 3)) {
-                    content += hg.Value + c.t(1084679955);
+                    content += firstRedSlider.Value + c.t(1084679955);
                 };
                 if ((fields.Length < 4)) {
-                    content += hk.Value + c.t(1084679955);
+                    content += firstGreenSlider.Value + c.t(1084679955);
                 };
                 if ((fields.Length < 5)) {
-                    content += ho.Value + c.t(1084679955);
+                    content += firstBlueSlider.Value + c.t(1084679955);
                 };
                 if ((fields.Length < 6)) {
-                    content += hu.Value + c.t(1084679955);
+                    content += secondRedSlider.Value + c.t(1084679955);
                 };
                 if ((fields.Length < 7)) {
-                    content += hy.Value + c.t(1084679955);
+                    content += secondGreenSlider.Value + c.t(1084679955);
                 };
                 if ((fields.Length < 8)) {
-                    content += ic.Value + c.t(1084679955);
+                    content += secondBlueSlider.Value + c.t(1084679955);
                 };
                 if ((fields.Length < 9)) {
-                    content += ((int) ha.Value) + c.t(1084679955);
+                    content += ((int) blackOffsetSlider.Value) + c.t(1084679955);
                 };
                 if ((fields.Length < 10)) {
-                    content += ((int) hc.Value) + c.t(1084679955);
+                    content += ((int) middleOffsetSlider.Value) + c.t(1084679955);
                 };
                 if ((fields.Length < 11)) {
-                    content += be + c.t(1084679955);
+                    content += selectedView + c.t(1084679955);
                 };
                 if ((fields.Length < 12)) {
                     content += alternateFlag + c.t(1084679955);
@@ -139,31 +139,31 @@ public sealed partial class MainWindow : Window, System.Windows.Markup.IComponen
                     appended = gradientFlag.ToString();
                 };
                 if ((fields.Length < 2)) {
-                    appended += c.t(1084679955) + hg.Value;
+                    appended += c.t(1084679955) + firstRedSlider.Value;
                 };
                 if ((fields.Length < 3)) {
-                    appended += c.t(1084679955) + hk.Value;
+                    appended += c.t(1084679955) + firstGreenSlider.Value;
                 };
                 if ((fields.Length < 4)) {
-                    appended += c.t(1084679955) + ho.Value;
+                    appended += c.t(1084679955) + firstBlueSlider.Value;
                 };
                 if ((fields.Length < 5)) {
-                    appended += c.t(1084679955) + hu.Value;
+                    appended += c.t(1084679955) + secondRedSlider.Value;
                 };
                 if ((fields.Length < 6)) {
-                    appended += c.t(1084679955) + hy.Value;
+                    appended += c.t(1084679955) + secondGreenSlider.Value;
                 };
                 if ((fields.Length < 7)) {
-                    appended += c.t(1084679955) + ic.Value;
+                    appended += c.t(1084679955) + secondBlueSlider.Value;
                 };
                 if ((fields.Length < 8)) {
-                    appended += c.t(1084679955) + ((int) ha.Value);
+                    appended += c.t(1084679955) + ((int) blackOffsetSlider.Value);
                 };
                 if ((fields.Length < 9)) {
-                    appended += c.t(1084679955) + ((int) hc.Value);
+                    appended += c.t(1084679955) + ((int) middleOffsetSlider.Value);
                 };
                 if ((fields.Length < 10)) {
-                    appended += c.t(1084679955) + be;
+                    appended += c.t(1084679955) + selectedView;
                 };
                 if ((fields.Length < 11)) {
                     appended += c.t(1084679955) + alternateFlag;
@@ -192,63 +192,63 @@ public sealed partial class MainWindow : Window, System.Windows.Markup.IComponen
         separators[0] = 'n';
         fields = source.Split(separators);
         if ((int.Parse(fields[0]) == 0)) {
-            aq = false;
+            gradientEnabled = false;
         }
         else {
             if ((int.Parse(fields[0]) == 1)) {
-                aq = true;
-                gu.Opacity = 1;
-                gw.Opacity = 1;
-                gv.Opacity = 1;
+                gradientEnabled = true;
+                gradientToggleLabel.Opacity = 1;
+                gradientToggleButton.Opacity = 1;
+                gradientOnIcon.Opacity = 1;
             };
         };
         if ((int.Parse(fields[11]) == 0)) {
-            ax = false;
-            cy.Opacity = 0;
+            songInfoVisible = false;
+            songInfoLabel.Opacity = 0;
         }
         else {
-            ax = true;
-            cy.Opacity = 1;
-            ja.Opacity = 1;
-            jc.Opacity = 1;
-            jb.Opacity = 1;
+            songInfoVisible = true;
+            songInfoLabel.Opacity = 1;
+            infoPanelTitle.Opacity = 1;
+            infoPanelButton.Opacity = 1;
+            infoPanelCheck.Opacity = 1;
         };
-        hg.Value = int.Parse(fields[1]);
-        hk.Value = int.Parse(fields[2]);
-        ho.Value = int.Parse(fields[3]);
-        hu.Value = int.Parse(fields[4]);
-        hy.Value = int.Parse(fields[5]);
-        ic.Value = int.Parse(fields[6]);
-        ha.Value = int.Parse(fields[7]);
-        hc.Value = int.Parse(fields[8]);
-        be = int.Parse(fields[9]);
+        firstRedSlider.Value = int.Parse(fields[1]);
+        firstGreenSlider.Value = int.Parse(fields[2]);
+        firstBlueSlider.Value = int.Parse(fields[3]);
+        secondRedSlider.Value = int.Parse(fields[4]);
+        secondGreenSlider.Value = int.Parse(fields[5]);
+        secondBlueSlider.Value = int.Parse(fields[6]);
+        blackOffsetSlider.Value = int.Parse(fields[7]);
+        middleOffsetSlider.Value = int.Parse(fields[8]);
+        selectedView = int.Parse(fields[9]);
         if ((int.Parse(fields[10]) == 1)) {
             ToggleColorScheme();
         };
         setBorder();
-        at = false;
+        settingsLoading = false;
         ApplyColors();
     }
     private void ResetColorSliders() {
-        if ((!av)) {
-            hg.Value = 0;
-            hk.Value = 0;
-            ho.Value = 40;
-            hu.Value = 0;
-            hy.Value = 40;
-            ic.Value = 40;
-            ha.Value = 500;
-            hc.Value = 700;
+        if ((!blackTextScheme)) {
+            firstRedSlider.Value = 0;
+            firstGreenSlider.Value = 0;
+            firstBlueSlider.Value = 40;
+            secondRedSlider.Value = 0;
+            secondGreenSlider.Value = 40;
+            secondBlueSlider.Value = 40;
+            blackOffsetSlider.Value = 500;
+            middleOffsetSlider.Value = 700;
         }
         else {
-            hh.Value = 0;
-            hl.Value = 0;
-            hp.Value = 40;
-            hv.Value = 0;
-            hz.Value = 40;
-            id.Value = 40;
-            hb.Value = 500;
-            hd.Value = 700;
+            firstRedSliderAlt.Value = 0;
+            firstGreenSliderAlt.Value = 0;
+            firstBlueSliderAlt.Value = 40;
+            secondRedSliderAlt.Value = 0;
+            secondGreenSliderAlt.Value = 40;
+            secondBlueSliderAlt.Value = 40;
+            blackOffsetSliderAlt.Value = 500;
+            middleOffsetSliderAlt.Value = 700;
         };
     }
     private void ApplyGradient(byte middleRed, byte middleGreen, byte middleBlue, byte endRed, byte endGreen, byte endBlue, double blackOffset, double middleOffset) {
@@ -258,8 +258,8 @@ public sealed partial class MainWindow : Window, System.Windows.Markup.IComponen
         brush.GradientStops.Add(new GradientStop(System.Windows.Media.Color.FromArgb(255, 0, 0, 0), blackOffset));
         brush.GradientStops.Add(new GradientStop(System.Windows.Media.Color.FromArgb(255, middleRed, middleGreen, middleBlue), middleOffset));
         brush.GradientStops.Add(new GradientStop(System.Windows.Media.Color.FromArgb(255, endRed, endGreen, endBlue), 1));
-        gy.Fill = brush;
-        if ((aq)) {
+        gradientPreview.Fill = brush;
+        if ((gradientEnabled)) {
             Background = brush;
         }
         else {
@@ -267,78 +267,78 @@ public sealed partial class MainWindow : Window, System.Windows.Markup.IComponen
         };
     }
     private void SetFirstColorPreview(byte red, byte green, byte blue) {
-        hr.Fill = new SolidColorBrush(System.Windows.Media.Color.FromRgb(red, green, blue));
+        firstColorPreview.Fill = new SolidColorBrush(System.Windows.Media.Color.FromRgb(red, green, blue));
     }
     private void SetSecondColorPreview(byte red, byte green, byte blue) {
-        ig.Fill = new SolidColorBrush(System.Windows.Media.Color.FromRgb(red, green, blue));
+        secondColorPreview.Fill = new SolidColorBrush(System.Windows.Media.Color.FromRgb(red, green, blue));
     }
     private void ApplyColors() {
-        ApplyGradient(((byte) hg.Value), ((byte) hk.Value), ((byte) ho.Value), ((byte) hu.Value), ((byte) hy.Value), ((byte) ic.Value), ha.Value / 1000, hc.Value / 1000);
-        SetFirstColorPreview(((byte) hg.Value), ((byte) hk.Value), ((byte) ho.Value));
-        SetSecondColorPreview(((byte) hu.Value), ((byte) hy.Value), ((byte) ic.Value));
-        if ((!at)) {
+        ApplyGradient(((byte) firstRedSlider.Value), ((byte) firstGreenSlider.Value), ((byte) firstBlueSlider.Value), ((byte) secondRedSlider.Value), ((byte) secondGreenSlider.Value), ((byte) secondBlueSlider.Value), blackOffsetSlider.Value / 1000, middleOffsetSlider.Value / 1000);
+        SetFirstColorPreview(((byte) firstRedSlider.Value), ((byte) firstGreenSlider.Value), ((byte) firstBlueSlider.Value));
+        SetSecondColorPreview(((byte) secondRedSlider.Value), ((byte) secondGreenSlider.Value), ((byte) secondBlueSlider.Value));
+        if ((!settingsLoading)) {
             SaveTune();
         };
     }
     private void slider11_ValueChanged(object sender, System.Windows.RoutedPropertyChangedEventArgs<double> e) {
-        if ((!av)) {
-            hh.Value = hg.Value;
-            hl.Value = hk.Value;
-            hp.Value = ho.Value;
-            hv.Value = hu.Value;
-            hz.Value = hy.Value;
-            id.Value = ic.Value;
+        if ((!blackTextScheme)) {
+            firstRedSliderAlt.Value = firstRedSlider.Value;
+            firstGreenSliderAlt.Value = firstGreenSlider.Value;
+            firstBlueSliderAlt.Value = firstBlueSlider.Value;
+            secondRedSliderAlt.Value = secondRedSlider.Value;
+            secondGreenSliderAlt.Value = secondGreenSlider.Value;
+            secondBlueSliderAlt.Value = secondBlueSlider.Value;
         }
         else {
-            hg.Value = hh.Value;
-            hk.Value = hl.Value;
-            ho.Value = hp.Value;
-            hu.Value = hv.Value;
-            hy.Value = hz.Value;
-            ic.Value = id.Value;
+            firstRedSlider.Value = firstRedSliderAlt.Value;
+            firstGreenSlider.Value = firstGreenSliderAlt.Value;
+            firstBlueSlider.Value = firstBlueSliderAlt.Value;
+            secondRedSlider.Value = secondRedSliderAlt.Value;
+            secondGreenSlider.Value = secondGreenSliderAlt.Value;
+            secondBlueSlider.Value = secondBlueSliderAlt.Value;
         };
         ApplyColors();
     }
     private void slider7_ValueChanged(object sender, System.Windows.RoutedPropertyChangedEventArgs<double> e) {
-        if ((!av)) {
-            hb.Value = ha.Value;
-            hd.Value = hc.Value;
+        if ((!blackTextScheme)) {
+            blackOffsetSliderAlt.Value = blackOffsetSlider.Value;
+            middleOffsetSliderAlt.Value = middleOffsetSlider.Value;
         }
         else {
-            ha.Value = hb.Value;
-            hc.Value = hd.Value;
+            blackOffsetSlider.Value = blackOffsetSliderAlt.Value;
+            middleOffsetSlider.Value = middleOffsetSliderAlt.Value;
         };
         ApplyColors();
     }
     private void OnGradientToggleMouseEnter(object sender, System.Windows.Input.MouseEventArgs e) {
         Storyboard storyboard = new Storyboard();
         DoubleAnimation iconAnimation = new DoubleAnimation();
-        iconAnimation.From = gv.Opacity;
+        iconAnimation.From = gradientOnIcon.Opacity;
         iconAnimation.To = 0.2;
         iconAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.5));
         storyboard.Children.Add(iconAnimation);
-        Storyboard.SetTargetName(iconAnimation, gv.Name);
+        Storyboard.SetTargetName(iconAnimation, gradientOnIcon.Name);
         Storyboard.SetTargetProperty(iconAnimation, new System.Windows.PropertyPath(Image.OpacityProperty));
         DoubleAnimation hintAnimation = new DoubleAnimation();
-        hintAnimation.From = gx.Opacity;
+        hintAnimation.From = gradientHintLabel.Opacity;
         hintAnimation.To = 1;
         hintAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.5));
         storyboard.Children.Add(hintAnimation);
-        Storyboard.SetTargetName(hintAnimation, gx.Name);
+        Storyboard.SetTargetName(hintAnimation, gradientHintLabel.Name);
         Storyboard.SetTargetProperty(hintAnimation, new System.Windows.PropertyPath(Label.OpacityProperty));
-        if ((!aq)) {
-            gx.Content = c.t(1084679979);
+        if ((!gradientEnabled)) {
+            gradientHintLabel.Content = c.t(1084679979);
         }
         else {
-            gx.Content = c.t(1084679998);
+            gradientHintLabel.Content = c.t(1084679998);
         };
         storyboard.Begin(this);
     }
     private void OnGradientToggleMouseLeave(object sender, System.Windows.Input.MouseEventArgs e) {
         Storyboard storyboard = new Storyboard();
         DoubleAnimation iconAnimation = new DoubleAnimation();
-        iconAnimation.From = gv.Opacity;
-        if ((!aq)) {
+        iconAnimation.From = gradientOnIcon.Opacity;
+        if ((!gradientEnabled)) {
             iconAnimation.To = 0;
         }
         else {
@@ -346,25 +346,25 @@ public sealed partial class MainWindow : Window, System.Windows.Markup.IComponen
         };
         iconAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.5));
         storyboard.Children.Add(iconAnimation);
-        Storyboard.SetTargetName(iconAnimation, gv.Name);
+        Storyboard.SetTargetName(iconAnimation, gradientOnIcon.Name);
         Storyboard.SetTargetProperty(iconAnimation, new System.Windows.PropertyPath(Image.OpacityProperty));
         DoubleAnimation hintAnimation = new DoubleAnimation();
-        hintAnimation.From = gx.Opacity;
+        hintAnimation.From = gradientHintLabel.Opacity;
         hintAnimation.To = 0;
         hintAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.5));
         storyboard.Children.Add(hintAnimation);
-        Storyboard.SetTargetName(hintAnimation, gx.Name);
+        Storyboard.SetTargetName(hintAnimation, gradientHintLabel.Name);
         Storyboard.SetTargetProperty(hintAnimation, new System.Windows.PropertyPath(Label.OpacityProperty));
         storyboard.Begin(this);
     }
     private void OnGradientToggleMouseDown(object sender, System.Windows.Input.MouseButtonEventArgs e) {
-        if ((!aq)) {
-            gx.Content = c.t(1084679984);
-            aq = true;
+        if ((!gradientEnabled)) {
+            gradientHintLabel.Content = c.t(1084679984);
+            gradientEnabled = true;
         }
         else {
-            gx.Content = c.t(1084680001);
-            aq = false;
+            gradientHintLabel.Content = c.t(1084680001);
+            gradientEnabled = false;
         };
         AnimateGradientToggle();
         ApplyColors();
@@ -373,8 +373,8 @@ public sealed partial class MainWindow : Window, System.Windows.Markup.IComponen
     private void AnimateGradientToggle() {
         Storyboard storyboard = new Storyboard();
         DoubleAnimation iconAnimation = new DoubleAnimation();
-        iconAnimation.From = gv.Opacity;
-        if ((aq)) {
+        iconAnimation.From = gradientOnIcon.Opacity;
+        if ((gradientEnabled)) {
             iconAnimation.To = 1;
         }
         else {
@@ -382,11 +382,11 @@ public sealed partial class MainWindow : Window, System.Windows.Markup.IComponen
         };
         iconAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.5));
         storyboard.Children.Add(iconAnimation);
-        Storyboard.SetTargetName(iconAnimation, gv.Name);
+        Storyboard.SetTargetName(iconAnimation, gradientOnIcon.Name);
         Storyboard.SetTargetProperty(iconAnimation, new System.Windows.PropertyPath(Image.OpacityProperty));
         DoubleAnimation imageAnimation = new DoubleAnimation();
-        imageAnimation.From = gw.Opacity;
-        if ((aq)) {
+        imageAnimation.From = gradientToggleButton.Opacity;
+        if ((gradientEnabled)) {
             imageAnimation.To = 1;
         }
         else {
@@ -394,11 +394,11 @@ public sealed partial class MainWindow : Window, System.Windows.Markup.IComponen
         };
         imageAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.5));
         storyboard.Children.Add(imageAnimation);
-        Storyboard.SetTargetName(imageAnimation, gw.Name);
+        Storyboard.SetTargetName(imageAnimation, gradientToggleButton.Name);
         Storyboard.SetTargetProperty(imageAnimation, new System.Windows.PropertyPath(Label.OpacityProperty));
         DoubleAnimation labelAnimation = new DoubleAnimation();
-        labelAnimation.From = gu.Opacity;
-        if ((aq)) {
+        labelAnimation.From = gradientToggleLabel.Opacity;
+        if ((gradientEnabled)) {
             labelAnimation.To = 1;
         }
         else {
@@ -406,149 +406,149 @@ public sealed partial class MainWindow : Window, System.Windows.Markup.IComponen
         };
         labelAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.5));
         storyboard.Children.Add(labelAnimation);
-        Storyboard.SetTargetName(labelAnimation, gu.Name);
+        Storyboard.SetTargetName(labelAnimation, gradientToggleLabel.Name);
         Storyboard.SetTargetProperty(labelAnimation, new System.Windows.PropertyPath(Label.OpacityProperty));
         DoubleAnimation hintAnimation = new DoubleAnimation();
-        hintAnimation.From = gx.Opacity;
+        hintAnimation.From = gradientHintLabel.Opacity;
         hintAnimation.To = 0;
         hintAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(2));
         storyboard.Children.Add(hintAnimation);
-        Storyboard.SetTargetName(hintAnimation, gx.Name);
+        Storyboard.SetTargetName(hintAnimation, gradientHintLabel.Name);
         Storyboard.SetTargetProperty(hintAnimation, new System.Windows.PropertyPath(Label.OpacityProperty));
         storyboard.Begin(this);
     }
     private void OnRedSlidersMouseEnter(object sender, System.Windows.Input.MouseEventArgs e) {
-        if ((aq)) {
+        if ((gradientEnabled)) {
             Storyboard storyboard = new Storyboard();
             DoubleAnimation firstSliderAnimation = new DoubleAnimation();
-            firstSliderAnimation.From = hg.Opacity;
+            firstSliderAnimation.From = firstRedSlider.Opacity;
             firstSliderAnimation.To = 1;
             firstSliderAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.5));
             storyboard.Children.Add(firstSliderAnimation);
-            Storyboard.SetTargetName(firstSliderAnimation, hg.Name);
+            Storyboard.SetTargetName(firstSliderAnimation, firstRedSlider.Name);
             Storyboard.SetTargetProperty(firstSliderAnimation, new System.Windows.PropertyPath(Slider.OpacityProperty));
             DoubleAnimation secondSliderAnimation = new DoubleAnimation();
-            secondSliderAnimation.From = hh.Opacity;
+            secondSliderAnimation.From = firstRedSliderAlt.Opacity;
             secondSliderAnimation.To = 1;
             secondSliderAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.5));
             storyboard.Children.Add(secondSliderAnimation);
-            Storyboard.SetTargetName(secondSliderAnimation, hh.Name);
+            Storyboard.SetTargetName(secondSliderAnimation, firstRedSliderAlt.Name);
             Storyboard.SetTargetProperty(secondSliderAnimation, new System.Windows.PropertyPath(Slider.OpacityProperty));
             DoubleAnimation labelAnimation = new DoubleAnimation();
-            labelAnimation.From = hi.Opacity;
+            labelAnimation.From = firstRedLabel.Opacity;
             labelAnimation.To = 1;
             labelAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.5));
             storyboard.Children.Add(labelAnimation);
-            Storyboard.SetTargetName(labelAnimation, hi.Name);
+            Storyboard.SetTargetName(labelAnimation, firstRedLabel.Name);
             Storyboard.SetTargetProperty(labelAnimation, new System.Windows.PropertyPath(Label.OpacityProperty));
             DoubleAnimation sharedLabelAnimation = new DoubleAnimation();
-            sharedLabelAnimation.From = he.Opacity;
+            sharedLabelAnimation.From = firstColorLabel.Opacity;
             sharedLabelAnimation.To = 1;
             sharedLabelAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.5));
             storyboard.Children.Add(sharedLabelAnimation);
-            Storyboard.SetTargetName(sharedLabelAnimation, he.Name);
+            Storyboard.SetTargetName(sharedLabelAnimation, firstColorLabel.Name);
             Storyboard.SetTargetProperty(sharedLabelAnimation, new System.Windows.PropertyPath(Label.OpacityProperty));
             storyboard.Begin(this);
         };
     }
     private void OnRedSlidersMouseLeave(object sender, System.Windows.Input.MouseEventArgs e) {
-        if ((aq)) {
+        if ((gradientEnabled)) {
             Storyboard storyboard = new Storyboard();
             DoubleAnimation firstSliderAnimation = new DoubleAnimation();
-            firstSliderAnimation.From = hg.Opacity;
+            firstSliderAnimation.From = firstRedSlider.Opacity;
             firstSliderAnimation.To = 0.2;
             firstSliderAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.5));
             storyboard.Children.Add(firstSliderAnimation);
-            Storyboard.SetTargetName(firstSliderAnimation, hg.Name);
+            Storyboard.SetTargetName(firstSliderAnimation, firstRedSlider.Name);
             Storyboard.SetTargetProperty(firstSliderAnimation, new System.Windows.PropertyPath(Slider.OpacityProperty));
             DoubleAnimation secondSliderAnimation = new DoubleAnimation();
-            secondSliderAnimation.From = hh.Opacity;
+            secondSliderAnimation.From = firstRedSliderAlt.Opacity;
             secondSliderAnimation.To = 0.2;
             secondSliderAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.5));
             storyboard.Children.Add(secondSliderAnimation);
-            Storyboard.SetTargetName(secondSliderAnimation, hh.Name);
+            Storyboard.SetTargetName(secondSliderAnimation, firstRedSliderAlt.Name);
             Storyboard.SetTargetProperty(secondSliderAnimation, new System.Windows.PropertyPath(Slider.OpacityProperty));
             DoubleAnimation labelAnimation = new DoubleAnimation();
-            labelAnimation.From = hi.Opacity;
+            labelAnimation.From = firstRedLabel.Opacity;
             labelAnimation.To = 0.2;
             labelAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.5));
             storyboard.Children.Add(labelAnimation);
-            Storyboard.SetTargetName(labelAnimation, hi.Name);
+            Storyboard.SetTargetName(labelAnimation, firstRedLabel.Name);
             Storyboard.SetTargetProperty(labelAnimation, new System.Windows.PropertyPath(Label.OpacityProperty));
             DoubleAnimation sharedLabelAnimation = new DoubleAnimation();
-            sharedLabelAnimation.From = he.Opacity;
+            sharedLabelAnimation.From = firstColorLabel.Opacity;
             sharedLabelAnimation.To = 0.2;
             sharedLabelAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.5));
             storyboard.Children.Add(sharedLabelAnimation);
-            Storyboard.SetTargetName(sharedLabelAnimation, he.Name);
+            Storyboard.SetTargetName(sharedLabelAnimation, firstColorLabel.Name);
             Storyboard.SetTargetProperty(sharedLabelAnimation, new System.Windows.PropertyPath(Label.OpacityProperty));
             storyboard.Begin(this);
         };
     }
     private void OnGreenSlidersMouseEnter(object sender, System.Windows.Input.MouseEventArgs e) {
-        if ((aq)) {
+        if ((gradientEnabled)) {
             Storyboard storyboard = new Storyboard();
             DoubleAnimation firstSliderAnimation = new DoubleAnimation();
-            firstSliderAnimation.From = hk.Opacity;
+            firstSliderAnimation.From = firstGreenSlider.Opacity;
             firstSliderAnimation.To = 1;
             firstSliderAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.5));
             storyboard.Children.Add(firstSliderAnimation);
-            Storyboard.SetTargetName(firstSliderAnimation, hk.Name);
+            Storyboard.SetTargetName(firstSliderAnimation, firstGreenSlider.Name);
             Storyboard.SetTargetProperty(firstSliderAnimation, new System.Windows.PropertyPath(Slider.OpacityProperty));
             DoubleAnimation secondSliderAnimation = new DoubleAnimation();
-            secondSliderAnimation.From = hl.Opacity;
+            secondSliderAnimation.From = firstGreenSliderAlt.Opacity;
             secondSliderAnimation.To = 1;
             secondSliderAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.5));
             storyboard.Children.Add(secondSliderAnimation);
-            Storyboard.SetTargetName(secondSliderAnimation, hl.Name);
+            Storyboard.SetTargetName(secondSliderAnimation, firstGreenSliderAlt.Name);
             Storyboard.SetTargetProperty(secondSliderAnimation, new System.Windows.PropertyPath(Slider.OpacityProperty));
             DoubleAnimation labelAnimation = new DoubleAnimation();
-            labelAnimation.From = hm.Opacity;
+            labelAnimation.From = firstGreenLabel.Opacity;
             labelAnimation.To = 1;
             labelAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.5));
             storyboard.Children.Add(labelAnimation);
-            Storyboard.SetTargetName(labelAnimation, hm.Name);
+            Storyboard.SetTargetName(labelAnimation, firstGreenLabel.Name);
             Storyboard.SetTargetProperty(labelAnimation, new System.Windows.PropertyPath(Label.OpacityProperty));
             DoubleAnimation sharedLabelAnimation = new DoubleAnimation();
-            sharedLabelAnimation.From = he.Opacity;
+            sharedLabelAnimation.From = firstColorLabel.Opacity;
             sharedLabelAnimation.To = 1;
             sharedLabelAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.5));
             storyboard.Children.Add(sharedLabelAnimation);
-            Storyboard.SetTargetName(sharedLabelAnimation, he.Name);
+            Storyboard.SetTargetName(sharedLabelAnimation, firstColorLabel.Name);
             Storyboard.SetTargetProperty(sharedLabelAnimation, new System.Windows.PropertyPath(Label.OpacityProperty));
             storyboard.Begin(this);
         };
     }
     private void OnGreenSlidersMouseLeave(object sender, System.Windows.Input.MouseEventArgs e) {
-        if ((aq)) {
+        if ((gradientEnabled)) {
             Storyboard storyboard = new Storyboard();
             DoubleAnimation firstSliderAnimation = new DoubleAnimation();
-            firstSliderAnimation.From = hk.Opacity;
+            firstSliderAnimation.From = firstGreenSlider.Opacity;
             firstSliderAnimation.To = 0.2;
             firstSliderAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.5));
             storyboard.Children.Add(firstSliderAnimation);
-            Storyboard.SetTargetName(firstSliderAnimation, hk.Name);
+            Storyboard.SetTargetName(firstSliderAnimation, firstGreenSlider.Name);
             Storyboard.SetTargetProperty(firstSliderAnimation, new System.Windows.PropertyPath(Slider.OpacityProperty));
             DoubleAnimation secondSliderAnimation = new DoubleAnimation();
-            secondSliderAnimation.From = hl.Opacity;
+            secondSliderAnimation.From = firstGreenSliderAlt.Opacity;
             secondSliderAnimation.To = 0.2;
             secondSliderAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.5));
             storyboard.Children.Add(secondSliderAnimation);
-            Storyboard.SetTargetName(secondSliderAnimation, hl.Name);
+            Storyboard.SetTargetName(secondSliderAnimation, firstGreenSliderAlt.Name);
             Storyboard.SetTargetProperty(secondSliderAnimation, new System.Windows.PropertyPath(Slider.OpacityProperty));
             DoubleAnimation labelAnimation = new DoubleAnimation();
-            labelAnimation.From = hm.Opacity;
+            labelAnimation.From = firstGreenLabel.Opacity;
             labelAnimation.To = 0.2;
             labelAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.5));
             storyboard.Children.Add(labelAnimation);
-            Storyboard.SetTargetName(labelAnimation, hm.Name);
+            Storyboard.SetTargetName(labelAnimation, firstGreenLabel.Name);
             Storyboard.SetTargetProperty(labelAnimation, new System.Windows.PropertyPath(Label.OpacityProperty));
             DoubleAnimation sharedLabelAnimation = new DoubleAnimation();
-            sharedLabelAnimation.From = he.Opacity;
+            sharedLabelAnimation.From = firstColorLabel.Opacity;
             sharedLabelAnimation.To = 0.2;
             sharedLabelAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.5));
             storyboard.Children.Add(sharedLabelAnimation);
-            Storyboard.SetTargetName(sharedLabelAnimation, he.Name);
+            Storyboard.SetTargetName(sharedLabelAnimation, firstColorLabel.Name);
             Storyboard.SetTargetProperty(sharedLabelAnimation, new System.Windows.PropertyPath(Label.OpacityProperty));
             storyboard.Begin(this);
         };

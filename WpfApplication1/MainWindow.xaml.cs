@@ -92,23 +92,23 @@ namespace WpfApplication1
             
             loadingtimer = new DispatcherTimer();
             loadingtimer.Interval = TimeSpan.FromSeconds(0.5);
-            loadingtimer.Tick += new EventHandler(MinTimerHandler2);
+            loadingtimer.Tick += new EventHandler(LoadingTimerHandler);
             
             updatetimer = new DispatcherTimer();
             updatetimer.Interval = TimeSpan.FromSeconds(1);
             updatetimer.Tick += new EventHandler(UpdateTimerHandler);
 
-            // aa and ab are started by ArtistMouseUp and FadeAll, z by Track_MouseDown (MMUp
-            // stops it): aa lists the devices, ab ends the search, z sends to the chosen device.
-            aa = new DispatcherTimer();
-            aa.Interval = TimeSpan.FromSeconds(1);
-            aa.Tick += new EventHandler(aa_Tick);
-            ab = new DispatcherTimer();
-            ab.Interval = TimeSpan.FromSeconds(1);
-            ab.Tick += new EventHandler(ab_Tick);
-            z = new DispatcherTimer();
-            z.Interval = TimeSpan.FromSeconds(1);
-            z.Tick += new EventHandler(z_Tick);
+            // searchTimer and searchEndTimer are started by SearchDevicesMouseUp and FadeAll, deviceStatusTimer by DeviceRow_MouseDown (MMUp
+            // stops it): searchTimer lists the devices, searchEndTimer ends the search, deviceStatusTimer sends to the chosen device.
+            searchTimer = new DispatcherTimer();
+            searchTimer.Interval = TimeSpan.FromSeconds(1);
+            searchTimer.Tick += new EventHandler(SearchTimerHandler);
+            searchEndTimer = new DispatcherTimer();
+            searchEndTimer.Interval = TimeSpan.FromSeconds(1);
+            searchEndTimer.Tick += new EventHandler(SearchEndTimerHandler);
+            deviceStatusTimer = new DispatcherTimer();
+            deviceStatusTimer.Interval = TimeSpan.FromSeconds(1);
+            deviceStatusTimer.Tick += new EventHandler(DeviceStatusTimerHandler);
             InitWindow();
             Thread serverthread = new Thread(Server) { IsBackground = true };
             serverthread.Start();
@@ -253,23 +253,23 @@ namespace WpfApplication1
         /// full cycle every two seconds. If the label holds none of these texts, it is left
         /// unchanged.
         /// </summary>
-        void MinTimerHandler2(object sender, EventArgs e)
+        void LoadingTimerHandler(object sender, EventArgs e)
         {
-            if ((string)ladandj.Content == c.t(1084681196))
+            if ((string)loadingLabel.Content == c.t(1084681196))
             {
-                ladandj.Content = c.t(1084681212);
+                loadingLabel.Content = c.t(1084681212);
             }
-            else if ((string)ladandj.Content == c.t(1084681212))
+            else if ((string)loadingLabel.Content == c.t(1084681212))
             {
-                ladandj.Content = c.t(1084680715);
+                loadingLabel.Content = c.t(1084680715);
             }
-            else if ((string)ladandj.Content == c.t(1084680715))
+            else if ((string)loadingLabel.Content == c.t(1084680715))
             {
-                ladandj.Content = c.t(1084680729);
+                loadingLabel.Content = c.t(1084680729);
             }
-            else if ((string)ladandj.Content == c.t(1084680729))
+            else if ((string)loadingLabel.Content == c.t(1084680729))
             {
-                ladandj.Content = c.t(1084681196);
+                loadingLabel.Content = c.t(1084681196);
             }
         }
 
@@ -554,7 +554,7 @@ namespace WpfApplication1
         /// </summary>
         void InitWindow()
         {
-            ladandj.Content = c.t(1084681196);
+            loadingLabel.Content = c.t(1084681196);
             loadingtimer.Start();
         }
 
@@ -575,11 +575,11 @@ namespace WpfApplication1
                 maxstatint = 0;
             }
             // The position sliders span the track; the change of range itself sets no position.
-            em.ValueChanged -= slider2_ValueChanged;
-            en.ValueChanged -= slider2_ValueChanged;
-            em.Maximum = en.Maximum = maxstatint;
-            em.ValueChanged += slider2_ValueChanged;
-            en.ValueChanged += slider2_ValueChanged;
+            positionSlider.ValueChanged -= slider2_ValueChanged;
+            positionSliderAlt.ValueChanged -= slider2_ValueChanged;
+            positionSlider.Maximum = positionSliderAlt.Maximum = maxstatint;
+            positionSlider.ValueChanged += slider2_ValueChanged;
+            positionSliderAlt.ValueChanged += slider2_ValueChanged;
         }
 
         /// <summary>
@@ -626,8 +626,8 @@ namespace WpfApplication1
         /// <summary>
         /// Shows the title, artist and album of the current track when they change (the last ones
         /// are kept in ltrackid, lartistid and lalbumid), then refreshes the play, next and
-        /// previous buttons through mn. Without a player or a track the labels show the same
-        /// message as mn's catch.
+        /// previous buttons through RefreshPlayerButtons. Without a player or a track the labels show the same
+        /// message as RefreshPlayerButtons's catch.
         /// </summary>
         void RefTrackInfo()
         {
@@ -654,16 +654,16 @@ namespace WpfApplication1
                 arstdispseg.Content = string.Empty;
                 albmdispseg.Content = string.Empty;
             }
-            mn();
+            RefreshPlayerButtons();
         }
 
         /// <summary>
-        /// The background must be the colour gradient while aq is set and not while it is clear.
+        /// The background must be the colour gradient while gradientEnabled is set and not while it is clear.
         /// When it is not, the colours are applied again from the sliders.
         /// </summary>
         void CheckBackgcolor()
         {
-            if (aq != (Background is LinearGradientBrush))
+            if (gradientEnabled != (Background is LinearGradientBrush))
             {
                 ApplyColors();
             }
@@ -695,10 +695,10 @@ namespace WpfApplication1
             {
                 playlistcount = iapp.LibrarySource.Playlists.Count;
                 HomeLibrary();
-                if (ipl != null)
+                if (currentPlaylist != null)
                 {
-                    trackcount = ipl.Tracks.Count;
-                    PlaylistShow(ipl);
+                    trackcount = currentPlaylist.Tracks.Count;
+                    PlaylistShow(currentPlaylist);
                 }
             }
             catch { }
@@ -818,13 +818,13 @@ namespace WpfApplication1
         {
             try
             {
-                iapp.GetPlayerButtonsState(out ag, out playbuttonstate, out ah);
+                iapp.GetPlayerButtonsState(out previousEnabled, out playbuttonstate, out nextEnabled);
             }
             catch
             {
                 playbuttonstate = ITPlayButtonState.ITPlayButtonStatePlayDisabled;
             }
-            mn();
+            RefreshPlayerButtons();
         }
 
         /// <summary>
@@ -877,7 +877,7 @@ namespace WpfApplication1
         /// </summary>
         void UpdateInfo(string separator)
         {
-            ladandj.Content = nestposint + separator + maxstatint;
+            loadingLabel.Content = nestposint + separator + maxstatint;
         }
 
         /// <summary>

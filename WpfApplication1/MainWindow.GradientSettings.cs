@@ -22,160 +22,156 @@ public sealed partial class MainWindow : Window, System.Windows.Markup.IComponen
         string line = null;
         while ((line = reader.ReadLine()) != null) {
             lastLine = line;
-        };
+        }
         reader.Dispose();
         int gradientFlag;
-        if ((gradientEnabled)) {
+        if (gradientEnabled) {
             gradientFlag = 1;
         }
         else {
             gradientFlag = 0;
-        };
+        }
         int alternateFlag;
-        if ((blackTextScheme)) {
+        if (blackTextScheme) {
             alternateFlag = 1;
         }
         else {
             alternateFlag = 0;
-        };
+        }
         int extraFlag;
-        if ((songInfoVisible)) {
+        if (songInfoVisible) {
             extraFlag = 1;
         }
         else {
             extraFlag = 0;
-        };
+        }
         char[] lastChars = lastLine != null ? lastLine.ToCharArray() : null;
-        char terminator = 'n';
         string[] fields = null;
         try {
-            string source = lastLine;
-            char[] separators = new char[1];
-            separators[0] = 'n';
-            fields = source.Split(separators);
+            fields = lastLine.Split('n');
         }
         catch {
-        };
-        if ((fields == null)) {
+        }
+        if (fields == null) {
             SaveTune();
             return;
-        };
-        if ((int.Parse(fields[0]) == 0)) {
+        }
+        if (int.Parse(fields[0]) == 0) {
             gradientEnabled = false;
         }
         else {
-            if ((int.Parse(fields[0]) == 1)) {
+            if (int.Parse(fields[0]) == 1) {
                 gradientEnabled = true;
-            };
-        };
-        if ((gradientEnabled)) {
+            }
+        }
+        if (gradientEnabled) {
             gradientFlag = 1;
         }
         else {
             gradientFlag = 0;
-        };
-        if ((blackTextScheme)) {
+        }
+        if (blackTextScheme) {
             alternateFlag = 1;
         }
         else {
             alternateFlag = 0;
-        };
-        if ((songInfoVisible)) {
+        }
+        if (songInfoVisible) {
             extraFlag = 1;
         }
         else {
             extraFlag = 0;
-        };
-        if ((lastChars[lastChars.Length - 1] == terminator)) {
-            if ((fields.Length < 13)) {
+        }
+        if (lastChars[lastChars.Length - 1] == 'n') {
+            if (fields.Length < 13) {
                 string targetPath = System.IO.Directory.GetCurrentDirectory() + c.t(1084681146);
                 string content = lastLine;
-                if ((fields.Length < 2)) {
+                if (fields.Length < 2) {
                     content = gradientFlag + c.t(1084679955);
-                };
-                if ((fields.Length < 3)) {
+                }
+                if (fields.Length < 3) {
                     content += firstRedSlider.Value + c.t(1084679955);
-                };
-                if ((fields.Length < 4)) {
+                }
+                if (fields.Length < 4) {
                     content += firstGreenSlider.Value + c.t(1084679955);
-                };
-                if ((fields.Length < 5)) {
+                }
+                if (fields.Length < 5) {
                     content += firstBlueSlider.Value + c.t(1084679955);
-                };
-                if ((fields.Length < 6)) {
+                }
+                if (fields.Length < 6) {
                     content += secondRedSlider.Value + c.t(1084679955);
-                };
-                if ((fields.Length < 7)) {
+                }
+                if (fields.Length < 7) {
                     content += secondGreenSlider.Value + c.t(1084679955);
-                };
-                if ((fields.Length < 8)) {
+                }
+                if (fields.Length < 8) {
                     content += secondBlueSlider.Value + c.t(1084679955);
-                };
-                if ((fields.Length < 9)) {
-                    content += ((int) blackOffsetSlider.Value) + c.t(1084679955);
-                };
-                if ((fields.Length < 10)) {
-                    content += ((int) middleOffsetSlider.Value) + c.t(1084679955);
-                };
-                if ((fields.Length < 11)) {
+                }
+                if (fields.Length < 9) {
+                    content += (int)blackOffsetSlider.Value + c.t(1084679955);
+                }
+                if (fields.Length < 10) {
+                    content += (int)middleOffsetSlider.Value + c.t(1084679955);
+                }
+                if (fields.Length < 11) {
                     content += selectedView + c.t(1084679955);
-                };
-                if ((fields.Length < 12)) {
+                }
+                if (fields.Length < 12) {
                     content += alternateFlag + c.t(1084679955);
-                };
-                if ((fields.Length < 13)) {
+                }
+                if (fields.Length < 13) {
                     content += extraFlag + c.t(1084679955);
-                };
+                }
                 using (System.IO.StreamWriter writer = new System.IO.StreamWriter(targetPath)) {
                     writer.Write(content);
-                };
-            };
+                }
+            }
         }
         else {
-            if ((fields.Length < 12)) {
+            if (fields.Length < 12) {
                 string appendPath = System.IO.Directory.GetCurrentDirectory() + c.t(1084681146);
                 string appended = lastLine;
-                if ((fields.Length < 1)) {
+                if (fields.Length < 1) {
                     appended = gradientFlag.ToString();
-                };
-                if ((fields.Length < 2)) {
+                }
+                if (fields.Length < 2) {
                     appended += c.t(1084679955) + firstRedSlider.Value;
-                };
-                if ((fields.Length < 3)) {
+                }
+                if (fields.Length < 3) {
                     appended += c.t(1084679955) + firstGreenSlider.Value;
-                };
-                if ((fields.Length < 4)) {
+                }
+                if (fields.Length < 4) {
                     appended += c.t(1084679955) + firstBlueSlider.Value;
-                };
-                if ((fields.Length < 5)) {
+                }
+                if (fields.Length < 5) {
                     appended += c.t(1084679955) + secondRedSlider.Value;
-                };
-                if ((fields.Length < 6)) {
+                }
+                if (fields.Length < 6) {
                     appended += c.t(1084679955) + secondGreenSlider.Value;
-                };
-                if ((fields.Length < 7)) {
+                }
+                if (fields.Length < 7) {
                     appended += c.t(1084679955) + secondBlueSlider.Value;
-                };
-                if ((fields.Length < 8)) {
-                    appended += c.t(1084679955) + ((int) blackOffsetSlider.Value);
-                };
-                if ((fields.Length < 9)) {
-                    appended += c.t(1084679955) + ((int) middleOffsetSlider.Value);
-                };
-                if ((fields.Length < 10)) {
+                }
+                if (fields.Length < 8) {
+                    appended += c.t(1084679955) + (int)blackOffsetSlider.Value;
+                }
+                if (fields.Length < 9) {
+                    appended += c.t(1084679955) + (int)middleOffsetSlider.Value;
+                }
+                if (fields.Length < 10) {
                     appended += c.t(1084679955) + selectedView;
-                };
-                if ((fields.Length < 11)) {
+                }
+                if (fields.Length < 11) {
                     appended += c.t(1084679955) + alternateFlag;
-                };
-                if ((fields.Length < 12)) {
+                }
+                if (fields.Length < 12) {
                     appended += c.t(1084679955) + extraFlag + c.t(1084679955);
-                };
+                }
                 using (System.IO.StreamWriter appendWriter = new System.IO.StreamWriter(appendPath)) {
                     appendWriter.Write(appended);
-                };
-            };
-        };
+                }
+            }
+        }
     }
     private void LoadSettings() {
         string settingsPath = System.IO.Directory.GetCurrentDirectory() + c.t(1084681146);
@@ -184,25 +180,21 @@ public sealed partial class MainWindow : Window, System.Windows.Markup.IComponen
         string line = null;
         while ((line = reader.ReadLine()) != null) {
             lastLine = line;
-        };
+        }
         reader.Dispose();
-        string source = lastLine;
-        string[] fields;
-        char[] separators = new char[1];
-        separators[0] = 'n';
-        fields = source.Split(separators);
-        if ((int.Parse(fields[0]) == 0)) {
+        string[] fields = lastLine.Split('n');
+        if (int.Parse(fields[0]) == 0) {
             gradientEnabled = false;
         }
         else {
-            if ((int.Parse(fields[0]) == 1)) {
+            if (int.Parse(fields[0]) == 1) {
                 gradientEnabled = true;
                 gradientToggleLabel.Opacity = 1;
                 gradientToggleButton.Opacity = 1;
                 gradientOnIcon.Opacity = 1;
-            };
-        };
-        if ((int.Parse(fields[11]) == 0)) {
+            }
+        }
+        if (int.Parse(fields[11]) == 0) {
             songInfoVisible = false;
             songInfoLabel.Opacity = 0;
         }
@@ -212,7 +204,7 @@ public sealed partial class MainWindow : Window, System.Windows.Markup.IComponen
             infoPanelTitle.Opacity = 1;
             infoPanelButton.Opacity = 1;
             infoPanelCheck.Opacity = 1;
-        };
+        }
         firstRedSlider.Value = int.Parse(fields[1]);
         firstGreenSlider.Value = int.Parse(fields[2]);
         firstBlueSlider.Value = int.Parse(fields[3]);
@@ -222,15 +214,15 @@ public sealed partial class MainWindow : Window, System.Windows.Markup.IComponen
         blackOffsetSlider.Value = int.Parse(fields[7]);
         middleOffsetSlider.Value = int.Parse(fields[8]);
         selectedView = int.Parse(fields[9]);
-        if ((int.Parse(fields[10]) == 1)) {
+        if (int.Parse(fields[10]) == 1) {
             ToggleColorScheme();
-        };
+        }
         setBorder();
         settingsLoading = false;
         ApplyColors();
     }
     private void ResetColorSliders() {
-        if ((!blackTextScheme)) {
+        if (!blackTextScheme) {
             firstRedSlider.Value = 0;
             firstGreenSlider.Value = 0;
             firstBlueSlider.Value = 40;
@@ -249,7 +241,7 @@ public sealed partial class MainWindow : Window, System.Windows.Markup.IComponen
             secondBlueSliderAlt.Value = 40;
             blackOffsetSliderAlt.Value = 500;
             middleOffsetSliderAlt.Value = 700;
-        };
+        }
     }
     private void ApplyGradient(byte middleRed, byte middleGreen, byte middleBlue, byte endRed, byte endGreen, byte endBlue, double blackOffset, double middleOffset) {
         LinearGradientBrush brush = new LinearGradientBrush();
@@ -259,12 +251,12 @@ public sealed partial class MainWindow : Window, System.Windows.Markup.IComponen
         brush.GradientStops.Add(new GradientStop(System.Windows.Media.Color.FromArgb(255, middleRed, middleGreen, middleBlue), middleOffset));
         brush.GradientStops.Add(new GradientStop(System.Windows.Media.Color.FromArgb(255, endRed, endGreen, endBlue), 1));
         gradientPreview.Fill = brush;
-        if ((gradientEnabled)) {
+        if (gradientEnabled) {
             Background = brush;
         }
         else {
             Background = new SolidColorBrush(Colors.Transparent);
-        };
+        }
     }
     private void SetFirstColorPreview(byte red, byte green, byte blue) {
         firstColorPreview.Fill = new SolidColorBrush(System.Windows.Media.Color.FromRgb(red, green, blue));
@@ -273,15 +265,15 @@ public sealed partial class MainWindow : Window, System.Windows.Markup.IComponen
         secondColorPreview.Fill = new SolidColorBrush(System.Windows.Media.Color.FromRgb(red, green, blue));
     }
     private void ApplyColors() {
-        ApplyGradient(((byte) firstRedSlider.Value), ((byte) firstGreenSlider.Value), ((byte) firstBlueSlider.Value), ((byte) secondRedSlider.Value), ((byte) secondGreenSlider.Value), ((byte) secondBlueSlider.Value), blackOffsetSlider.Value / 1000, middleOffsetSlider.Value / 1000);
-        SetFirstColorPreview(((byte) firstRedSlider.Value), ((byte) firstGreenSlider.Value), ((byte) firstBlueSlider.Value));
-        SetSecondColorPreview(((byte) secondRedSlider.Value), ((byte) secondGreenSlider.Value), ((byte) secondBlueSlider.Value));
-        if ((!settingsLoading)) {
+        ApplyGradient((byte)firstRedSlider.Value, (byte)firstGreenSlider.Value, (byte)firstBlueSlider.Value, (byte)secondRedSlider.Value, (byte)secondGreenSlider.Value, (byte)secondBlueSlider.Value, blackOffsetSlider.Value / 1000, middleOffsetSlider.Value / 1000);
+        SetFirstColorPreview((byte)firstRedSlider.Value, (byte)firstGreenSlider.Value, (byte)firstBlueSlider.Value);
+        SetSecondColorPreview((byte)secondRedSlider.Value, (byte)secondGreenSlider.Value, (byte)secondBlueSlider.Value);
+        if (!settingsLoading) {
             SaveTune();
-        };
+        }
     }
     private void slider11_ValueChanged(object sender, System.Windows.RoutedPropertyChangedEventArgs<double> e) {
-        if ((!blackTextScheme)) {
+        if (!blackTextScheme) {
             firstRedSliderAlt.Value = firstRedSlider.Value;
             firstGreenSliderAlt.Value = firstGreenSlider.Value;
             firstBlueSliderAlt.Value = firstBlueSlider.Value;
@@ -296,18 +288,18 @@ public sealed partial class MainWindow : Window, System.Windows.Markup.IComponen
             secondRedSlider.Value = secondRedSliderAlt.Value;
             secondGreenSlider.Value = secondGreenSliderAlt.Value;
             secondBlueSlider.Value = secondBlueSliderAlt.Value;
-        };
+        }
         ApplyColors();
     }
     private void slider7_ValueChanged(object sender, System.Windows.RoutedPropertyChangedEventArgs<double> e) {
-        if ((!blackTextScheme)) {
+        if (!blackTextScheme) {
             blackOffsetSliderAlt.Value = blackOffsetSlider.Value;
             middleOffsetSliderAlt.Value = middleOffsetSlider.Value;
         }
         else {
             blackOffsetSlider.Value = blackOffsetSliderAlt.Value;
             middleOffsetSlider.Value = middleOffsetSliderAlt.Value;
-        };
+        }
         ApplyColors();
     }
     private void OnGradientToggleMouseEnter(object sender, System.Windows.Input.MouseEventArgs e) {
@@ -326,24 +318,24 @@ public sealed partial class MainWindow : Window, System.Windows.Markup.IComponen
         storyboard.Children.Add(hintAnimation);
         Storyboard.SetTargetName(hintAnimation, gradientHintLabel.Name);
         Storyboard.SetTargetProperty(hintAnimation, new System.Windows.PropertyPath(Label.OpacityProperty));
-        if ((!gradientEnabled)) {
+        if (!gradientEnabled) {
             gradientHintLabel.Content = c.t(1084679979);
         }
         else {
             gradientHintLabel.Content = c.t(1084679998);
-        };
+        }
         storyboard.Begin(this);
     }
     private void OnGradientToggleMouseLeave(object sender, System.Windows.Input.MouseEventArgs e) {
         Storyboard storyboard = new Storyboard();
         DoubleAnimation iconAnimation = new DoubleAnimation();
         iconAnimation.From = gradientOnIcon.Opacity;
-        if ((!gradientEnabled)) {
+        if (!gradientEnabled) {
             iconAnimation.To = 0;
         }
         else {
             iconAnimation.To = 1;
-        };
+        }
         iconAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.5));
         storyboard.Children.Add(iconAnimation);
         Storyboard.SetTargetName(iconAnimation, gradientOnIcon.Name);
@@ -358,14 +350,14 @@ public sealed partial class MainWindow : Window, System.Windows.Markup.IComponen
         storyboard.Begin(this);
     }
     private void OnGradientToggleMouseDown(object sender, System.Windows.Input.MouseButtonEventArgs e) {
-        if ((!gradientEnabled)) {
+        if (!gradientEnabled) {
             gradientHintLabel.Content = c.t(1084679984);
             gradientEnabled = true;
         }
         else {
             gradientHintLabel.Content = c.t(1084680001);
             gradientEnabled = false;
-        };
+        }
         AnimateGradientToggle();
         ApplyColors();
         SaveTune();
@@ -374,36 +366,36 @@ public sealed partial class MainWindow : Window, System.Windows.Markup.IComponen
         Storyboard storyboard = new Storyboard();
         DoubleAnimation iconAnimation = new DoubleAnimation();
         iconAnimation.From = gradientOnIcon.Opacity;
-        if ((gradientEnabled)) {
+        if (gradientEnabled) {
             iconAnimation.To = 1;
         }
         else {
             iconAnimation.To = 0;
-        };
+        }
         iconAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.5));
         storyboard.Children.Add(iconAnimation);
         Storyboard.SetTargetName(iconAnimation, gradientOnIcon.Name);
         Storyboard.SetTargetProperty(iconAnimation, new System.Windows.PropertyPath(Image.OpacityProperty));
         DoubleAnimation imageAnimation = new DoubleAnimation();
         imageAnimation.From = gradientToggleButton.Opacity;
-        if ((gradientEnabled)) {
+        if (gradientEnabled) {
             imageAnimation.To = 1;
         }
         else {
             imageAnimation.To = 0.2;
-        };
+        }
         imageAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.5));
         storyboard.Children.Add(imageAnimation);
         Storyboard.SetTargetName(imageAnimation, gradientToggleButton.Name);
         Storyboard.SetTargetProperty(imageAnimation, new System.Windows.PropertyPath(Label.OpacityProperty));
         DoubleAnimation labelAnimation = new DoubleAnimation();
         labelAnimation.From = gradientToggleLabel.Opacity;
-        if ((gradientEnabled)) {
+        if (gradientEnabled) {
             labelAnimation.To = 1;
         }
         else {
             labelAnimation.To = 0.2;
-        };
+        }
         labelAnimation.Duration = new System.Windows.Duration(System.TimeSpan.FromSeconds(0.5));
         storyboard.Children.Add(labelAnimation);
         Storyboard.SetTargetName(labelAnimation, gradientToggleLabel.Name);
@@ -418,7 +410,7 @@ public sealed partial class MainWindow : Window, System.Windows.Markup.IComponen
         storyboard.Begin(this);
     }
     private void OnRedSlidersMouseEnter(object sender, System.Windows.Input.MouseEventArgs e) {
-        if ((gradientEnabled)) {
+        if (gradientEnabled) {
             Storyboard storyboard = new Storyboard();
             DoubleAnimation firstSliderAnimation = new DoubleAnimation();
             firstSliderAnimation.From = firstRedSlider.Opacity;
@@ -449,10 +441,10 @@ public sealed partial class MainWindow : Window, System.Windows.Markup.IComponen
             Storyboard.SetTargetName(sharedLabelAnimation, firstColorLabel.Name);
             Storyboard.SetTargetProperty(sharedLabelAnimation, new System.Windows.PropertyPath(Label.OpacityProperty));
             storyboard.Begin(this);
-        };
+        }
     }
     private void OnRedSlidersMouseLeave(object sender, System.Windows.Input.MouseEventArgs e) {
-        if ((gradientEnabled)) {
+        if (gradientEnabled) {
             Storyboard storyboard = new Storyboard();
             DoubleAnimation firstSliderAnimation = new DoubleAnimation();
             firstSliderAnimation.From = firstRedSlider.Opacity;
@@ -483,10 +475,10 @@ public sealed partial class MainWindow : Window, System.Windows.Markup.IComponen
             Storyboard.SetTargetName(sharedLabelAnimation, firstColorLabel.Name);
             Storyboard.SetTargetProperty(sharedLabelAnimation, new System.Windows.PropertyPath(Label.OpacityProperty));
             storyboard.Begin(this);
-        };
+        }
     }
     private void OnGreenSlidersMouseEnter(object sender, System.Windows.Input.MouseEventArgs e) {
-        if ((gradientEnabled)) {
+        if (gradientEnabled) {
             Storyboard storyboard = new Storyboard();
             DoubleAnimation firstSliderAnimation = new DoubleAnimation();
             firstSliderAnimation.From = firstGreenSlider.Opacity;
@@ -517,10 +509,10 @@ public sealed partial class MainWindow : Window, System.Windows.Markup.IComponen
             Storyboard.SetTargetName(sharedLabelAnimation, firstColorLabel.Name);
             Storyboard.SetTargetProperty(sharedLabelAnimation, new System.Windows.PropertyPath(Label.OpacityProperty));
             storyboard.Begin(this);
-        };
+        }
     }
     private void OnGreenSlidersMouseLeave(object sender, System.Windows.Input.MouseEventArgs e) {
-        if ((gradientEnabled)) {
+        if (gradientEnabled) {
             Storyboard storyboard = new Storyboard();
             DoubleAnimation firstSliderAnimation = new DoubleAnimation();
             firstSliderAnimation.From = firstGreenSlider.Opacity;
@@ -551,6 +543,6 @@ public sealed partial class MainWindow : Window, System.Windows.Markup.IComponen
             Storyboard.SetTargetName(sharedLabelAnimation, firstColorLabel.Name);
             Storyboard.SetTargetProperty(sharedLabelAnimation, new System.Windows.PropertyPath(Label.OpacityProperty));
             storyboard.Begin(this);
-        };
+        }
     }
 }

@@ -550,14 +550,11 @@ namespace WpfApplication1{
 
                 IITTrack curTrack = iapp.CurrentTrack;
                 iapp.GetPlayerButtonsState(out previousEnabled, out playbuttonstate, out nextEnabled);
-                // The play state is matched by the enum member's name as text, so renaming or
-                // adding enum members changes the result silently. An unmatched name falls through
-                // to 0.
-                if (playbuttonstate.ToString() == "ITPlayButtonStatePlaying")
+                if (playbuttonstate == ITPlayButtonState.ITPlayButtonStatePlaying)
                     setIdown = 1;
-                else if (playbuttonstate.ToString() == "ITPlayButtonStatePaused")
+                else if (playbuttonstate == ITPlayButtonState.ITPlayButtonStatePaused)
                     setIdown = 2;
-                else if (playbuttonstate.ToString() == "ITPlayButtonStateStopped")
+                else if (playbuttonstate == ITPlayButtonState.ITPlayButtonStateStopped)
                     setIdown = 3;
                 else setIdown = 0;
 

@@ -162,7 +162,7 @@ namespace WpfApplication1 {
 				System.Windows.Media.SolidColorBrush textBrush = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Colors.Black);
 				// The alpha of 51 matches the white stroke in the other branch, so only the colour
 				// channels change between schemes and the lines keep the same strength.
-				System.Windows.Media.SolidColorBrush strokeBrush = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Color.FromArgb((byte)51, (byte)0, (byte)0, (byte)0));
+				System.Windows.Media.SolidColorBrush strokeBrush = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Color.FromArgb(51, 0, 0, 0));
 				// The same brush instance is assigned to every text control, so all text in this
 				// list always changes colour together.
 				cx.Foreground = textBrush;
@@ -350,7 +350,7 @@ namespace WpfApplication1 {
 				// White text with a 20 percent white stroke (alpha 51) is the counterpart of the
 				// black set in the first branch.
 				System.Windows.Media.SolidColorBrush textBrush = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Colors.White);
-				System.Windows.Media.SolidColorBrush strokeBrush = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Color.FromArgb((byte)51, (byte)255, (byte)255, (byte)255));
+				System.Windows.Media.SolidColorBrush strokeBrush = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Color.FromArgb(51, 255, 255, 255));
 				cx.Foreground = textBrush;
 				songInfoLabel.Foreground = textBrush;
 				tpdispseg.Foreground = textBrush;

@@ -217,7 +217,6 @@ namespace WpfApplication1 {
             SenFanProgress((int)e.NewValue);
         }
 
-        // Nothing else reads fr, fz, lw or ma, and no action for them can be told from the code.
         void image23_MouseDown(object s, MouseButtonEventArgs e) {
         }
 
@@ -626,7 +625,7 @@ namespace WpfApplication1 {
                     l4.Content = deviceAddresses[k - nextRowNumber];
                     l4.Margin = new Thickness(208, -50, 0, 0);
                     SolidColorBrush solidColorBrush = new SolidColorBrush();
-                    solidColorBrush.Color = Color.FromArgb((byte)0x33, (byte)0xFF, (byte)0xFF, (byte)0xFF);
+                    solidColorBrush.Color = Color.FromArgb(0x33, 0xFF, 0xFF, 0xFF);
                     l4.Foreground = solidColorBrush;
                     l4.FontSize = 20;
                     l4.FontFamily = new FontFamily(c.t(1084678398));
@@ -702,7 +701,7 @@ namespace WpfApplication1 {
                     p.Margin = new Thickness(208, -50, 0, 0);
 
                     SolidColorBrush solidColorBrush = new SolidColorBrush();
-                    solidColorBrush.Color = Color.FromArgb((byte)0x33, (byte)0x00, (byte)0x00, (byte)0x00);
+                    solidColorBrush.Color = Color.FromArgb(0x33, 0x00, 0x00, 0x00);
                     p.Foreground = solidColorBrush;
                     p.FontSize = 20;
                     p.FontFamily = new FontFamily(c.t(1084678398));

@@ -122,7 +122,7 @@ namespace WpfApplication1
                         irDeviceAnimationStep3(0, -2000);
                         irDeviceAnimationStep4(2000, 0);
                         PlayerState = 1;
-                        // Each branch sets the new state before calling BlockEQSlider, so that
+                        // Each branch sets the new state before calling UpdateNavigationCursors, so that
                         // call sees the new position.
                         UpdateNavigationCursors();
 
@@ -268,7 +268,7 @@ namespace WpfApplication1
         void GetVolumedown()
         {
             // The device's play button: devicePlayClickFlash fades as deviceNextClickFlash and devicePrevClickFlash do for its next and previous
-            // buttons. No file holds the command for it, so none is sent.
+            // buttons.
             if (deviceSelected && devicePlayState != c.t(1084681027))
             {
                 Storyboard sb = new Storyboard();

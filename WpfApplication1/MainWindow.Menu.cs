@@ -196,8 +196,8 @@ namespace WpfApplication1
 			ApplyColors();
 			songinfocursorHide();
 			stagecmdHide();
-			// selectedView is set before btnHover(1). This matches the view-1 handler, which
-			// leaves both calls in step with each other.
+			// selectedView is set before btnHover(1), unlike the view-1 handler, which calls
+			// btnHover(1) first.
 			selectedView = 1;
 			btnHover(1);
 			// songInfoVisible and songInfoLabel.Opacity are set together here, as in songinfocursor_MouseUp, and then

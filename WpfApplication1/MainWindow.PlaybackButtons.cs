@@ -452,9 +452,6 @@ namespace WpfApplication1
             catch { }
         }
 
-        /// <summary>
-        /// Nothing else reads ei or eq, and no action for them can be told from the code.
-        /// </summary>
         private void image11_MouseDown(object sender, System.Windows.Input.MouseButtonEventArgs e)
         {
         }

@@ -234,8 +234,7 @@ namespace WpfApplication1
                 Lab3.VerticalAlignment = VerticalAlignment.Top;
                 
                 // If reading the current track's name throws, for example when iTrack is null
-                // because nothing is playing, the row falls back to the dim 0.8/0.2 default of
-                // 0.2.
+                // because nothing is playing, the row falls back to the dim default of 0.2.
                 try
                 { 
                         // Rows are matched to the playing track by name only. Every track with the
@@ -450,11 +449,10 @@ namespace WpfApplication1
         {
             Label L = (Label)sender;
             string labelContent = L.Content.ToString();
-		    string labelContent2 = labelContent;
         
                 // num[0] is the number in front of the ".", which is compared
                 // against each position k.
-                string[] num = labelContent2.Split('.');
+                string[] num = labelContent.Split('.');
                 IITTrackCollection iTrackColl = currentPlaylist.Tracks;
                 int Trcks = iTrackColl.Count;
                 for (int k = 1; k <= Trcks; k++)
@@ -541,8 +539,7 @@ namespace WpfApplication1
         {
             Label L = (Label)sender;
             string labelContent = L.Content.ToString();
-            string labelContent2 = labelContent;
-            string[] num = labelContent2.Split('.');
+            string[] num = labelContent.Split('.');
 
             IITTrackCollection iTrackColl = currentPlaylist.Tracks;
             int Trcks = iTrackColl.Count;

@@ -241,7 +241,7 @@ namespace WpfApplication1
             {
                 minimised = false;
                 mintimer.Stop();
-                RestoreWindow(2);
+                RestoreWindow(WindowState.Maximized);
                 TrbarView();
                 return;
             }
@@ -880,12 +880,9 @@ namespace WpfApplication1
             loadingLabel.Content = nestposint + separator + maxstatint;
         }
 
-        /// <summary>
-        /// state is a WindowState value: 2 brings the window back maximised.
-        /// </summary>
-        void RestoreWindow(int state)
+        void RestoreWindow(WindowState state)
         {
-            WindowState = (WindowState)state;
+            WindowState = state;
             Activate();
         }
 

@@ -517,19 +517,19 @@ namespace WpfApplication1 {
             this.disconnectButton = ((System.Windows.Controls.Image)(target));
             
             #line 765 "..\..\MainWindow.xaml"
-            this.disconnectButton.MouseEnter += new System.Windows.Input.MouseEventHandler(this.MMExit);
+            this.disconnectButton.MouseEnter += new System.Windows.Input.MouseEventHandler(this.DisconnectButtonMouseEnter);
             
             #line default
             #line hidden
             
             #line 765 "..\..\MainWindow.xaml"
-            this.disconnectButton.MouseLeave += new System.Windows.Input.MouseEventHandler(this.MMEnter);
+            this.disconnectButton.MouseLeave += new System.Windows.Input.MouseEventHandler(this.DisconnectButtonMouseLeave);
             
             #line default
             #line hidden
             
             #line 765 "..\..\MainWindow.xaml"
-            this.disconnectButton.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.MMUp);
+            this.disconnectButton.MouseDown += new System.Windows.Input.MouseButtonEventHandler(this.DisconnectButtonMouseUp);
             
             #line default
             #line hidden

@@ -742,7 +742,7 @@ namespace WpfApplication1 {
 
         private void DeviceRow_MouseDown(object s, EventArgs e) {
             // The first click on a device row starts deviceStatusTimer and the playback handling, then sets deviceSelected.
-            // Every later click goes to MMUp instead. While deviceSelected is false, the button fade handlers
+            // Every later click goes to DisconnectButtonMouseUp instead. While deviceSelected is false, the button fade handlers
             // further up do nothing.
             if (!deviceSelected) {
                 string j = ((Image)s).Name;
@@ -759,14 +759,14 @@ namespace WpfApplication1 {
                 Part1(l);
                 deviceSelected = true;
             } else {
-                MMUp(null, null);
+                DisconnectButtonMouseUp(null, null);
             }
 
         }
 
         /// <summary>
         /// deviceStatusTimer's tick: while a device is chosen (deviceSelected), the device at selectedDeviceAddress is sent the player's state
-        /// every second. MMUp stops deviceStatusTimer when the device is let go.
+        /// every second. DisconnectButtonMouseUp stops deviceStatusTimer when the device is let go.
         /// </summary>
         private void DeviceStatusTimerHandler(object s, EventArgs e) {
             setOveraged(selectedDeviceAddress);

@@ -289,9 +289,9 @@ namespace WpfApplication1
 
         #region MinMaxButtons
         /// <summary>
-        /// Only acts while deviceSelected is set; MMUp clears deviceSelected, and after that this handler is inert.
+        /// Only acts while deviceSelected is set; DisconnectButtonMouseUp clears deviceSelected, and after that this handler is inert.
         /// </summary>
-        private void MMExit(object sender, MouseEventArgs e)
+        private void DisconnectButtonMouseEnter(object sender, MouseEventArgs e)
         {
             if (deviceSelected)
             {
@@ -317,7 +317,7 @@ namespace WpfApplication1
             }
         }
 
-        private void MMEnter(object sender, MouseEventArgs e)
+        private void DisconnectButtonMouseLeave(object sender, MouseEventArgs e)
         {
             if (deviceSelected)
             {
@@ -347,7 +347,7 @@ namespace WpfApplication1
         /// ShutInfo only animates while deviceSelected is true, so it has to run before deviceSelected is cleared here;
         /// with the order swapped, the panel would never fade out.
         /// </summary>
-        private void MMUp(object sender, MouseButtonEventArgs e)
+        private void DisconnectButtonMouseUp(object sender, MouseButtonEventArgs e)
         {
             if (deviceSelected)
             {
@@ -430,7 +430,7 @@ namespace WpfApplication1
 
                 DoubleAnimation datitlelbl = new DoubleAnimation();
                 datitlelbl.From = connectedDeviceAddress.Opacity;
-                // connectedDeviceAddress and disconnectButton rest at 0.2, not 1, so they stay dim until MMExit raises them.
+                // connectedDeviceAddress and disconnectButton rest at 0.2, not 1, so they stay dim until DisconnectButtonMouseEnter raises them.
                 datitlelbl.To = 0.2;
                 datitlelbl.Duration = new Duration(TimeSpan.FromSeconds(0.5));
                 sb.Children.Add(datitlelbl);

@@ -98,7 +98,7 @@ namespace WpfApplication1
             updatetimer.Interval = TimeSpan.FromSeconds(1);
             updatetimer.Tick += new EventHandler(UpdateTimerHandler);
 
-            // searchTimer and searchEndTimer are started by SearchDevicesMouseUp and FadeAll, deviceStatusTimer by DeviceRow_MouseDown (MMUp
+            // searchTimer and searchEndTimer are started by SearchDevicesMouseUp and FadeAll, deviceStatusTimer by DeviceRow_MouseDown (DisconnectButtonMouseUp
             // stops it): searchTimer lists the devices, searchEndTimer ends the search, deviceStatusTimer sends to the chosen device.
             searchTimer = new DispatcherTimer();
             searchTimer.Interval = TimeSpan.FromSeconds(1);
